@@ -1,0 +1,11 @@
+using Microsoft.Practices.Prism.Events;
+
+namespace Peldevio.ApplicationFramework.Interfaces.Events
+{
+  /// <summary>
+  /// Prism event published with the target of a binding that has been removed.
+  /// </summary>
+  public class BindingRemovedEvent : CompositePresentationEvent<BindingEventArgs>
+  {
+  }
+}

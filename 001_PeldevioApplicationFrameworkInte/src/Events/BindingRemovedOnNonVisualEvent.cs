@@ -1,0 +1,9 @@
+using Microsoft.Practices.Prism.Events;
+
+namespace Peldevio.ApplicationFramework.Interfaces.Events
+{
+  // ReSharper disable once InconsistentNaming
+  public class BindingRemovedOnNonVisualEvent : CompositePresentationEvent<BindingEventArgs>
+  {
+  }
+}

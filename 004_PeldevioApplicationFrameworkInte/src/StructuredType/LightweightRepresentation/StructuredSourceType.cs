@@ -1,0 +1,7 @@
+namespace Peldevio.ApplicationFramework.Interfaces.StructuredType.LightweightRepresentation
+{
+    public enum StructuredSourceType
+    {
+        OpcUa, OpcClassic, InMemory
+    }
+}

@@ -1,0 +1,36 @@
+namespace Peldevio.ApplicationFramework.Generated
+{
+    using System;
+    using Peldevio.ApplicationFramework.Controls;
+    using Peldevio.ApplicationFramework.Common;
+    using Peldevio.ApplicationFramework.Interfaces;
+    using Peldevio.ApplicationFramework.Tools.DatabaseLibrary;
+    using Peldevio.ApplicationFramework.Generated;
+    using Peldevio.ApplicationFramework.Tools;
+    using Peldevio.ApplicationFramework.Tools.Tag;
+    using Peldevio.ApplicationFramework.Tools.OpcClient;
+    using Form = Peldevio.ApplicationFramework.Controls.Controls.Form;
+    
+    
+    /// <summary>
+    ///    Screen: CHEMJOB.
+    /// </summary>
+    public partial class CHEMJOB : Form
+    {
+        
+        private void BackButton_Click(object sender, System.EventArgs e)
+        {
+SerialComScript.SendData("BACK,\u007c");
+        }
+        
+        private void PreviousButton_Click(object sender, System.EventArgs e)
+        {
+SerialComScript.SendData("GTACCJOB," + ((object)(Globals.Tags.CHEMJOB_Prev_Text.Value)).ToString() + ",\u007c");
+        }
+        
+        private void NextButton_Click(object sender, System.EventArgs e)
+        {
+SerialComScript.SendData("GTACCJOB," + ((object)(Globals.Tags.CHEMJOB_Next_Text.Value)).ToString() + ",\u007c");
+        }
+    }
+}
