@@ -1,7 +1,7 @@
 using System;
-using Peldevio.ApplicationFramework.Core.Api.Platform;
+using Core.Api.Platform;
 using System.Windows.Media;
-using Peldevio.ApplicationFramework.Core.Api.ProjectTarget;
+using Core.Api.ProjectTarget;
 
 namespace Peldevio.ApplicationFramework.Interfaces
 {

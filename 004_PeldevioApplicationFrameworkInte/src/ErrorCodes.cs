@@ -123,6 +123,11 @@ namespace Peldevio.ApplicationFramework.Interfaces
         ProjectTransferWrongTerminalHardware = ProjectTransferBase + 7,
 
         /// <summary>
+        /// Starting the project on the target failed in a non-interactive transfer.
+        /// </summary>
+        StartTargetProjectOnNonInteractive = ProjectTransferBase + 8,
+
+        /// <summary>
         /// Transfer client codes start at 92000. For example, TransferClientPingFailed is 92003.
         /// </summary>
         TransferClientBase = PeldevioIdeBase + 2000,

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing.Design;
 
-using Peldevio.ApplicationFramework.Tools.ControlTypes;
 
 namespace Peldevio.ApplicationFramework.Interfaces
 {

@@ -4,7 +4,6 @@ using Peldevio.ApplicationFramework.Interfaces.StructuredTag.Entities;
 using Peldevio.ApplicationFramework.Interfaces.StructuredType.LightweightRepresentation;
 using Peldevio.ApplicationFramework.Interfaces.StructuredType.Misc;
 using Peldevio.ApplicationFramework.Interfaces.StructuredType.Services;
-using Peldevio.ApplicationFramework.Tools.DrawingEngine;
 
 namespace Peldevio.ApplicationFramework.Interfaces.StructuredTag.Services
 {

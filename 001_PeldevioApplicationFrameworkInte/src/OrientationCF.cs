@@ -1,0 +1,11 @@
+namespace Peldevio.ApplicationFramework.Controls.Controls
+{
+  /// <summary>
+  /// Orientation of a meter or bar. The numbers may be stored, so do not renumber.
+  /// </summary>
+  public enum OrientationCF
+  {
+    Horizontal = 0,
+    Vertical = 1
+  }
+}

@@ -1,0 +1,6 @@
+namespace Peldevio.ApplicationFramework.Controls.Layout
+{
+  public interface ILayoutObjectAdapterCF
+  {
+  }
+}

@@ -1,0 +1,8 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+  [System.Flags]
+  public enum SecurityGroups
+  {
+    None = 0
+  }
+}

@@ -1,0 +1,6 @@
+namespace Peldevio.ApplicationFramework.Interfaces.License
+{
+    public interface ILicenseService
+    {
+    }
+}

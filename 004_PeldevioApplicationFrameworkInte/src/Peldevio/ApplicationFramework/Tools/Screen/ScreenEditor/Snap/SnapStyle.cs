@@ -1,0 +1,6 @@
+namespace Peldevio.ApplicationFramework.Tools.Screen.ScreenEditor.Snap
+{
+    public enum SnapStyle
+    {
+    }
+}

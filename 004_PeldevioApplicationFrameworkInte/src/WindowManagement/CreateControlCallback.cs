@@ -1,0 +1,6 @@
+using System.Windows;
+
+namespace Peldevio.ApplicationFramework.Interfaces.WindowManagement
+{
+    public delegate FrameworkElement CreateControlCallback();
+}
