@@ -2,10 +2,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using Peldevio.ApplicationFramework.Common.Controls;
 using Peldevio.ApplicationFramework.Common.Dialogs;
 using Peldevio.ApplicationFramework.Common.Utilities;
-using Peldevio.ApplicationFramework.Interfaces.SkinManagement;
 using Peldevio.ApplicationFramework.Resources.Texts;
 using Peldevio.ApplicationFramework.Transfer.Interfaces;
 

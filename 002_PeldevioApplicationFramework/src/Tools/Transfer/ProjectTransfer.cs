@@ -111,7 +111,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
         {
             AbortPendingCommunicationTasks = false;
             var taskCompletionSource = new TaskCompletionSource<CommunicationTaskFinishedEventArgs>();
-            // The continuation stops the task, completes the Task and returns the state to Idle.
+            // The continuation stops the task, completes the Task and returns the state to Disconnected.
             // The result is set even for Failed or Abort, so callers must inspect args.State.
             StartCommunicationServerOnTarget((sender, args) => FinishUp(sender as ICommunicationTask, args, taskCompletionSource));
             return taskCompletionSource.Task;
@@ -152,14 +152,14 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
         }
 
         /// <summary>
-        /// The result is set before the state goes to Idle. A continuation that runs synchronously
-        /// may therefore still see the Running state.
+        /// The result is set before the state goes to Disconnected. A continuation that runs synchronously
+        /// may therefore still see the Connected state.
         /// </summary>
         private void FinishUp(ICommunicationTask communicationTask, CommunicationTaskFinishedEventArgs args, TaskCompletionSource<CommunicationTaskFinishedEventArgs> taskCompletionSource)
         {
             StopCommunicationTask(communicationTask, args.State);
             taskCompletionSource.SetResult(args);
-            TransferState = TransferState.Idle;
+            TransferState = TransferState.Disconnected;
         }
 
         /// <summary>
@@ -172,7 +172,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             var taskCompletionSource = new TaskCompletionSource<CommunicationTaskFinishedEventArgs>();
             AbortPendingCommunicationTasks = false;
             m_SessionTaskState = CommunicationTaskState.Unknown;
-            m_TransferMode = TransferMode.Download;
+            m_TransferMode = TransferMode.FileTransfer;
             UpdateUseUnicode();
             // The 10000 ms values are tighter timeouts than the upload path's 3000 ms. Closing the
             // running project may take up to m_CloseProjectTimeout (80 s).
@@ -252,7 +252,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
         public virtual void Init()
         {
             m_Dispatcher = Dispatcher.CurrentDispatcher;
-            m_TransferMode = TransferMode.Download;
+            m_TransferMode = TransferMode.FileTransfer;
             m_UseUnicode = false;
             m_WaitFinished += OnWaitFinished;
 
@@ -529,7 +529,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
         {
             AbortPendingCommunicationTasks = false;
             m_SessionTaskState = CommunicationTaskState.Unknown;
-            m_TransferMode = TransferMode.Download;
+            m_TransferMode = TransferMode.FileTransfer;
             SetTargetInDownloadState();
         }
 
@@ -537,7 +537,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
         {
             AbortPendingCommunicationTasks = false;
             m_SessionTaskState = CommunicationTaskState.Unknown;
-            m_TransferMode = TransferMode.Upload;
+            m_TransferMode = TransferMode.FileBackup;
 
             m_Files = new Queue<string>();
             m_Files.Enqueue(fileName);
@@ -1091,7 +1091,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                 if (IsCurrentPanelValidTarget(m_TerminalInfo))
                 {
                     //Only do pre transfer actions if it is a pc
-                    if (!m_TerminalInfo.TerminalInfo.IsPC || PreTransferCommands.Count == 0 || (m_TransferMode == TransferMode.Commands))
+                    if (!m_TerminalInfo.TerminalInfo.IsPC || PreTransferCommands.Count == 0 || (m_TransferMode == TransferMode.PreTransfer))
                     {
                         PrepareAndSendFileList(180000);
                     }
@@ -1099,7 +1099,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                     {
                         // A fresh download builds the command queue. Any other mode continues the
                         // queue that is already running.
-                        if (m_TransferMode == TransferMode.Download)
+                        if (m_TransferMode == TransferMode.FileTransfer)
                         {
                             PrepareAndRunPreTransferCommands();
                         }
@@ -1140,7 +1140,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                 m_TransferCommandsQueue.Enqueue(preTransferCommand);
             }
             Status = TextsIde.ExecutingPreTransferCommands;
-            m_TransferMode = TransferMode.Commands;
+            m_TransferMode = TransferMode.PreTransfer;
             RunNextPreTransferCommand();
         }
 
@@ -1194,7 +1194,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             if (NonInteractive)
             {
                 ErrorMessage = TextsIde.TransferDialog_WrongTarget;
-                ErrorCode = ErrorCodes.TargetMissMatch;
+                ErrorCode = ErrorCodes.ProjectTransferWrongTarget;
             }
             else
             {
@@ -1233,7 +1233,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                 {
                     // Project brand != terminal brand
                     ErrorMessage = TextsIde.TransferDialog_WrongBrandInTerminal;
-                    ErrorCode = ErrorCodes.TerminalBrandMissMatch;
+                    ErrorCode = ErrorCodes.ProjectTransferWrongBrandInTerminal;
                 }
                 else
                 {
@@ -1272,7 +1272,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                     if (NonInteractive)
                         {
                         ErrorMessage = warningMessage;
-                        ErrorCode = ErrorCodes.WarningDialog;
+                        ErrorCode = ErrorCodes.ProjectTransferWrongTerminalHardware;
                         return false;
                     }
                     return ShouldContinueOnUserQuery(warningMessage);
@@ -1795,7 +1795,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             var compareResult = CompareFileTimeOnServer(folderElement, file);
             // Only equal timestamps keep the target copy. A newer target file is still sent unless
             // the user confirms keeping it.
-            if (compareResult == TransferCompareFileTimeResult.ServerFileIsEqual)
+            if (compareResult == TransferCompareFileTimeResult.Same)
             {
                 return true;
             }
@@ -1804,12 +1804,12 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
         private TransferCompareFileTimeResult CompareFileTimeOnServer(XmlElement folderElement, string file)
         {
-            // Targets that report no file dates never produce ServerFileIsEqual, so
+            // Targets that report no file dates never produce Same, so
             // ShouldKeepFileOnServer returns false unless the file is forced, and every file is
             // sent again.
             if (!m_TerminalInfo.TerminalInfo.HasFileInfo)
             {
-                return TransferCompareFileTimeResult.NoSupport;
+                return TransferCompareFileTimeResult.Unknown;
             }
             var fileName = Path.GetFileName(file).ToLower(CultureInfo.InvariantCulture);
             var lastWriteTime = string.Empty;
@@ -1834,7 +1834,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             }
             if (string.IsNullOrEmpty(serverLastWriteTime))
             {
-                return TransferCompareFileTimeResult.ServerFileIsMissing;
+                return TransferCompareFileTimeResult.TerminalFileNotFound;
             }
 
             TransferCompareFileTimeResult retVal;
@@ -1849,8 +1849,8 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
                 // Each side gets a 2-second tolerance, so only a gap of more than 2 seconds counts
                 // as a difference. Example: server 10:00:03 and PC 10:00:00 gives
-                // ServerFileIsNewer, while server 10:00:02 and PC 10:00:00 gives
-                // ServerFileIsEqual.
+                // TerminalFileNewer, while server 10:00:02 and PC 10:00:00 gives
+                // Same.
                 var localTimeWithTolerance = localLastWriteTime.AddSeconds(2);
                 var serverTimeWithTolerance = convertedServerLastWriteTime.AddSeconds(2);
 
@@ -1858,15 +1858,15 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                 // time.
                 if (serverTimeWithTolerance < localLastWriteTime)
                 {
-                    retVal = TransferCompareFileTimeResult.PCFileIsNewer;
+                    retVal = TransferCompareFileTimeResult.TerminalFileOlder;
                 }
                 else if (convertedServerLastWriteTime > localTimeWithTolerance)
                 {
-                    retVal = TransferCompareFileTimeResult.ServerFileIsNewer;
+                    retVal = TransferCompareFileTimeResult.TerminalFileNewer;
                 }
                 else
                 {
-                    retVal = TransferCompareFileTimeResult.ServerFileIsEqual;
+                    retVal = TransferCompareFileTimeResult.Same;
                 }
             }
             catch (FormatException ex)
@@ -1887,7 +1887,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             }
 
             var compareResult = CompareFileTimeOnServer(folderElement, file);
-            if (compareResult == TransferCompareFileTimeResult.ServerFileIsNewer)
+            if (compareResult == TransferCompareFileTimeResult.TerminalFileNewer)
             {
                 return true;
             }
@@ -2229,7 +2229,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                 m_TransferCommandsQueue.Enqueue(postTransferCommand);
             }
             Status = TextsIde.ExecutingPostTransferCommands;
-            m_TransferMode = TransferMode.PostCommands;
+            m_TransferMode = TransferMode.PostTransfer;
             RunNextPostTransferCommand();
         }
 
@@ -2317,7 +2317,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             var projectFile = string.Empty;
             // Upload sessions, and any session that recorded Abort or Failed, pass an empty
             // project file, so StartTargetProject is asked to start nothing.
-            if (m_TransferMode == TransferMode.Upload || m_SessionTaskState.HasFlag(CommunicationTaskState.Abort) ||
+            if (m_TransferMode == TransferMode.FileBackup || m_SessionTaskState.HasFlag(CommunicationTaskState.Abort) ||
                 m_SessionTaskState.HasFlag(CommunicationTaskState.Failed))
             {
                 // Don't start any program if a file is uploaded or the session failed
@@ -2429,15 +2429,15 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
                 // After a successful reboot the command queue that triggered it continues. A plain
                 // download starts the project.
-                if (m_TransferMode == TransferMode.Commands)
+                if (m_TransferMode == TransferMode.PreTransfer)
                 {
                     RunNextPreTransferCommand();
                 }
-                else if (m_TransferMode == TransferMode.PostCommands)
+                else if (m_TransferMode == TransferMode.PostTransfer)
                 {
                     RunNextPostTransferCommand();
                 }
-                else if (m_TransferMode == TransferMode.Download)
+                else if (m_TransferMode == TransferMode.FileTransfer)
                 {
                     SendStartProject();
                 }
@@ -2541,9 +2541,9 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
         protected void StartCommunicationTask(ICommunicationTask communicationTask)
         {
-            if (TransferState == TransferState.Idle)
+            if (TransferState == TransferState.Disconnected)
             {
-                TransferState = TransferState.Running;
+                TransferState = TransferState.Connected;
             }
 
             // Status and progress handlers are attached before the task is queued so the first
@@ -2607,7 +2607,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             if (NonInteractive)
             {
                 ErrorMessage = string.Format("{0}: {1}", header, message);
-                ErrorCode = ErrorCodes.DownloadFailed;
+                ErrorCode = ErrorCodes.ProjectTransferFailed;
             }
             else
             {
@@ -2721,18 +2721,18 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             {
                 // Only the command phases continue here. In other modes a successful run ends
                 // without any follow-up task.
-                if (m_TransferMode == TransferMode.Commands)
+                if (m_TransferMode == TransferMode.PreTransfer)
                 {
                     RunNextPreTransferCommand();
                 }
-                else if (m_TransferMode == TransferMode.PostCommands)
+                else if (m_TransferMode == TransferMode.PostTransfer)
                 {
                     RunNextPostTransferCommand();
                 }
             }
             else if (e.State == CommunicationTaskState.Failed)
             {
-                ErrorCode = ErrorCodes.TransferFailedDuringExecuteOnTarget;
+                ErrorCode = ErrorCodes.ProjectTransferExecuteOnTargetFailed;
                 ErrorMessage = TextsIde.TransferFailed;
                 Status = TextsIde.TransferFailed;
                 SendStartProject();
@@ -2788,11 +2788,11 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                 {
                     switch (m_TransferMode)
                     {
-                        case TransferMode.Commands:
+                        case TransferMode.PreTransfer:
                             RunNextPreTransferCommand();
                             break;
 
-                        case TransferMode.PostCommands:
+                        case TransferMode.PostTransfer:
                             RunNextPostTransferCommand();
                             break;
                     }
@@ -2944,23 +2944,23 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
         protected void FireTransferFinished()
         {
-            // The state goes back to Idle even when nobody listens, so the next
-            // StartCommunicationTask moves it to Running again.
-            TransferState = TransferState.Idle;
+            // The state goes back to Disconnected even when nobody listens, so the next
+            // StartCommunicationTask moves it to Connected again.
+            TransferState = TransferState.Disconnected;
 
             if (m_TransferFinished != null)
             {
                 // Success is derived from the session flags only when no specific error code was
                 // set earlier. An explicit ErrorCode always reports failure.
                 var transferWasSuccessful = false; // Will be calculated unless an error code is already present
-                if (ErrorCode == ErrorCodes.NoError)
+                if (ErrorCode == ErrorCodes.Success)
                 {
                     // Both Failed and Abort count as unsuccessful. Leftover flags from earlier
                     // steps in the same session are included.
                     transferWasSuccessful = !m_SessionTaskState.HasFlag(CommunicationTaskState.Failed) && !m_SessionTaskState.HasFlag(CommunicationTaskState.Abort);
                     if (!transferWasSuccessful)
                     {
-                        ErrorCode = ErrorCodes.UnknownTransferFailure;
+                        ErrorCode = ErrorCodes.ProjectTransferFailedOrAborted;
                     }
                 }
                 m_TransferFinished(this, new TransferFinishedEvent(transferWasSuccessful, ErrorCode, ErrorMessage));

@@ -17,7 +17,6 @@ using Core.Utilities.Assertion;
 using Microsoft.Win32.SafeHandles;
 using Peldevio.ApplicationFramework.Common.Utilities;
 using Peldevio.ApplicationFramework.Interfaces;
-using Peldevio.ApplicationFramework.Interfaces.SkinManagement;
 using Peldevio.ApplicationFramework.Interfaces.WindowManagement;
 using Peldevio.ApplicationFramework.Resources.Texts;
 using Peldevio.ApplicationFramework.Tools.Transfer.Feature;
@@ -147,7 +146,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
           if (targetInfo != null)
           {
             // Null when the terminal description cannot be viewed as an ITerminal.
-            return CastTo<ITerminal>(targetInfo.TerminalDescription);
+            return targetInfo.TerminalDescription.CastTo<ITerminal>();
           }
         }
         return null;
@@ -248,10 +247,10 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
     protected override List<string> ShowConfirmationDialog(List<string> fileNames)
     {
-      // Prompt and any unknown setting show the dialog; All keeps every file, None keeps none.
+      // Select and any unknown setting show the dialog; All keeps every file, None keeps none.
       switch (ProjectManager.Project.OverwriteFilesOnTarget)
       {
-        case OverwriteFilesEnum.Prompt:
+        case OverwriteFilesEnum.Select:
         default:
           {
             // The dialog must be built on the main window's thread, so a call from another thread
@@ -370,7 +369,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
     protected override void AddDefaultIME(CommandParser commandParser)
     {
       commandParser.AddNode(commandParser.RootNode,
-                            CommandEnum.DefaultLocale.ToString(), "DefaultIME",
+                            CommandEnum.Keyboard.ToString(), "DefaultIME",
                             ProjectManager.Project.KeyboardLayout.Hkl, true);
     }
 

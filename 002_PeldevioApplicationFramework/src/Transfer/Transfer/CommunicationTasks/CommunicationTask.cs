@@ -156,7 +156,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
             get { return this.ShouldNotBeAborted; }
         }
 
-        event EventHandler<CommunicationTaskFinishedEventArgs> ICommunicationTask.CommunicationTaskFinished
+        public event EventHandler<CommunicationTaskFinishedEventArgs> CommunicationTaskFinished
         {
             add
             {

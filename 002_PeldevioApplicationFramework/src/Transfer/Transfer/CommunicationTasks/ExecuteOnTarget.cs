@@ -160,7 +160,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
             RaiseCommunicationTaskFinished(
                 this,
                 CommunicationTaskState.Failed,
-                string.Format(TextsIde.TimeoutOccurredWhenFormatString, m_DisplayText), (byte[]) null);
+                string.Format(TextsIde.TimeoutOccurredWhenFormatString, m_DisplayText), null);
         }
 
         /// <summary>
@@ -358,7 +358,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
                     StopTimeOutTimer();
                     Status = TextsIde.TransferComplete;
                     RaiseCommunicationTaskFinished(
-                        this, CommunicationTaskState.Success, "", (byte[]) null);
+                        this, CommunicationTaskState.Success, "", null);
                     break;
                 case "$logall$":
                     m_DisplayText = TextsIde.EnableLogAll;
@@ -415,7 +415,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
             // parses the name=value pairs split by semicolons.
             var command =
                 string.Format(
-                    "request=execute;process={0};arguments={1};shellExecute{2};workingDirectory={3};waitForExit={4};expectedOutput={5}",
+                    "request=execute;process={0};arguments={1};shellExecute={2};workingDirectory={3};waitForExit={4};expectedOutput={5}",
                     m_ProcessPath, m_Arguments, m_ShellExecute, m_WorkingDirectory, m_WaitForExit, m_ExpectedOutput);
             //check for internal macro's
             if (m_ProcessPath.StartsWith("$") && m_ProcessPath.EndsWith("$"))
@@ -468,7 +468,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
                         m_DisplayText = string.Empty;
 
                         RaiseCommunicationTaskFinished(
-                            this, CommunicationTaskState.Success, "", (byte[]) null);
+                            this, CommunicationTaskState.Success, "", null);
                         return;
                     }
 
@@ -491,7 +491,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
                     Status = TextsIde.TransferFailed;
 
                     RaiseCommunicationTaskFinished(
-                        this, CommunicationTaskState.Failed, "", (byte[]) null);
+                        this, CommunicationTaskState.Failed, "", null);
                 }
             }
         }

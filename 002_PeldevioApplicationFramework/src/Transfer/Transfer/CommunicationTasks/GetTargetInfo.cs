@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using CommunicationServer.Protocols;
 using CommunicationServer.Protocols.Interfaces;
-using Interfaces;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Resources.Texts;
 
@@ -57,7 +56,26 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
         {
             base.OnTimeOut(state);
             RaiseCommunicationTaskFinished(
-                this, CommunicationTaskState.Failed, TextsIde.GetTargetInfoTimedOut, (byte[]) null);
+                this, CommunicationTaskState.Failed, TextsIde.GetTargetInfoTimedOut, null);
+        }
+
+        /// <summary>
+        /// An Ok reply that describes the terminal becomes the Result, so the caller reads the terminal
+        /// info and the folder listing from it; any other reply fails with the target's error text.
+        /// </summary>
+        protected override void HandleResponse(XmlDocument xmlDocument, CommandParser commandParser)
+        {
+            StopTimeOutTimer();
+            if (commandParser.ResponseType == CommandTypes.Ok && commandParser.TerminalInfo != null)
+            {
+                TerminalInfo = commandParser;
+                RaiseCommunicationTaskFinished(this);
+            }
+            else
+            {
+                Status = TextsIde.StatusError + ": " + commandParser.Error;
+                RaiseCommunicationTaskFinished(this, CommunicationTaskState.Failed, commandParser.Error);
+            }
         }
 
         private void SendTerminalInfoCommand()
@@ -67,7 +85,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
             var commandObject = new CommandParser();
 
             commandObject.CommandType = CommandTypes.Get;
-            commandObject.AddCommand(CommandEnum.Names, CommandDataType.StringType, "Name", CommandEnum.Names.ToString());
+            commandObject.AddCommand(CommandEnum.Names, CommandDataType.String, "Name", CommandEnum.Names.ToString());
 
             AddDirectoryInfo(commandObject, "\\FlashDrive\\Project\\");
             AddDirectoryInfo(commandObject, "ActiveProject");

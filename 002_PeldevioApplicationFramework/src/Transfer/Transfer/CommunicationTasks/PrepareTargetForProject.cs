@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using CommunicationServer.Protocols;
 using CommunicationServer.Protocols.Interfaces;
-using Interfaces;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Resources.Texts;
 
@@ -40,12 +39,12 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
             if(responseType == CommandTypes.Ok)
             {
                 RaiseCommunicationTaskFinished(
-                    this, CommunicationTaskState.Success, "", (byte[]) null);
+                    this, CommunicationTaskState.Success, "", null);
             }
             else
             {
                 RaiseCommunicationTaskFinished(
-                   this, CommunicationTaskState.Failed, "", (byte[])null);
+                   this, CommunicationTaskState.Failed, "", null);
             }
         }
 
@@ -53,7 +52,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
         {
             base.OnTimeOut(state);
             RaiseCommunicationTaskFinished(
-                this, CommunicationTaskState.Failed, TextsIde.PreparingTargetForProjectTimedOut, (byte[]) null);
+                this, CommunicationTaskState.Failed, TextsIde.PreparingTargetForProjectTimedOut, null);
         }
 
         private void SendFileTransferListToTarget()

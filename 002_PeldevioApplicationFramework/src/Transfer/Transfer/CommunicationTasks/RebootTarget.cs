@@ -65,7 +65,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
             StopRetryTimer();
             base.OnTimeOut(state);
             RaiseCommunicationTaskFinished(
-                this, CommunicationTaskState.Failed, TextsIde.TimeoutOccurredWhenRebootingTarget, (byte[]) null);
+                this, CommunicationTaskState.Failed, TextsIde.TimeoutOccurredWhenRebootingTarget, null);
         }
 
         private void SendRebootTarget()
@@ -147,7 +147,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
                         StopTimeOutTimer();
 
                         RaiseCommunicationTaskFinished(
-                            this, CommunicationTaskState.Success, "", (byte[]) null);
+                            this, CommunicationTaskState.Success, "", null);
                     }
                 }
             }

@@ -52,7 +52,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
         {
             StopRetryTimer();
             base.OnTimeOut(state);
-            RaiseCommunicationTaskFinished(this, CommunicationTaskState.Failed, "", (byte[]) null);
+            RaiseCommunicationTaskFinished(this, CommunicationTaskState.Failed, "", null);
         }
 
         /// <summary>
@@ -164,7 +164,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
 
                     // Raise the event that the command is finished
                     RaiseCommunicationTaskFinished(
-                        this, CommunicationTaskState.Success, "", (byte[]) null);
+                        this, CommunicationTaskState.Success, "", null);
 
                 }
             }

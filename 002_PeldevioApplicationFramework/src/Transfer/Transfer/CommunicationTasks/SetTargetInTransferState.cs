@@ -76,14 +76,14 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
                 Status = TextsIde.StatusClosingProjectFailed;
 
                 RaiseCommunicationTaskFinished(this, CommunicationTaskState.Failed,
-                                               TextsIde.UnicodeNotSupportedInPanel, (byte[]) null);
+                                               TextsIde.UnicodeNotSupportedInPanel, null);
             }
             else
             {
                 Status = TextsIde.StatusClosingProjectFailed;
 
                 RaiseCommunicationTaskFinished(
-                this, CommunicationTaskState.Failed, TextsIde.TimeoutOccurredWhenSettingTargetInTransferState, (byte[]) null);
+                this, CommunicationTaskState.Failed, TextsIde.TimeoutOccurredWhenSettingTargetInTransferState, null);
                 
             }
         }
@@ -104,7 +104,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
                     Status = TextsIde.StatusClosingProjectFailed;
 
                     RaiseCommunicationTaskFinished(this, CommunicationTaskState.Failed,
-                                               TextsIde.UnicodeNotSupportedInPanel, (byte[]) null);
+                                               TextsIde.UnicodeNotSupportedInPanel, null);
                 }
             }
         }
@@ -126,7 +126,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
                 {
                     StopTimeOutTimer();
                     RaiseCommunicationTaskFinished(
-                        this, CommunicationTaskState.Success, "", (byte[]) null);
+                        this, CommunicationTaskState.Success, "", null);
                 }
                 else
                 {
@@ -134,7 +134,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
                     Status = TextsIde.StatusClosingProjectFailed;
 
                     RaiseCommunicationTaskFinished(
-                        this, CommunicationTaskState.Failed, TextsIde.FailedToSetTargetInTransferState, (byte[]) null);
+                        this, CommunicationTaskState.Failed, TextsIde.FailedToSetTargetInTransferState, null);
                 }
             }
         }

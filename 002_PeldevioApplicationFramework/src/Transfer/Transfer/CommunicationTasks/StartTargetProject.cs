@@ -84,7 +84,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
             // the fail isn't reported.
             Status = TextsIde.StatusProjectStartFailed;
             RaiseCommunicationTaskFinished(this, CommunicationTaskState.Failed,
-                                           TextsIde.TimeoutOccurredWhenStartingProjectOnTarget, (byte[]) null);
+                                           TextsIde.TimeoutOccurredWhenStartingProjectOnTarget, null);
         }
 
         private void SendStartProject()
@@ -130,12 +130,12 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
                             WaitForProjectInitialization(timeSinceAck);
 
                             Status = TextsIde.StatusProjectStarted;
-                            RaiseCommunicationTaskFinished(this, CommunicationTaskState.Success, "" , (byte[])null);
+                            RaiseCommunicationTaskFinished(this, CommunicationTaskState.Success, "" , null);
                             break;
                         default: // failed with error code
                             StopTimeOutTimer();
                             Status = TextsIde.StatusProjectStartFailed;
-                            RaiseCommunicationTaskFinished(this, CommunicationTaskState.Failed, Status, (byte[])null);
+                            RaiseCommunicationTaskFinished(this, CommunicationTaskState.Failed, Status, null);
                             break;
                     }
                 }

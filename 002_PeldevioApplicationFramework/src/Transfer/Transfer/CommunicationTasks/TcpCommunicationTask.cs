@@ -22,7 +22,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
         {
             m_ConnectToPort = connectToPort;
             ReasonForDisconnection = string.Empty;
-            TcpTransferState = TcpTransferState.Stopped;
+            TcpTransferState = TcpTransferState.Disconnected;
         }
 
         /// <summary>
@@ -113,7 +113,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
 
         protected virtual void OnTransferClientServiceConnected(object sender, EventArgs e)
         {
-            TcpTransferState = TcpTransferState.Ready;
+            TcpTransferState = TcpTransferState.Connected;
         }
 
         /// <summary>
@@ -143,15 +143,15 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
         }
 
         /// <summary>
-        /// Once the state is Stopped, later errors are ignored, so Finished is raised at most once
+        /// Once the state is Disconnected, later errors are ignored, so Finished is raised at most once
         /// through this path.
         /// </summary>
         protected virtual void OnTransferClientServiceError( object sender, ErrorEventArgs e )
         {
-            if (TcpTransferState == TcpTransferState.Stopped)
+            if (TcpTransferState == TcpTransferState.Disconnected)
                 return;
             Status = TextsIde.StatusError + ": " + e.Error.Message;
-            TcpTransferState = TcpTransferState.Stopped;
+            TcpTransferState = TcpTransferState.Disconnected;
             RaiseCommunicationTaskFinished( this, CommunicationTaskState.Failed, e.Error.Message, e.Error );
         }
         
@@ -160,9 +160,9 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
         /// </summary>
         private void OnTransferClientServiceDisconnected(object sender, EventArgs e)
         {
-            if (TcpTransferState == TcpTransferState.Stopped)
+            if (TcpTransferState == TcpTransferState.Disconnected)
                 return;
-            TcpTransferState = TcpTransferState.Stopped;
+            TcpTransferState = TcpTransferState.Disconnected;
 
             if (sender is string)
             {

@@ -26,6 +26,8 @@ using System.Windows.Threading;
 using System.ComponentModel;
 using System.Globalization;
 using TextBox = System.Windows.Controls.TextBox;
+using ObjectEventArgs = CommunicationServer.Protocols.Interfaces.Events.ObjectEventArgs;
+using Utilities = Peldevio.ApplicationFramework.Common.Utilities;
 using ProjectTransferTool = Peldevio.ApplicationFramework.Tools.Transfer.ProjectTransfer;
 
 namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
@@ -743,7 +745,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
                              terminal.PanelBaseName.Equals(selectedTerminalInfo.TerminalType)));
 
 
-                    if (terminalInfo != null && terminalInfo.Platform == Core.Api.Platform.TargetPlatform.WindowsCe)
+                    if (terminalInfo != null && terminalInfo.Platform == Core.Api.Platform.TargetPlatform.WindowsCE)
                     {
                         m_EditButton.IsEnabled = true;
                     }

@@ -9,8 +9,6 @@ using Microsoft.Win32;
 using Peldevio.ApplicationFramework.Common.MultiLanguage;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Resources.Texts;
-using Peldevio.ApplicationFramework.Storage.Common;
-using Peldevio.ApplicationFramework.Transfer.Transfer.ExtensionMethods;
 using System.Windows.Threading;
 
 namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer.Views
@@ -175,7 +173,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer.Views
             return string.Empty;
         }
 
-        private void OnTransferFinished(object sender, Interfaces.Events.TransferFinishedEvent e)
+        private void OnTransferFinished(object sender, Peldevio.ApplicationFramework.Interfaces.Events.TransferFinishedEvent e)
         {
             UpdateButtonEnabledState();
             m_ProjectTransferWindow.Transfer.TransferFinished -= OnTransferFinished;

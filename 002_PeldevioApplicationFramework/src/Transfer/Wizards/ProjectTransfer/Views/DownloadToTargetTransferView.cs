@@ -21,7 +21,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer.Views
     using Peldevio.ApplicationFramework.Interfaces.Events;
     using Peldevio.ApplicationFramework.Interfaces.Storage;
     using Peldevio.ApplicationFramework.Resources.Texts;
-    using Peldevio.ApplicationFramework.Tools.SDCardBackup;
+    using Peldevio.ApplicationFramework.Tools.Wizards.ProjectTransfer.Views;
     using Peldevio.ApplicationFramework.Tools.Storage;
     using Peldevio.ApplicationFramework.Tools.Transfer;
     using Peldevio.ApplicationFramework.Tools.Transfer.Feature;

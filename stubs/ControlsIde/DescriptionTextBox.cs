@@ -1,0 +1,10 @@
+// Stand-in for the development tool's controls assembly (assembly ControlsIde): DescriptionTextBox is the
+// tool's text box with a description; 002's XAML uses it as a plain TextBox.
+using System.Windows.Controls;
+
+namespace Peldevio.ApplicationFramework.Controls
+{
+    public class DescriptionTextBox : TextBox
+    {
+    }
+}
