@@ -461,18 +461,6 @@ namespace Peldevio.ApplicationFramework.Generated
 			}
 		}
 		
-		/// <summary>
-		/// The back button is the only control here exposed through a button adapter. Scripts that
-		/// handle leaving the screen hook it through this property.
-		/// </summary>
-		protected ApplicationFramework.Controls.Script.ButtonCFAdapter BackButton
-		{
-			get
-			{
-				return this.AdapterService.CreateAdapter<ApplicationFramework.Controls.Script.ButtonCFAdapter>(this.m_BackButton);
-			}
-		}
-		
 		protected ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle31
 		{
 			get

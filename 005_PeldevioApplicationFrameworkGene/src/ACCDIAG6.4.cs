@@ -24,7 +24,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// </summary>
         private void InitializeComponentPart3()
         {
-            m_Rectangle17.Fill = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Forward);
+            m_Rectangle17.Fill = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Rectangle17.Height = 20;
             m_Rectangle17.Left = 115;
             m_Rectangle17.Name = "m_Rectangle17";
@@ -79,7 +79,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Rectangle18.BlinkDynamicsValue = false;
             m_Rectangle18.DelayMouseInputPeriod = 0;
             m_Rectangle18.EnabledDynamicsValue = true;
-            m_Rectangle18.Fill = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Forward);
+            m_Rectangle18.Fill = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Rectangle18.Height = 20;
             m_Rectangle18.Left = 364;
             m_Rectangle18.Name = "m_Rectangle18";
@@ -121,7 +121,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Rectangle19.BlinkDynamicsValue = false;
             m_Rectangle19.DelayMouseInputPeriod = 0;
             m_Rectangle19.EnabledDynamicsValue = true;
-            m_Rectangle19.Fill = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Forward);
+            m_Rectangle19.Fill = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Rectangle19.Height = 20;
             m_Rectangle19.Left = 364;
             m_Rectangle19.Name = "m_Rectangle19";
@@ -163,7 +163,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Rectangle20.BlinkDynamicsValue = false;
             m_Rectangle20.DelayMouseInputPeriod = 0;
             m_Rectangle20.EnabledDynamicsValue = true;
-            m_Rectangle20.Fill = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Forward);
+            m_Rectangle20.Fill = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Rectangle20.Height = 20;
             m_Rectangle20.Left = 364;
             m_Rectangle20.Name = "m_Rectangle20";
@@ -245,7 +245,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Line4.Fill = null;
             m_Line4.Name = "m_Line4";
             m_Line4.ScreenOwnerName = "ACCDIAG6";
-            m_Line4.Stroke = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Forward);
+            m_Line4.Stroke = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Line4.VisibleDynamicsValue = true;
             m_Line4.X1 = 587;
             m_Line4.X2 = -60;
@@ -269,7 +269,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Rectangle21.BlinkDynamicsValue = false;
             m_Rectangle21.DelayMouseInputPeriod = 0;
             m_Rectangle21.EnabledDynamicsValue = true;
-            m_Rectangle21.Fill = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Forward);
+            m_Rectangle21.Fill = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Rectangle21.Height = 20;
             m_Rectangle21.Left = 115;
             m_Rectangle21.Name = "m_Rectangle21";
@@ -311,7 +311,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Rectangle22.BlinkDynamicsValue = false;
             m_Rectangle22.DelayMouseInputPeriod = 0;
             m_Rectangle22.EnabledDynamicsValue = true;
-            m_Rectangle22.Fill = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Forward);
+            m_Rectangle22.Fill = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Rectangle22.Height = 20;
             m_Rectangle22.Left = 115;
             m_Rectangle22.Name = "m_Rectangle22";
@@ -366,7 +366,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Rectangle23.BlinkDynamicsValue = false;
             m_Rectangle23.DelayMouseInputPeriod = 0;
             m_Rectangle23.EnabledDynamicsValue = true;
-            m_Rectangle23.Fill = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Forward);
+            m_Rectangle23.Fill = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Rectangle23.Height = 20;
             m_Rectangle23.Left = 364;
             m_Rectangle23.Name = "m_Rectangle23";
@@ -408,7 +408,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Rectangle24.BlinkDynamicsValue = false;
             m_Rectangle24.DelayMouseInputPeriod = 0;
             m_Rectangle24.EnabledDynamicsValue = true;
-            m_Rectangle24.Fill = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Forward);
+            m_Rectangle24.Fill = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Rectangle24.Height = 20;
             m_Rectangle24.Left = 364;
             m_Rectangle24.Name = "m_Rectangle24";
@@ -450,7 +450,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Rectangle25.BlinkDynamicsValue = false;
             m_Rectangle25.DelayMouseInputPeriod = 0;
             m_Rectangle25.EnabledDynamicsValue = true;
-            m_Rectangle25.Fill = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Forward);
+            m_Rectangle25.Fill = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Rectangle25.Height = 20;
             m_Rectangle25.Left = 364;
             m_Rectangle25.Name = "m_Rectangle25";
@@ -532,7 +532,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Line5.Fill = null;
             m_Line5.Name = "m_Line5";
             m_Line5.ScreenOwnerName = "ACCDIAG6";
-            m_Line5.Stroke = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Forward);
+            m_Line5.Stroke = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Line5.VisibleDynamicsValue = true;
             m_Line5.X1 = 587;
             m_Line5.X2 = -60;
@@ -556,7 +556,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Rectangle26.BlinkDynamicsValue = false;
             m_Rectangle26.DelayMouseInputPeriod = 0;
             m_Rectangle26.EnabledDynamicsValue = true;
-            m_Rectangle26.Fill = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Forward);
+            m_Rectangle26.Fill = new BrushCF(Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Rectangle26.Height = 20;
             m_Rectangle26.Left = 115;
             m_Rectangle26.Name = "m_Rectangle26";

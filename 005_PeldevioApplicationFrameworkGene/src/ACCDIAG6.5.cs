@@ -16,7 +16,6 @@ using Peldevio.ApplicationFramework.Tools.CommonUtilities;
 
 namespace Peldevio.ApplicationFramework.Generated
 {
-  [EditorBrowsable(EditorBrowsableState.Never)]
   public partial class ACCDIAG6 : Peldevio.ApplicationFramework.Controls.Controls.Form
   {
 

@@ -265,8 +265,8 @@ namespace Peldevio.ApplicationFramework.Generated
 			// ACCDIAG6
 			// 
 			this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
-                        , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.RightToLeft);
-			this.BorderStyle = ((Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle)(Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.None));
+                        , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.BorderStyle = ((Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle)(Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Fixed3D));
 			this.ControlBox = false;
 			// 
 			// m_Text32
@@ -293,7 +293,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Rectangle15.DelayMouseInputPeriod = 0;
 			this.m_Rectangle15.EnabledDynamicsValue = true;
 			this.m_Rectangle15.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
-                        , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.RightToLeft);
+                        , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Rectangle15.Height = 20;
 			this.m_Rectangle15.Left = 115;
 			this.m_Rectangle15.Name = "m_Rectangle15";
@@ -345,7 +345,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Rectangle16.DelayMouseInputPeriod = 0;
 			this.m_Rectangle16.EnabledDynamicsValue = true;
 			this.m_Rectangle16.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
-                        , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.RightToLeft);
+                        , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Rectangle16.Height = 20;
 			this.m_Rectangle16.Left = 115;
 			this.m_Rectangle16.Name = "m_Rectangle16";
@@ -413,7 +413,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Rectangle1.DelayMouseInputPeriod = 0;
 			this.m_Rectangle1.EnabledDynamicsValue = true;
 			this.m_Rectangle1.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
-                        , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.RightToLeft);
+                        , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Rectangle1.Height = 20;
 			this.m_Rectangle1.Left = 364;
 			this.m_Rectangle1.Name = "m_Rectangle1";
@@ -465,7 +465,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Rectangle2.DelayMouseInputPeriod = 0;
 			this.m_Rectangle2.EnabledDynamicsValue = true;
 			this.m_Rectangle2.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
-                        , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.RightToLeft);
+                        , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Rectangle2.Height = 20;
 			this.m_Rectangle2.Left = 364;
 			this.m_Rectangle2.Name = "m_Rectangle2";
@@ -517,7 +517,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Rectangle4.DelayMouseInputPeriod = 0;
 			this.m_Rectangle4.EnabledDynamicsValue = true;
 			this.m_Rectangle4.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
-                        , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.RightToLeft);
+                        , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Rectangle4.Height = 20;
 			this.m_Rectangle4.Left = 364;
 			this.m_Rectangle4.Name = "m_Rectangle4";
@@ -618,7 +618,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Line1.Name = "m_Line1";
 			this.m_Line1.ScreenOwnerName = "ACCDIAG6";
 			this.m_Line1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
-                        , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.RightToLeft);
+                        , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Line1.VisibleDynamicsValue = true;
 			this.m_Line1.X1 = 587;
 			this.m_Line1.X2 = -60;
@@ -649,7 +649,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Rectangle3.DelayMouseInputPeriod = 0;
 			this.m_Rectangle3.EnabledDynamicsValue = true;
 			this.m_Rectangle3.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
-                        , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.RightToLeft);
+                        , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Rectangle3.Height = 20;
 			this.m_Rectangle3.Left = 115;
 			this.m_Rectangle3.Name = "m_Rectangle3";
@@ -701,7 +701,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Rectangle5.DelayMouseInputPeriod = 0;
 			this.m_Rectangle5.EnabledDynamicsValue = true;
 			this.m_Rectangle5.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
-                        , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.RightToLeft);
+                        , System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Rectangle5.Height = 20;
 			this.m_Rectangle5.Left = 115;
 			this.m_Rectangle5.Name = "m_Rectangle5";

@@ -236,8 +236,8 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             this.Background = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(((int)(((byte)(255))))
             , ((int)(((byte)(255))))
-            , ((int)(((byte)(255))))), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
-            this.BorderStyle = global::Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Normal;
+            , ((int)(((byte)(255))))), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.BorderStyle = global::Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Fixed3D;
             this.ControlBox = false;
             // 
             // m_Text1
@@ -268,7 +268,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line1.ScreenOwnerName = "ACCMAIN";
             this.m_Line1.Stroke = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(((int)(((byte)(0))))
             , ((int)(((byte)(0))))
-            , ((int)(((byte)(0))))), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            , ((int)(((byte)(0))))), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Line1.StrokeThickness = 2;
             this.m_Line1.VisibleDynamicsValue = true;
             this.m_Line1.X1 = 262;
@@ -321,12 +321,12 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             this.m_BackButton.Background = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(((int)(((byte)(0))))
             , ((int)(((byte)(0))))
-            , ((int)(((byte)(0))))), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            , ((int)(((byte)(0))))), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_BackButton.BlinkDynamicsValue = false;
             this.m_BackButton.Bold = true;
             this.m_BackButton.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(((int)(((byte)(0))))
             , ((int)(((byte)(0))))
-            , ((int)(((byte)(0))))), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            , ((int)(((byte)(0))))), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_BackButton.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             this.m_BackButton.DelayMouseInputPeriod = 0;
             this.m_BackButton.EnabledDynamicsValue = true;
@@ -358,7 +358,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_TK1.Bold = true;
             this.m_TK1.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(((int)(((byte)(0))))
             , ((int)(((byte)(0))))
-            , ((int)(((byte)(0))))), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            , ((int)(((byte)(0))))), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_TK1.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_TK1.DelayMouseInputPeriod = 0;
             this.m_TK1.EnabledDynamicsValue = true;
@@ -389,7 +389,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Touch3.Bold = true;
             this.m_Touch3.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(((int)(((byte)(0))))
             , ((int)(((byte)(0))))
-            , ((int)(((byte)(0))))), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            , ((int)(((byte)(0))))), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Touch3.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_Touch3.DelayMouseInputPeriod = 0;
             this.m_Touch3.EnabledDynamicsValue = true;
@@ -420,7 +420,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Touch4.Bold = true;
             this.m_Touch4.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(((int)(((byte)(0))))
             , ((int)(((byte)(0))))
-            , ((int)(((byte)(0))))), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            , ((int)(((byte)(0))))), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Touch4.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_Touch4.DelayMouseInputPeriod = 0;
             this.m_Touch4.EnabledDynamicsValue = true;
@@ -451,7 +451,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Touch6.Bold = true;
             this.m_Touch6.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(((int)(((byte)(0))))
             , ((int)(((byte)(0))))
-            , ((int)(((byte)(0))))), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            , ((int)(((byte)(0))))), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Touch6.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_Touch6.DelayMouseInputPeriod = 0;
             this.m_Touch6.EnabledDynamicsValue = true;
@@ -482,7 +482,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Touch7.Bold = true;
             this.m_Touch7.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(((int)(((byte)(0))))
             , ((int)(((byte)(0))))
-            , ((int)(((byte)(0))))), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            , ((int)(((byte)(0))))), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Touch7.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_Touch7.DelayMouseInputPeriod = 0;
             this.m_Touch7.EnabledDynamicsValue = true;
@@ -513,7 +513,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_ResetAlm.Bold = true;
             this.m_ResetAlm.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(((int)(((byte)(0))))
             , ((int)(((byte)(0))))
-            , ((int)(((byte)(0))))), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            , ((int)(((byte)(0))))), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_ResetAlm.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_ResetAlm.DelayMouseInputPeriod = 0;
             this.m_ResetAlm.EnabledDynamicsValue = true;
@@ -544,7 +544,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_SP4.Bold = true;
             this.m_SP4.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(((int)(((byte)(0))))
             , ((int)(((byte)(0))))
-            , ((int)(((byte)(0))))), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            , ((int)(((byte)(0))))), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_SP4.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_SP4.DelayMouseInputPeriod = 0;
             this.m_SP4.EnabledDynamicsValue = true;

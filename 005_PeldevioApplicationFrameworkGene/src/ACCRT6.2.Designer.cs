@@ -197,21 +197,21 @@ namespace Peldevio.ApplicationFramework.Generated
             ((System.ComponentModel.ISupportInitialize)(this.m_Text58)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.m_Text59)).BeginInit();
             this.SuspendLayout();
-            this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
-            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Flat;
+            this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Fixed3D;
             this.ControlBox = false;
             // 
             // m_JOBPCT
             // 
-            this.m_JOBPCT.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_JOBPCT.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_JOBPCT.BlinkDynamicsValue = false;
             this.m_JOBPCT.DelayMouseInputPeriod = 0;
             this.m_JOBPCT.EnabledDynamicsValue = true;
             this.m_JOBPCT.FontSizePixels = 12;
             this.m_JOBPCT.ForceTransparency = false;
-            this.m_JOBPCT.Foreground = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_JOBPCT.Foreground = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_JOBPCT.Height = 76;
-            this.m_JOBPCT.IndicatorColor = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(46)))), ((int)(((byte)(255)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_JOBPCT.IndicatorColor = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(46)))), ((int)(((byte)(255)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_JOBPCT.IndicatorMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(27.195999999999984, 32.483333333333334D, 27.196000000000026, 23D);
             this.m_JOBPCT.InvalidateAtValueChanged = true;
             this.m_JOBPCT.Left = 323;
@@ -226,7 +226,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_JOBPCT.Name = "m_JOBPCT";
             this.m_JOBPCT.Orientation = Peldevio.ApplicationFramework.Controls.Controls.OrientationCF.Horizontal;
             this.m_JOBPCT.RequiresTransparency = false;
-            this.m_JOBPCT.ScaleColor = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_JOBPCT.ScaleColor = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_JOBPCT.ScaleVisible = false;
             this.m_JOBPCT.ScreenOwnerName = "ACCRT6";
             this.m_JOBPCT.TextScaleMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(16.37099999999998, 5D, 16.371000000000038, 56.516666666666666D);
@@ -253,10 +253,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_BackButton
             // 
-            this.m_BackButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_BackButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_BackButton.BlinkDynamicsValue = false;
             this.m_BackButton.Bold = true;
-            this.m_BackButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_BackButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_BackButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
             this.m_BackButton.DelayMouseInputPeriod = 0;
             this.m_BackButton.EnabledDynamicsValue = true;
@@ -282,10 +282,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_RemoteButton
             // 
-            this.m_RemoteButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_RemoteButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_RemoteButton.BlinkDynamicsValue = false;
             this.m_RemoteButton.Bold = true;
-            this.m_RemoteButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_RemoteButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_RemoteButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
             this.m_RemoteButton.DelayMouseInputPeriod = 0;
             this.m_RemoteButton.EnabledDynamicsValue = true;
@@ -312,10 +312,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Touch2
             // 
-            this.m_Touch2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Touch2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Touch2.BlinkDynamicsValue = false;
             this.m_Touch2.Bold = true;
-            this.m_Touch2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Touch2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Touch2.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
             this.m_Touch2.DelayMouseInputPeriod = 0;
             this.m_Touch2.EnabledDynamicsValue = true;
@@ -342,10 +342,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_StartButton
             // 
-            this.m_StartButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_StartButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_StartButton.BlinkDynamicsValue = false;
             this.m_StartButton.Bold = true;
-            this.m_StartButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_StartButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_StartButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
             this.m_StartButton.DelayMouseInputPeriod = 0;
             this.m_StartButton.EnabledDynamicsValue = true;
@@ -372,10 +372,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AbortButton
             // 
-            this.m_AbortButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_AbortButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_AbortButton.BlinkDynamicsValue = false;
             this.m_AbortButton.Bold = true;
-            this.m_AbortButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_AbortButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_AbortButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
             this.m_AbortButton.DelayMouseInputPeriod = 0;
             this.m_AbortButton.EnabledDynamicsValue = true;
@@ -402,10 +402,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_HoldButton
             // 
-            this.m_HoldButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_HoldButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_HoldButton.BlinkDynamicsValue = false;
             this.m_HoldButton.Bold = true;
-            this.m_HoldButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_HoldButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_HoldButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
             this.m_HoldButton.DelayMouseInputPeriod = 0;
             this.m_HoldButton.EnabledDynamicsValue = true;
@@ -438,7 +438,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line1.Fill = null;
             this.m_Line1.Name = "m_Line1";
             this.m_Line1.ScreenOwnerName = "ACCRT6";
-            this.m_Line1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Line1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Line1.VisibleDynamicsValue = true;
             this.m_Line1.X1 = 0;
             this.m_Line1.X2 = 860;
@@ -464,10 +464,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_ResumeButton
             // 
-            this.m_ResumeButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_ResumeButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_ResumeButton.BlinkDynamicsValue = false;
             this.m_ResumeButton.Bold = true;
-            this.m_ResumeButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_ResumeButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_ResumeButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
             this.m_ResumeButton.DelayMouseInputPeriod = 0;
             this.m_ResumeButton.EnabledDynamicsValue = true;
@@ -534,7 +534,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle3.BlinkDynamicsValue = false;
             this.m_Rectangle3.DelayMouseInputPeriod = 0;
             this.m_Rectangle3.EnabledDynamicsValue = true;
-            this.m_Rectangle3.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle3.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle3.Height = 20;
             this.m_Rectangle3.Left = 15;
             this.m_Rectangle3.Name = "m_Rectangle3";
@@ -567,7 +567,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle1.BlinkDynamicsValue = false;
             this.m_Rectangle1.DelayMouseInputPeriod = 0;
             this.m_Rectangle1.EnabledDynamicsValue = true;
-            this.m_Rectangle1.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle1.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle1.Height = 20;
             this.m_Rectangle1.Left = 653;
             this.m_Rectangle1.Name = "m_Rectangle1";
@@ -603,7 +603,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line2.Fill = null;
             this.m_Line2.Name = "m_Line2";
             this.m_Line2.ScreenOwnerName = "ACCRT6";
-            this.m_Line2.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Line2.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Line2.VisibleDynamicsValue = true;
             this.m_Line2.X1 = 0;
             this.m_Line2.X2 = 860;
@@ -612,10 +612,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Touch10
             // 
-            this.m_Touch10.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Touch10.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Touch10.BlinkDynamicsValue = false;
             this.m_Touch10.Bold = true;
-            this.m_Touch10.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Touch10.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Touch10.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
             this.m_Touch10.DelayMouseInputPeriod = 0;
             this.m_Touch10.EnabledDynamicsValue = true;
@@ -642,10 +642,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Touch3
             // 
-            this.m_Touch3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Touch3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Touch3.BlinkDynamicsValue = false;
             this.m_Touch3.Bold = true;
-            this.m_Touch3.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Touch3.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Touch3.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
             this.m_Touch3.DelayMouseInputPeriod = 0;
             this.m_Touch3.EnabledDynamicsValue = true;
@@ -672,10 +672,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_TouchKey1
             // 
-            this.m_TouchKey1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_TouchKey1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_TouchKey1.BlinkDynamicsValue = false;
             this.m_TouchKey1.Bold = true;
-            this.m_TouchKey1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_TouchKey1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_TouchKey1.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
             this.m_TouchKey1.DelayMouseInputPeriod = 0;
             this.m_TouchKey1.EnabledDynamicsValue = true;
@@ -706,7 +706,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle4.BlinkDynamicsValue = false;
             this.m_Rectangle4.DelayMouseInputPeriod = 0;
             this.m_Rectangle4.EnabledDynamicsValue = true;
-            this.m_Rectangle4.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle4.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle4.Height = 20;
             this.m_Rectangle4.Left = 429;
             this.m_Rectangle4.Name = "m_Rectangle4";
@@ -755,7 +755,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle5.BlinkDynamicsValue = false;
             this.m_Rectangle5.DelayMouseInputPeriod = 0;
             this.m_Rectangle5.EnabledDynamicsValue = true;
-            this.m_Rectangle5.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle5.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle5.Height = 20;
             this.m_Rectangle5.Left = 429;
             this.m_Rectangle5.Name = "m_Rectangle5";
@@ -804,7 +804,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle6.BlinkDynamicsValue = false;
             this.m_Rectangle6.DelayMouseInputPeriod = 0;
             this.m_Rectangle6.EnabledDynamicsValue = true;
-            this.m_Rectangle6.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle6.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle6.Height = 20;
             this.m_Rectangle6.Left = 429;
             this.m_Rectangle6.Name = "m_Rectangle6";
@@ -853,7 +853,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle7.BlinkDynamicsValue = false;
             this.m_Rectangle7.DelayMouseInputPeriod = 0;
             this.m_Rectangle7.EnabledDynamicsValue = true;
-            this.m_Rectangle7.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle7.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle7.Height = 20;
             this.m_Rectangle7.Left = 429;
             this.m_Rectangle7.Name = "m_Rectangle7";
@@ -902,7 +902,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle2.BlinkDynamicsValue = false;
             this.m_Rectangle2.DelayMouseInputPeriod = 0;
             this.m_Rectangle2.EnabledDynamicsValue = true;
-            this.m_Rectangle2.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle2.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle2.Height = 20;
             this.m_Rectangle2.Left = 429;
             this.m_Rectangle2.Name = "m_Rectangle2";
@@ -951,7 +951,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle8.BlinkDynamicsValue = false;
             this.m_Rectangle8.DelayMouseInputPeriod = 0;
             this.m_Rectangle8.EnabledDynamicsValue = true;
-            this.m_Rectangle8.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle8.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle8.Height = 20;
             this.m_Rectangle8.Left = 429;
             this.m_Rectangle8.Name = "m_Rectangle8";
@@ -1000,7 +1000,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle9.BlinkDynamicsValue = false;
             this.m_Rectangle9.DelayMouseInputPeriod = 0;
             this.m_Rectangle9.EnabledDynamicsValue = true;
-            this.m_Rectangle9.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle9.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle9.Height = 20;
             this.m_Rectangle9.Left = 429;
             this.m_Rectangle9.Name = "m_Rectangle9";
@@ -1049,7 +1049,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle10.BlinkDynamicsValue = false;
             this.m_Rectangle10.DelayMouseInputPeriod = 0;
             this.m_Rectangle10.EnabledDynamicsValue = true;
-            this.m_Rectangle10.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle10.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle10.Height = 20;
             this.m_Rectangle10.Left = 429;
             this.m_Rectangle10.Name = "m_Rectangle10";
@@ -1098,7 +1098,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle11.BlinkDynamicsValue = false;
             this.m_Rectangle11.DelayMouseInputPeriod = 0;
             this.m_Rectangle11.EnabledDynamicsValue = true;
-            this.m_Rectangle11.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle11.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle11.Height = 20;
             this.m_Rectangle11.Left = 653;
             this.m_Rectangle11.Name = "m_Rectangle11";
@@ -1132,7 +1132,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle12.BlinkDynamicsValue = false;
             this.m_Rectangle12.DelayMouseInputPeriod = 0;
             this.m_Rectangle12.EnabledDynamicsValue = true;
-            this.m_Rectangle12.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle12.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle12.Height = 20;
             this.m_Rectangle12.Left = 653;
             this.m_Rectangle12.Name = "m_Rectangle12";
@@ -1166,7 +1166,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle13.BlinkDynamicsValue = false;
             this.m_Rectangle13.DelayMouseInputPeriod = 0;
             this.m_Rectangle13.EnabledDynamicsValue = true;
-            this.m_Rectangle13.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle13.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle13.Height = 20;
             this.m_Rectangle13.Left = 653;
             this.m_Rectangle13.Name = "m_Rectangle13";
@@ -1200,7 +1200,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle14.BlinkDynamicsValue = false;
             this.m_Rectangle14.DelayMouseInputPeriod = 0;
             this.m_Rectangle14.EnabledDynamicsValue = true;
-            this.m_Rectangle14.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle14.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle14.Height = 20;
             this.m_Rectangle14.Left = 653;
             this.m_Rectangle14.Name = "m_Rectangle14";
@@ -1234,7 +1234,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle15.BlinkDynamicsValue = false;
             this.m_Rectangle15.DelayMouseInputPeriod = 0;
             this.m_Rectangle15.EnabledDynamicsValue = true;
-            this.m_Rectangle15.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle15.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle15.Height = 20;
             this.m_Rectangle15.Left = 653;
             this.m_Rectangle15.Name = "m_Rectangle15";
@@ -1268,7 +1268,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle16.BlinkDynamicsValue = false;
             this.m_Rectangle16.DelayMouseInputPeriod = 0;
             this.m_Rectangle16.EnabledDynamicsValue = true;
-            this.m_Rectangle16.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle16.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle16.Height = 20;
             this.m_Rectangle16.Left = 653;
             this.m_Rectangle16.Name = "m_Rectangle16";
@@ -1302,7 +1302,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle17.BlinkDynamicsValue = false;
             this.m_Rectangle17.DelayMouseInputPeriod = 0;
             this.m_Rectangle17.EnabledDynamicsValue = true;
-            this.m_Rectangle17.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle17.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle17.Height = 20;
             this.m_Rectangle17.Left = 653;
             this.m_Rectangle17.Name = "m_Rectangle17";
@@ -1336,7 +1336,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle18.BlinkDynamicsValue = false;
             this.m_Rectangle18.DelayMouseInputPeriod = 0;
             this.m_Rectangle18.EnabledDynamicsValue = true;
-            this.m_Rectangle18.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle18.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle18.Height = 20;
             this.m_Rectangle18.Left = 653;
             this.m_Rectangle18.Name = "m_Rectangle18";
@@ -1370,7 +1370,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle21.BlinkDynamicsValue = false;
             this.m_Rectangle21.DelayMouseInputPeriod = 0;
             this.m_Rectangle21.EnabledDynamicsValue = true;
-            this.m_Rectangle21.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle21.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle21.Height = 20;
             this.m_Rectangle21.Left = 329;
             this.m_Rectangle21.Name = "m_Rectangle21";
@@ -1404,7 +1404,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle22.BlinkDynamicsValue = false;
             this.m_Rectangle22.DelayMouseInputPeriod = 0;
             this.m_Rectangle22.EnabledDynamicsValue = true;
-            this.m_Rectangle22.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle22.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle22.Height = 20;
             this.m_Rectangle22.Left = 329;
             this.m_Rectangle22.Name = "m_Rectangle22";
@@ -1438,7 +1438,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle23.BlinkDynamicsValue = false;
             this.m_Rectangle23.DelayMouseInputPeriod = 0;
             this.m_Rectangle23.EnabledDynamicsValue = true;
-            this.m_Rectangle23.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle23.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle23.Height = 20;
             this.m_Rectangle23.Left = 329;
             this.m_Rectangle23.Name = "m_Rectangle23";
@@ -1472,7 +1472,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle24.BlinkDynamicsValue = false;
             this.m_Rectangle24.DelayMouseInputPeriod = 0;
             this.m_Rectangle24.EnabledDynamicsValue = true;
-            this.m_Rectangle24.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle24.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle24.Height = 20;
             this.m_Rectangle24.Left = 329;
             this.m_Rectangle24.Name = "m_Rectangle24";
@@ -1506,7 +1506,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle25.BlinkDynamicsValue = false;
             this.m_Rectangle25.DelayMouseInputPeriod = 0;
             this.m_Rectangle25.EnabledDynamicsValue = true;
-            this.m_Rectangle25.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle25.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle25.Height = 20;
             this.m_Rectangle25.Left = 329;
             this.m_Rectangle25.Name = "m_Rectangle25";
@@ -1540,7 +1540,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle26.BlinkDynamicsValue = false;
             this.m_Rectangle26.DelayMouseInputPeriod = 0;
             this.m_Rectangle26.EnabledDynamicsValue = true;
-            this.m_Rectangle26.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle26.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle26.Height = 20;
             this.m_Rectangle26.Left = 329;
             this.m_Rectangle26.Name = "m_Rectangle26";
@@ -1574,7 +1574,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle29.BlinkDynamicsValue = false;
             this.m_Rectangle29.DelayMouseInputPeriod = 0;
             this.m_Rectangle29.EnabledDynamicsValue = true;
-            this.m_Rectangle29.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle29.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle29.Height = 20;
             this.m_Rectangle29.Left = 195;
             this.m_Rectangle29.Name = "m_Rectangle29";
@@ -1608,7 +1608,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle30.BlinkDynamicsValue = false;
             this.m_Rectangle30.DelayMouseInputPeriod = 0;
             this.m_Rectangle30.EnabledDynamicsValue = true;
-            this.m_Rectangle30.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle30.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle30.Height = 20;
             this.m_Rectangle30.Left = 195;
             this.m_Rectangle30.Name = "m_Rectangle30";
@@ -1642,7 +1642,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle31.BlinkDynamicsValue = false;
             this.m_Rectangle31.DelayMouseInputPeriod = 0;
             this.m_Rectangle31.EnabledDynamicsValue = true;
-            this.m_Rectangle31.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle31.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle31.Height = 20;
             this.m_Rectangle31.Left = 195;
             this.m_Rectangle31.Name = "m_Rectangle31";
@@ -1676,7 +1676,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle32.BlinkDynamicsValue = false;
             this.m_Rectangle32.DelayMouseInputPeriod = 0;
             this.m_Rectangle32.EnabledDynamicsValue = true;
-            this.m_Rectangle32.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle32.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle32.Height = 20;
             this.m_Rectangle32.Left = 195;
             this.m_Rectangle32.Name = "m_Rectangle32";
@@ -1710,7 +1710,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle33.BlinkDynamicsValue = false;
             this.m_Rectangle33.DelayMouseInputPeriod = 0;
             this.m_Rectangle33.EnabledDynamicsValue = true;
-            this.m_Rectangle33.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle33.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle33.Height = 20;
             this.m_Rectangle33.Left = 195;
             this.m_Rectangle33.Name = "m_Rectangle33";
@@ -1744,7 +1744,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle34.BlinkDynamicsValue = false;
             this.m_Rectangle34.DelayMouseInputPeriod = 0;
             this.m_Rectangle34.EnabledDynamicsValue = true;
-            this.m_Rectangle34.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle34.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle34.Height = 20;
             this.m_Rectangle34.Left = 195;
             this.m_Rectangle34.Name = "m_Rectangle34";
@@ -1812,7 +1812,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle37.BlinkDynamicsValue = false;
             this.m_Rectangle37.DelayMouseInputPeriod = 0;
             this.m_Rectangle37.EnabledDynamicsValue = true;
-            this.m_Rectangle37.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle37.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle37.Height = 20;
             this.m_Rectangle37.Left = 15;
             this.m_Rectangle37.Name = "m_Rectangle37";
@@ -1846,7 +1846,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle38.BlinkDynamicsValue = false;
             this.m_Rectangle38.DelayMouseInputPeriod = 0;
             this.m_Rectangle38.EnabledDynamicsValue = true;
-            this.m_Rectangle38.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle38.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle38.Height = 20;
             this.m_Rectangle38.Left = 15;
             this.m_Rectangle38.Name = "m_Rectangle38";
@@ -1880,7 +1880,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle39.BlinkDynamicsValue = false;
             this.m_Rectangle39.DelayMouseInputPeriod = 0;
             this.m_Rectangle39.EnabledDynamicsValue = true;
-            this.m_Rectangle39.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle39.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle39.Height = 20;
             this.m_Rectangle39.Left = 15;
             this.m_Rectangle39.Name = "m_Rectangle39";
@@ -1914,7 +1914,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle40.BlinkDynamicsValue = false;
             this.m_Rectangle40.DelayMouseInputPeriod = 0;
             this.m_Rectangle40.EnabledDynamicsValue = true;
-            this.m_Rectangle40.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle40.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle40.Height = 20;
             this.m_Rectangle40.Left = 15;
             this.m_Rectangle40.Name = "m_Rectangle40";
@@ -1948,7 +1948,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle41.BlinkDynamicsValue = false;
             this.m_Rectangle41.DelayMouseInputPeriod = 0;
             this.m_Rectangle41.EnabledDynamicsValue = true;
-            this.m_Rectangle41.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle41.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle41.Height = 20;
             this.m_Rectangle41.Left = 15;
             this.m_Rectangle41.Name = "m_Rectangle41";
@@ -1982,7 +1982,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle42.BlinkDynamicsValue = false;
             this.m_Rectangle42.DelayMouseInputPeriod = 0;
             this.m_Rectangle42.EnabledDynamicsValue = true;
-            this.m_Rectangle42.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Rectangle42.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle42.Height = 20;
             this.m_Rectangle42.Left = 15;
             this.m_Rectangle42.Name = "m_Rectangle42";
@@ -2036,7 +2036,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line3.Fill = null;
             this.m_Line3.Name = "m_Line3";
             this.m_Line3.ScreenOwnerName = "ACCRT6";
-            this.m_Line3.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Line3.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Line3.VisibleDynamicsValue = true;
             this.m_Line3.X1 = 0;
             this.m_Line3.X2 = 860;
@@ -2051,7 +2051,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line4.Fill = null;
             this.m_Line4.Name = "m_Line4";
             this.m_Line4.ScreenOwnerName = "ACCRT6";
-            this.m_Line4.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Line4.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Line4.VisibleDynamicsValue = true;
             this.m_Line4.X1 = 0;
             this.m_Line4.X2 = 860;
@@ -2138,7 +2138,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line5.Fill = null;
             this.m_Line5.Name = "m_Line5";
             this.m_Line5.ScreenOwnerName = "ACCRT6";
-            this.m_Line5.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Line5.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Line5.VisibleDynamicsValue = true;
             this.m_Line5.X1 = 176;
             this.m_Line5.X2 = 176;
@@ -2153,7 +2153,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line6.Fill = null;
             this.m_Line6.Name = "m_Line6";
             this.m_Line6.ScreenOwnerName = "ACCRT6";
-            this.m_Line6.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Line6.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Line6.VisibleDynamicsValue = true;
             this.m_Line6.X1 = 311;
             this.m_Line6.X2 = 311;
@@ -2168,7 +2168,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line7.Fill = null;
             this.m_Line7.Name = "m_Line7";
             this.m_Line7.ScreenOwnerName = "ACCRT6";
-            this.m_Line7.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Line7.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Line7.VisibleDynamicsValue = true;
             this.m_Line7.X1 = 411;
             this.m_Line7.X2 = 411;
@@ -2183,7 +2183,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line8.Fill = null;
             this.m_Line8.Name = "m_Line8";
             this.m_Line8.ScreenOwnerName = "ACCRT6";
-            this.m_Line8.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Line8.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Line8.VisibleDynamicsValue = true;
             this.m_Line8.X1 = 635;
             this.m_Line8.X2 = 635;

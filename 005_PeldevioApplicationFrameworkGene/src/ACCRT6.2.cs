@@ -21,7 +21,6 @@ using Core.Controls.Api.Bindings.Prerequisites;
 
 namespace Peldevio.ApplicationFramework.Generated
 {
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class ACCRT6 : Peldevio.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>

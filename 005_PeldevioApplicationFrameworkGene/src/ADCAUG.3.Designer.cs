@@ -136,7 +136,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.SuspendLayout();
 
 			this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0xFF, 0xFF, 0xFF), Color.Empty, FillDirection.None);
-			this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.ThickRaised;
+			this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Fixed3D;
 			this.ControlBox = false;
 
 			this.m_Text1.AutoSize = false;
@@ -200,7 +200,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_ADF.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0x7F, 0x9D, 0xB9), Color.Empty, FillDirection.None);
 			this.m_ADF.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1.0, 1.0, 1.0, 1.0);
 			this.m_ADF.DelayMouseInputPeriod = 0;
-			this.m_ADF.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.ScientificFormat;
+			this.m_ADF.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
 			this.m_ADF.EnabledDynamicsValue = true;
 			this.m_ADF.FontFamily = "Arial Unicode MS";
 			this.m_ADF.FontSizePixels = 17;
@@ -831,7 +831,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_SPR.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0x7F, 0x9D, 0xB9), Color.Empty, FillDirection.None);
 			this.m_SPR.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1.0, 1.0, 1.0, 1.0);
 			this.m_SPR.DelayMouseInputPeriod = 0;
-			this.m_SPR.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.ScientificFormat;
+			this.m_SPR.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
 			this.m_SPR.EnabledDynamicsValue = true;
 			this.m_SPR.FontFamily = "Arial Unicode MS";
 			this.m_SPR.FontSizePixels = 17;

@@ -17,7 +17,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.Windows.Forms;
     
     
-    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public partial class ADCAUG : Peldevio.ApplicationFramework.Controls.Controls.Form
     {
         

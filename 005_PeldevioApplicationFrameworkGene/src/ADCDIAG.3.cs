@@ -205,11 +205,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // Background
             // 
-            this.Background = new BrushCF(Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), Color.Empty, FillDirection.ToRight);
+            this.Background = new BrushCF(Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), Color.Empty, FillDirection.None);
             // 
             // BorderStyle
             // 
-            this.BorderStyle = ScreenBorderStyle.VisibleFixVisitUnvisit;
+            this.BorderStyle = ScreenBorderStyle.Fixed3D;
             // 
             // ControlBox
             // 
@@ -221,7 +221,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle2.BlinkDynamicsValue = false;
             this.m_Rectangle2.DelayMouseInputPeriod = 0;
             this.m_Rectangle2.EnabledDynamicsValue = true;
-            this.m_Rectangle2.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle2.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle2.Height = 20;
             this.m_Rectangle2.Left = 76;
             this.m_Rectangle2.Name = "m_Rectangle2";
@@ -237,7 +237,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle3.BlinkDynamicsValue = false;
             this.m_Rectangle3.DelayMouseInputPeriod = 0;
             this.m_Rectangle3.EnabledDynamicsValue = true;
-            this.m_Rectangle3.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle3.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle3.Height = 20;
             this.m_Rectangle3.Left = 158;
             this.m_Rectangle3.Name = "m_Rectangle3";
@@ -249,10 +249,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_BackButton
             // 
-            this.m_BackButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.ToRight);
+            this.m_BackButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_BackButton.BlinkDynamicsValue = false;
             this.m_BackButton.Bold = true;
-            this.m_BackButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.ToRight);
+            this.m_BackButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_BackButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
             this.m_BackButton.DelayMouseInputPeriod = 0;
             this.m_BackButton.EnabledDynamicsValue = true;
@@ -365,7 +365,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle4.BlinkDynamicsValue = false;
             this.m_Rectangle4.DelayMouseInputPeriod = 0;
             this.m_Rectangle4.EnabledDynamicsValue = true;
-            this.m_Rectangle4.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle4.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle4.Height = 20;
             this.m_Rectangle4.Left = 154;
             this.m_Rectangle4.Name = "m_Rectangle4";
@@ -416,7 +416,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle5.BlinkDynamicsValue = false;
             this.m_Rectangle5.DelayMouseInputPeriod = 0;
             this.m_Rectangle5.EnabledDynamicsValue = true;
-            this.m_Rectangle5.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle5.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle5.Height = 20;
             this.m_Rectangle5.Left = 154;
             this.m_Rectangle5.Name = "m_Rectangle5";
@@ -467,7 +467,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle6.BlinkDynamicsValue = false;
             this.m_Rectangle6.DelayMouseInputPeriod = 0;
             this.m_Rectangle6.EnabledDynamicsValue = true;
-            this.m_Rectangle6.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle6.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle6.Height = 20;
             this.m_Rectangle6.Left = 154;
             this.m_Rectangle6.Name = "m_Rectangle6";
@@ -518,7 +518,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle7.BlinkDynamicsValue = false;
             this.m_Rectangle7.DelayMouseInputPeriod = 0;
             this.m_Rectangle7.EnabledDynamicsValue = true;
-            this.m_Rectangle7.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle7.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle7.Height = 20;
             this.m_Rectangle7.Left = 154;
             this.m_Rectangle7.Name = "m_Rectangle7";
@@ -586,7 +586,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle1.BlinkDynamicsValue = false;
             this.m_Rectangle1.DelayMouseInputPeriod = 0;
             this.m_Rectangle1.EnabledDynamicsValue = true;
-            this.m_Rectangle1.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle1.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle1.Height = 20;
             this.m_Rectangle1.Left = 154;
             this.m_Rectangle1.Name = "m_Rectangle1";
@@ -637,7 +637,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle8.BlinkDynamicsValue = false;
             this.m_Rectangle8.DelayMouseInputPeriod = 0;
             this.m_Rectangle8.EnabledDynamicsValue = true;
-            this.m_Rectangle8.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle8.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle8.Height = 20;
             this.m_Rectangle8.Left = 154;
             this.m_Rectangle8.Name = "m_Rectangle8";
@@ -688,7 +688,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle9.BlinkDynamicsValue = false;
             this.m_Rectangle9.DelayMouseInputPeriod = 0;
             this.m_Rectangle9.EnabledDynamicsValue = true;
-            this.m_Rectangle9.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle9.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle9.Height = 20;
             this.m_Rectangle9.Left = 154;
             this.m_Rectangle9.Name = "m_Rectangle9";
@@ -739,7 +739,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle10.BlinkDynamicsValue = false;
             this.m_Rectangle10.DelayMouseInputPeriod = 0;
             this.m_Rectangle10.EnabledDynamicsValue = true;
-            this.m_Rectangle10.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle10.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle10.Height = 20;
             this.m_Rectangle10.Left = 154;
             this.m_Rectangle10.Name = "m_Rectangle10";
@@ -807,7 +807,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle11.BlinkDynamicsValue = false;
             this.m_Rectangle11.DelayMouseInputPeriod = 0;
             this.m_Rectangle11.EnabledDynamicsValue = true;
-            this.m_Rectangle11.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle11.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle11.Height = 20;
             this.m_Rectangle11.Left = 154;
             this.m_Rectangle11.Name = "m_Rectangle11";
@@ -858,7 +858,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle12.BlinkDynamicsValue = false;
             this.m_Rectangle12.DelayMouseInputPeriod = 0;
             this.m_Rectangle12.EnabledDynamicsValue = true;
-            this.m_Rectangle12.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle12.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle12.Height = 20;
             this.m_Rectangle12.Left = 154;
             this.m_Rectangle12.Name = "m_Rectangle12";
@@ -909,7 +909,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle13.BlinkDynamicsValue = false;
             this.m_Rectangle13.DelayMouseInputPeriod = 0;
             this.m_Rectangle13.EnabledDynamicsValue = true;
-            this.m_Rectangle13.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle13.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle13.Height = 20;
             this.m_Rectangle13.Left = 154;
             this.m_Rectangle13.Name = "m_Rectangle13";
@@ -960,7 +960,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle14.BlinkDynamicsValue = false;
             this.m_Rectangle14.DelayMouseInputPeriod = 0;
             this.m_Rectangle14.EnabledDynamicsValue = true;
-            this.m_Rectangle14.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle14.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle14.Height = 20;
             this.m_Rectangle14.Left = 154;
             this.m_Rectangle14.Name = "m_Rectangle14";
@@ -1028,7 +1028,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle15.BlinkDynamicsValue = false;
             this.m_Rectangle15.DelayMouseInputPeriod = 0;
             this.m_Rectangle15.EnabledDynamicsValue = true;
-            this.m_Rectangle15.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle15.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle15.Height = 20;
             this.m_Rectangle15.Left = 205;
             this.m_Rectangle15.Name = "m_Rectangle15";
@@ -1079,7 +1079,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle16.BlinkDynamicsValue = false;
             this.m_Rectangle16.DelayMouseInputPeriod = 0;
             this.m_Rectangle16.EnabledDynamicsValue = true;
-            this.m_Rectangle16.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle16.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle16.Height = 20;
             this.m_Rectangle16.Left = 205;
             this.m_Rectangle16.Name = "m_Rectangle16";
@@ -1147,7 +1147,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle18.BlinkDynamicsValue = false;
             this.m_Rectangle18.DelayMouseInputPeriod = 0;
             this.m_Rectangle18.EnabledDynamicsValue = true;
-            this.m_Rectangle18.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle18.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle18.Height = 20;
             this.m_Rectangle18.Left = 442;
             this.m_Rectangle18.Name = "m_Rectangle18";
@@ -1198,7 +1198,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle19.BlinkDynamicsValue = false;
             this.m_Rectangle19.DelayMouseInputPeriod = 0;
             this.m_Rectangle19.EnabledDynamicsValue = true;
-            this.m_Rectangle19.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle19.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle19.Height = 20;
             this.m_Rectangle19.Left = 442;
             this.m_Rectangle19.Name = "m_Rectangle19";
@@ -1249,7 +1249,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle20.BlinkDynamicsValue = false;
             this.m_Rectangle20.DelayMouseInputPeriod = 0;
             this.m_Rectangle20.EnabledDynamicsValue = true;
-            this.m_Rectangle20.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle20.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle20.Height = 20;
             this.m_Rectangle20.Left = 442;
             this.m_Rectangle20.Name = "m_Rectangle20";
@@ -1317,7 +1317,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle22.BlinkDynamicsValue = false;
             this.m_Rectangle22.DelayMouseInputPeriod = 0;
             this.m_Rectangle22.EnabledDynamicsValue = true;
-            this.m_Rectangle22.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle22.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle22.Height = 20;
             this.m_Rectangle22.Left = 442;
             this.m_Rectangle22.Name = "m_Rectangle22";
@@ -1368,7 +1368,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle23.BlinkDynamicsValue = false;
             this.m_Rectangle23.DelayMouseInputPeriod = 0;
             this.m_Rectangle23.EnabledDynamicsValue = true;
-            this.m_Rectangle23.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle23.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle23.Height = 20;
             this.m_Rectangle23.Left = 442;
             this.m_Rectangle23.Name = "m_Rectangle23";
@@ -1419,7 +1419,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle24.BlinkDynamicsValue = false;
             this.m_Rectangle24.DelayMouseInputPeriod = 0;
             this.m_Rectangle24.EnabledDynamicsValue = true;
-            this.m_Rectangle24.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle24.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle24.Height = 20;
             this.m_Rectangle24.Left = 442;
             this.m_Rectangle24.Name = "m_Rectangle24";
@@ -1487,7 +1487,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle26.BlinkDynamicsValue = false;
             this.m_Rectangle26.DelayMouseInputPeriod = 0;
             this.m_Rectangle26.EnabledDynamicsValue = true;
-            this.m_Rectangle26.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle26.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle26.Height = 20;
             this.m_Rectangle26.Left = 442;
             this.m_Rectangle26.Name = "m_Rectangle26";
@@ -1538,7 +1538,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle27.BlinkDynamicsValue = false;
             this.m_Rectangle27.DelayMouseInputPeriod = 0;
             this.m_Rectangle27.EnabledDynamicsValue = true;
-            this.m_Rectangle27.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle27.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle27.Height = 20;
             this.m_Rectangle27.Left = 442;
             this.m_Rectangle27.Name = "m_Rectangle27";
@@ -1589,7 +1589,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle28.BlinkDynamicsValue = false;
             this.m_Rectangle28.DelayMouseInputPeriod = 0;
             this.m_Rectangle28.EnabledDynamicsValue = true;
-            this.m_Rectangle28.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle28.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle28.Height = 20;
             this.m_Rectangle28.Left = 442;
             this.m_Rectangle28.Name = "m_Rectangle28";
@@ -1640,7 +1640,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle21.BlinkDynamicsValue = false;
             this.m_Rectangle21.DelayMouseInputPeriod = 0;
             this.m_Rectangle21.EnabledDynamicsValue = true;
-            this.m_Rectangle21.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Rectangle21.Fill = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Rectangle21.Height = 20;
             this.m_Rectangle21.Left = 442;
             this.m_Rectangle21.Name = "m_Rectangle21";
@@ -1854,7 +1854,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line1.Fill = ((Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF)(null));
             this.m_Line1.Name = "m_Line1";
             this.m_Line1.ScreenOwnerName = "ADCDIAG";
-            this.m_Line1.Stroke = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Line1.Stroke = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Line1.VisibleDynamicsValue = true;
             this.m_Line1.X1 = 669;
             this.m_Line1.X2 = 669;
@@ -1869,7 +1869,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line2.Fill = ((Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF)(null));
             this.m_Line2.Name = "m_Line2";
             this.m_Line2.ScreenOwnerName = "ADCDIAG";
-            this.m_Line2.Stroke = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Line2.Stroke = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Line2.VisibleDynamicsValue = true;
             this.m_Line2.X1 = -1;
             this.m_Line2.X2 = 670;
@@ -1884,7 +1884,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line3.Fill = ((Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF)(null));
             this.m_Line3.Name = "m_Line3";
             this.m_Line3.ScreenOwnerName = "ADCDIAG";
-            this.m_Line3.Stroke = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Line3.Stroke = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Line3.VisibleDynamicsValue = true;
             this.m_Line3.X1 = -1;
             this.m_Line3.X2 = 670;
@@ -1899,7 +1899,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line4.Fill = ((Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF)(null));
             this.m_Line4.Name = "m_Line4";
             this.m_Line4.ScreenOwnerName = "ADCDIAG";
-            this.m_Line4.Stroke = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Line4.Stroke = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Line4.VisibleDynamicsValue = true;
             this.m_Line4.X1 = -1;
             this.m_Line4.X2 = 670;
@@ -1948,7 +1948,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line5.Fill = ((Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF)(null));
             this.m_Line5.Name = "m_Line5";
             this.m_Line5.ScreenOwnerName = "ADCDIAG";
-            this.m_Line5.Stroke = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Line5.Stroke = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Line5.VisibleDynamicsValue = true;
             this.m_Line5.X1 = -1;
             this.m_Line5.X2 = 670;
@@ -1963,7 +1963,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line6.Fill = ((Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF)(null));
             this.m_Line6.Name = "m_Line6";
             this.m_Line6.ScreenOwnerName = "ADCDIAG";
-            this.m_Line6.Stroke = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Line6.Stroke = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Line6.VisibleDynamicsValue = true;
             this.m_Line6.X1 = 396;
             this.m_Line6.X2 = 396;
@@ -1978,7 +1978,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line7.Fill = ((Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF)(null));
             this.m_Line7.Name = "m_Line7";
             this.m_Line7.ScreenOwnerName = "ADCDIAG";
-            this.m_Line7.Stroke = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Line7.Stroke = new BrushCF(Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Line7.VisibleDynamicsValue = true;
             this.m_Line7.X1 = 311;
             this.m_Line7.X2 = 311;
@@ -1987,15 +1987,15 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Aug1pct
             // 
-            this.m_Aug1pct.Background = new BrushCF(Color.FromArgb(((int)(((byte)(2)))), ((int)(((byte)(217)))), ((int)(((byte)(15))))), Color.Empty, FillDirection.ToRight);
+            this.m_Aug1pct.Background = new BrushCF(Color.FromArgb(((int)(((byte)(2)))), ((int)(((byte)(217)))), ((int)(((byte)(15))))), Color.Empty, FillDirection.None);
             this.m_Aug1pct.BlinkDynamicsValue = false;
             this.m_Aug1pct.DelayMouseInputPeriod = 0;
             this.m_Aug1pct.EnabledDynamicsValue = true;
             this.m_Aug1pct.FontSizePixels = 12;
             this.m_Aug1pct.ForceTransparency = false;
-            this.m_Aug1pct.Foreground = new BrushCF(Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), Color.Empty, FillDirection.ToRight);
+            this.m_Aug1pct.Foreground = new BrushCF(Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), Color.Empty, FillDirection.None);
             this.m_Aug1pct.Height = 124;
-            this.m_Aug1pct.IndicatorColor = new BrushCF(Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Aug1pct.IndicatorColor = new BrushCF(Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Aug1pct.IndicatorMargin = new ThicknessCF(24D, 7.695999999999998D, 43.650000000000006D, 7.695999999999998D);
             this.m_Aug1pct.InvalidateAtValueChanged = true;
             this.m_Aug1pct.Left = -7;
@@ -2010,7 +2010,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Aug1pct.Name = "m_Aug1pct";
             this.m_Aug1pct.Orientation = Peldevio.ApplicationFramework.Controls.Controls.OrientationCF.Vertical;
             this.m_Aug1pct.RequiresTransparency = true;
-            this.m_Aug1pct.ScaleColor = new BrushCF(Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), Color.Empty, FillDirection.ToRight);
+            this.m_Aug1pct.ScaleColor = new BrushCF(Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), Color.Empty, FillDirection.None);
             this.m_Aug1pct.ScaleVisible = false;
             this.m_Aug1pct.ScreenOwnerName = "ADCDIAG";
             this.m_Aug1pct.TextScaleMargin = new ThicknessCF(61.349999999999994D, 6.695999999999998D, 13D, 6.695999999999998D);
@@ -2020,15 +2020,15 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Aug2pct
             // 
-            this.m_Aug2pct.Background = new BrushCF(Color.FromArgb(((int)(((byte)(2)))), ((int)(((byte)(217)))), ((int)(((byte)(15))))), Color.Empty, FillDirection.ToRight);
+            this.m_Aug2pct.Background = new BrushCF(Color.FromArgb(((int)(((byte)(2)))), ((int)(((byte)(217)))), ((int)(((byte)(15))))), Color.Empty, FillDirection.None);
             this.m_Aug2pct.BlinkDynamicsValue = false;
             this.m_Aug2pct.DelayMouseInputPeriod = 0;
             this.m_Aug2pct.EnabledDynamicsValue = true;
             this.m_Aug2pct.FontSizePixels = 12;
             this.m_Aug2pct.ForceTransparency = false;
-            this.m_Aug2pct.Foreground = new BrushCF(Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), Color.Empty, FillDirection.ToRight);
+            this.m_Aug2pct.Foreground = new BrushCF(Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), Color.Empty, FillDirection.None);
             this.m_Aug2pct.Height = 124;
-            this.m_Aug2pct.IndicatorColor = new BrushCF(Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Aug2pct.IndicatorColor = new BrushCF(Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Aug2pct.IndicatorMargin = new ThicknessCF(24D, 7.695999999999998D, 43.650000000000006D, 7.695999999999998D);
             this.m_Aug2pct.InvalidateAtValueChanged = true;
             this.m_Aug2pct.Left = -7;
@@ -2043,7 +2043,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Aug2pct.Name = "m_Aug2pct";
             this.m_Aug2pct.Orientation = Peldevio.ApplicationFramework.Controls.Controls.OrientationCF.Vertical;
             this.m_Aug2pct.RequiresTransparency = true;
-            this.m_Aug2pct.ScaleColor = new BrushCF(Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), Color.Empty, FillDirection.ToRight);
+            this.m_Aug2pct.ScaleColor = new BrushCF(Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), Color.Empty, FillDirection.None);
             this.m_Aug2pct.ScaleVisible = false;
             this.m_Aug2pct.ScreenOwnerName = "ADCDIAG";
             this.m_Aug2pct.TextScaleMargin = new ThicknessCF(61.349999999999994D, 6.695999999999998D, 13D, 6.695999999999998D);
@@ -2053,15 +2053,15 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Aug3pct
             // 
-            this.m_Aug3pct.Background = new BrushCF(Color.FromArgb(((int)(((byte)(2)))), ((int)(((byte)(217)))), ((int)(((byte)(15))))), Color.Empty, FillDirection.ToRight);
+            this.m_Aug3pct.Background = new BrushCF(Color.FromArgb(((int)(((byte)(2)))), ((int)(((byte)(217)))), ((int)(((byte)(15))))), Color.Empty, FillDirection.None);
             this.m_Aug3pct.BlinkDynamicsValue = false;
             this.m_Aug3pct.DelayMouseInputPeriod = 0;
             this.m_Aug3pct.EnabledDynamicsValue = true;
             this.m_Aug3pct.FontSizePixels = 12;
             this.m_Aug3pct.ForceTransparency = false;
-            this.m_Aug3pct.Foreground = new BrushCF(Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), Color.Empty, FillDirection.ToRight);
+            this.m_Aug3pct.Foreground = new BrushCF(Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), Color.Empty, FillDirection.None);
             this.m_Aug3pct.Height = 124;
-            this.m_Aug3pct.IndicatorColor = new BrushCF(Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.ToRight);
+            this.m_Aug3pct.IndicatorColor = new BrushCF(Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), Color.Empty, FillDirection.None);
             this.m_Aug3pct.IndicatorMargin = new ThicknessCF(24D, 7.695999999999998D, 43.650000000000006D, 7.695999999999998D);
             this.m_Aug3pct.InvalidateAtValueChanged = true;
             this.m_Aug3pct.Left = -7;
@@ -2076,7 +2076,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Aug3pct.Name = "m_Aug3pct";
             this.m_Aug3pct.Orientation = Peldevio.ApplicationFramework.Controls.Controls.OrientationCF.Vertical;
             this.m_Aug3pct.RequiresTransparency = true;
-            this.m_Aug3pct.ScaleColor = new BrushCF(Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), Color.Empty, FillDirection.ToRight);
+            this.m_Aug3pct.ScaleColor = new BrushCF(Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), Color.Empty, FillDirection.None);
             this.m_Aug3pct.ScaleVisible = false;
             this.m_Aug3pct.ScreenOwnerName = "ADCDIAG";
             this.m_Aug3pct.TextScaleMargin = new ThicknessCF(61.349999999999994D, 6.695999999999998D, 13D, 6.695999999999998D);

@@ -268,9 +268,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_DensityUnits.DataBindings.Add(dynamicBinding_8);
             m_DynamicBindings.Add(dynamicBinding_8);
 
-            // Display and FlowUnits are both bound to ADCDU_FlowUnits_Text, so the two items
-            // always show the same tag value. Changing this tag name means changing both bindings.
-            DynamicBinding dynamicBinding_9 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.ADCDU_FlowUnits_Text"), "Value", true, DataSourceUpdateMode.Never, VariantValueConverterCF.Default);
+            DynamicBinding dynamicBinding_9 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.ADCDU_Display_Text"), "Value", true, DataSourceUpdateMode.Never, VariantValueConverterCF.Default);
             m_Display.DataBindings.Add(dynamicBinding_9);
             m_DynamicBindings.Add(dynamicBinding_9);
 

@@ -204,7 +204,7 @@ namespace Peldevio.ApplicationFramework.Generated
                 // 
                 // Background
                 // 
-                this.Background = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+                this.Background = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(255, 255, 255), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 
                 // 
                 // BorderStyle
@@ -259,10 +259,10 @@ namespace Peldevio.ApplicationFramework.Generated
                 // 
                 // BackButton
                 // 
-                this.m_BackButton.Background = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+                this.m_BackButton.Background = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
                 this.m_BackButton.BlinkDynamicsValue = false;
                 this.m_BackButton.Bold = true;
-                this.m_BackButton.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+                this.m_BackButton.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
                 this.m_BackButton.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
                 this.m_BackButton.DelayMouseInputPeriod = 0;
                 this.m_BackButton.EnabledDynamicsValue = true;
@@ -291,7 +291,7 @@ namespace Peldevio.ApplicationFramework.Generated
                 // 
                 this.m_Auger1Button.BlinkDynamicsValue = false;
                 this.m_Auger1Button.Bold = true;
-                this.m_Auger1Button.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+                this.m_Auger1Button.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
                 this.m_Auger1Button.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
                 this.m_Auger1Button.DelayMouseInputPeriod = 0;
                 this.m_Auger1Button.EnabledDynamicsValue = true;
@@ -321,7 +321,7 @@ namespace Peldevio.ApplicationFramework.Generated
                 // 
                 this.m_Auger2Button.BlinkDynamicsValue = false;
                 this.m_Auger2Button.Bold = true;
-                this.m_Auger2Button.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+                this.m_Auger2Button.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
                 this.m_Auger2Button.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
                 this.m_Auger2Button.DelayMouseInputPeriod = 0;
                 this.m_Auger2Button.EnabledDynamicsValue = true;
@@ -351,7 +351,7 @@ namespace Peldevio.ApplicationFramework.Generated
                 // 
                 this.m_Auger3Button.BlinkDynamicsValue = false;
                 this.m_Auger3Button.Bold = true;
-                this.m_Auger3Button.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+                this.m_Auger3Button.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
                 this.m_Auger3Button.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
                 this.m_Auger3Button.DelayMouseInputPeriod = 0;
                 this.m_Auger3Button.EnabledDynamicsValue = true;
@@ -381,7 +381,7 @@ namespace Peldevio.ApplicationFramework.Generated
                 // 
                 this.m_TubButton.BlinkDynamicsValue = false;
                 this.m_TubButton.Bold = true;
-                this.m_TubButton.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+                this.m_TubButton.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
                 this.m_TubButton.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
                 this.m_TubButton.DelayMouseInputPeriod = 0;
                 this.m_TubButton.EnabledDynamicsValue = true;
@@ -411,7 +411,7 @@ namespace Peldevio.ApplicationFramework.Generated
                 // 
                 this.m_AugerControlButton.BlinkDynamicsValue = false;
                 this.m_AugerControlButton.Bold = true;
-                this.m_AugerControlButton.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+                this.m_AugerControlButton.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
                 this.m_AugerControlButton.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
                 this.m_AugerControlButton.DelayMouseInputPeriod = 0;
                 this.m_AugerControlButton.EnabledDynamicsValue = true;
@@ -441,7 +441,7 @@ namespace Peldevio.ApplicationFramework.Generated
                 // 
                 this.m_SuctionButton.BlinkDynamicsValue = false;
                 this.m_SuctionButton.Bold = true;
-                this.m_SuctionButton.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+                this.m_SuctionButton.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
                 this.m_SuctionButton.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
                 this.m_SuctionButton.DelayMouseInputPeriod = 0;
                 this.m_SuctionButton.EnabledDynamicsValue = true;
@@ -471,7 +471,7 @@ namespace Peldevio.ApplicationFramework.Generated
                 // 
                 this.m_DischargeButton.BlinkDynamicsValue = false;
                 this.m_DischargeButton.Bold = true;
-                this.m_DischargeButton.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+                this.m_DischargeButton.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
                 this.m_DischargeButton.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
                 this.m_DischargeButton.DelayMouseInputPeriod = 0;
                 this.m_DischargeButton.EnabledDynamicsValue = true;
@@ -501,7 +501,7 @@ namespace Peldevio.ApplicationFramework.Generated
                 // 
                 this.m_ChannelSetupButton.BlinkDynamicsValue = false;
                 this.m_ChannelSetupButton.Bold = true;
-                this.m_ChannelSetupButton.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+                this.m_ChannelSetupButton.BorderBrush = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(global::System.Drawing.Color.FromArgb(0, 0, 0), global::System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
                 this.m_ChannelSetupButton.BorderThickness = new global::Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
                 this.m_ChannelSetupButton.DelayMouseInputPeriod = 0;
                 this.m_ChannelSetupButton.EnabledDynamicsValue = true;

@@ -285,11 +285,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // Background
             // 
-            this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             // 
             // ScreenBorderStyle
             // 
-            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.SingleLine;
+            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Fixed3D;
             // 
             // ADCJOB
             // 
@@ -300,7 +300,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_txtSensorType.AutoSize = false;
             this.m_txtSensorType.BlinkDynamicsValue = false;
             this.m_txtSensorType.Bold = true;
-            this.m_txtSensorType.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_txtSensorType.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_txtSensorType.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_txtSensorType.DelayMouseInputPeriod = 0;
             this.m_txtSensorType.EnabledDynamicsValue = true;
@@ -321,7 +321,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text7.AutoSize = false;
             this.m_Text7.BlinkDynamicsValue = false;
             this.m_Text7.Bold = true;
-            this.m_Text7.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_Text7.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Text7.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_Text7.DelayMouseInputPeriod = 0;
             this.m_Text7.EnabledDynamicsValue = true;
@@ -342,7 +342,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text10.AutoSize = false;
             this.m_Text10.BlinkDynamicsValue = false;
             this.m_Text10.Bold = true;
-            this.m_Text10.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_Text10.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Text10.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_Text10.DelayMouseInputPeriod = 0;
             this.m_Text10.EnabledDynamicsValue = true;
@@ -363,7 +363,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text11.AutoSize = false;
             this.m_Text11.BlinkDynamicsValue = false;
             this.m_Text11.Bold = true;
-            this.m_Text11.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_Text11.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Text11.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_Text11.DelayMouseInputPeriod = 0;
             this.m_Text11.EnabledDynamicsValue = true;
@@ -384,7 +384,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text22.AutoSize = false;
             this.m_Text22.BlinkDynamicsValue = false;
             this.m_Text22.Bold = true;
-            this.m_Text22.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_Text22.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Text22.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(2, 2, 2, 2);
             this.m_Text22.DelayMouseInputPeriod = 0;
             this.m_Text22.EnabledDynamicsValue = true;
@@ -404,14 +404,14 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Start
             // 
-            this.m_Start.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
-            this.m_Start.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.UpperLeft);
+            this.m_Start.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_Start.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             this.m_Start.BlinkDynamicsValue = false;
             this.m_Start.Bold = true;
-            this.m_Start.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_Start.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Start.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_Start.DelayMouseInputPeriod = 0;
-            this.m_Start.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Float;
+            this.m_Start.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             this.m_Start.EnabledDynamicsValue = true;
             this.m_Start.FontFamily = "Arial Unicode MS";
             this.m_Start.FontSizePixels = 17;
@@ -428,14 +428,14 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_End
             // 
-            this.m_End.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
-            this.m_End.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.UpperLeft);
+            this.m_End.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_End.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             this.m_End.BlinkDynamicsValue = false;
             this.m_End.Bold = true;
-            this.m_End.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_End.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_End.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_End.DelayMouseInputPeriod = 0;
-            this.m_End.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Float;
+            this.m_End.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             this.m_End.EnabledDynamicsValue = true;
             this.m_End.FontFamily = "Arial Unicode MS";
             this.m_End.FontSizePixels = 17;
@@ -455,7 +455,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text3.AutoSize = false;
             this.m_Text3.BlinkDynamicsValue = false;
             this.m_Text3.Bold = true;
-            this.m_Text3.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_Text3.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Text3.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_Text3.DelayMouseInputPeriod = 0;
             this.m_Text3.EnabledDynamicsValue = true;
@@ -473,10 +473,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_SetButton
             // 
-            this.m_SetButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_SetButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_SetButton.BlinkDynamicsValue = false;
             this.m_SetButton.Bold = true;
-            this.m_SetButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_SetButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_SetButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             this.m_SetButton.DelayMouseInputPeriod = 0;
             this.m_SetButton.EnabledDynamicsValue = true;
@@ -501,10 +501,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_BackButton
             // 
-            this.m_BackButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_BackButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_BackButton.BlinkDynamicsValue = false;
             this.m_BackButton.Bold = true;
-            this.m_BackButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_BackButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_BackButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             this.m_BackButton.DelayMouseInputPeriod = 0;
             this.m_BackButton.EnabledDynamicsValue = true;
@@ -567,7 +567,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Touch8.AutoSize = false;
             this.m_Touch8.BlinkDynamicsValue = false;
             this.m_Touch8.Bold = true;
-            this.m_Touch8.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_Touch8.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Touch8.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_Touch8.DelayMouseInputPeriod = 0;
             this.m_Touch8.EnabledDynamicsValue = true;
@@ -585,14 +585,14 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Fsg
             // 
-            this.m_Fsg.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
-            this.m_Fsg.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.UpperLeft);
+            this.m_Fsg.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_Fsg.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             this.m_Fsg.BlinkDynamicsValue = false;
             this.m_Fsg.Bold = true;
-            this.m_Fsg.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_Fsg.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Fsg.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_Fsg.DelayMouseInputPeriod = 0;
-            this.m_Fsg.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Float;
+            this.m_Fsg.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             this.m_Fsg.EnabledDynamicsValue = true;
             this.m_Fsg.FontFamily = "Arial Unicode MS";
             this.m_Fsg.FontSizePixels = 17;
@@ -626,14 +626,14 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Sabs
             // 
-            this.m_Sabs.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
-            this.m_Sabs.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.UpperLeft);
+            this.m_Sabs.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_Sabs.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             this.m_Sabs.BlinkDynamicsValue = false;
             this.m_Sabs.Bold = true;
-            this.m_Sabs.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_Sabs.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Sabs.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_Sabs.DelayMouseInputPeriod = 0;
-            this.m_Sabs.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Float;
+            this.m_Sabs.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             this.m_Sabs.EnabledDynamicsValue = true;
             this.m_Sabs.FontFamily = "Arial Unicode MS";
             this.m_Sabs.FontSizePixels = 17;
@@ -650,14 +650,14 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Sbd
             // 
-            this.m_Sbd.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
-            this.m_Sbd.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.UpperLeft);
+            this.m_Sbd.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_Sbd.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             this.m_Sbd.BlinkDynamicsValue = false;
             this.m_Sbd.Bold = true;
-            this.m_Sbd.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_Sbd.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Sbd.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_Sbd.DelayMouseInputPeriod = 0;
-            this.m_Sbd.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Float;
+            this.m_Sbd.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             this.m_Sbd.EnabledDynamicsValue = true;
             this.m_Sbd.FontFamily = "Arial Unicode MS";
             this.m_Sbd.FontSizePixels = 17;
@@ -708,14 +708,14 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Amount
             // 
-            this.m_Amount.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
-            this.m_Amount.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.UpperLeft);
+            this.m_Amount.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_Amount.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             this.m_Amount.BlinkDynamicsValue = false;
             this.m_Amount.Bold = true;
-            this.m_Amount.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_Amount.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Amount.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_Amount.DelayMouseInputPeriod = 0;
-            this.m_Amount.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Float;
+            this.m_Amount.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             this.m_Amount.EnabledDynamicsValue = true;
             this.m_Amount.FontFamily = "Arial Unicode MS";
             this.m_Amount.FontSizePixels = 17;
@@ -770,7 +770,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             this.m_Next.BlinkDynamicsValue = false;
             this.m_Next.Bold = true;
-            this.m_Next.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.Horizontal);
+            this.m_Next.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Next.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(5, 5, 5, 5);
             this.m_Next.DelayMouseInputPeriod = 0;
             this.m_Next.EnabledDynamicsValue = true;

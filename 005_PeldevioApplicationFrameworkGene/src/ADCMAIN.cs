@@ -289,7 +289,7 @@ using Peldevio.ApplicationFramework.Tools.Security;
             this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
 , System.Drawing.Color.Empty
 , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-            this.BorderStyle = Interfaces.ScreenBorderStyle.Fixed;
+            this.BorderStyle = Interfaces.ScreenBorderStyle.Fixed3D;
             this.ControlBox = false;
             // 
             // m_Text1

@@ -239,7 +239,7 @@ namespace Peldevio.ApplicationFramework.Generated {
 					// The first field names the command and the number after it picks the control
 					// action. The number is the whole meaning of the message, so it must match
 					// what the receiving side expects for this button.
-					SerialComScript.SendData("CONTROLX,1,|");
+					SerialComScript.SendData("CONTROLX,21,|");
         }
         
         private void StartButton_Click(object sender, System.EventArgs e) {

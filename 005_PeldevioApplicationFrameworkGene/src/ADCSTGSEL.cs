@@ -803,8 +803,8 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_Text1
 			// 
-			this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
-			this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.None;
+			this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Fixed3D;
 			this.ControlBox = false;
 			this.m_Text1.AutoSize = false;
 			this.m_Text1.BlinkDynamicsValue = false;
@@ -824,10 +824,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_B10
 			// 
-			this.m_B10.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B10.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B10.BlinkDynamicsValue = false;
 			this.m_B10.Bold = true;
-			this.m_B10.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B10.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B10.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
 			this.m_B10.DelayMouseInputPeriod = 0;
 			this.m_B10.EnabledDynamicsValue = true;
@@ -852,10 +852,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_BackButton
 			// 
-			this.m_BackButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_BackButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_BackButton.BlinkDynamicsValue = false;
 			this.m_BackButton.Bold = true;
-			this.m_BackButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_BackButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_BackButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
 			this.m_BackButton.DelayMouseInputPeriod = 0;
 			this.m_BackButton.EnabledDynamicsValue = true;
@@ -881,10 +881,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_B1
 			// 
-			this.m_B1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B1.BlinkDynamicsValue = false;
 			this.m_B1.Bold = true;
-			this.m_B1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B1.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
 			this.m_B1.DelayMouseInputPeriod = 0;
 			this.m_B1.EnabledDynamicsValue = true;
@@ -909,10 +909,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_B2
 			// 
-			this.m_B2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B2.BlinkDynamicsValue = false;
 			this.m_B2.Bold = true;
-			this.m_B2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B2.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
 			this.m_B2.DelayMouseInputPeriod = 0;
 			this.m_B2.EnabledDynamicsValue = true;
@@ -937,10 +937,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_B3
 			// 
-			this.m_B3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B3.BlinkDynamicsValue = false;
 			this.m_B3.Bold = true;
-			this.m_B3.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B3.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B3.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
 			this.m_B3.DelayMouseInputPeriod = 0;
 			this.m_B3.EnabledDynamicsValue = true;
@@ -965,10 +965,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_B4
 			// 
-			this.m_B4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B4.BlinkDynamicsValue = false;
 			this.m_B4.Bold = true;
-			this.m_B4.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B4.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B4.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
 			this.m_B4.DelayMouseInputPeriod = 0;
 			this.m_B4.EnabledDynamicsValue = true;
@@ -993,10 +993,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_B5
 			// 
-			this.m_B5.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B5.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B5.BlinkDynamicsValue = false;
 			this.m_B5.Bold = true;
-			this.m_B5.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B5.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B5.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
 			this.m_B5.DelayMouseInputPeriod = 0;
 			this.m_B5.EnabledDynamicsValue = true;
@@ -1021,10 +1021,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_B6
 			// 
-			this.m_B6.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B6.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B6.BlinkDynamicsValue = false;
 			this.m_B6.Bold = true;
-			this.m_B6.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B6.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B6.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
 			this.m_B6.DelayMouseInputPeriod = 0;
 			this.m_B6.EnabledDynamicsValue = true;
@@ -1049,10 +1049,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_B7
 			// 
-			this.m_B7.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B7.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B7.BlinkDynamicsValue = false;
 			this.m_B7.Bold = true;
-			this.m_B7.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B7.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B7.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
 			this.m_B7.DelayMouseInputPeriod = 0;
 			this.m_B7.EnabledDynamicsValue = true;
@@ -1077,10 +1077,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_B8
 			// 
-			this.m_B8.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B8.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B8.BlinkDynamicsValue = false;
 			this.m_B8.Bold = true;
-			this.m_B8.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B8.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B8.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
 			this.m_B8.DelayMouseInputPeriod = 0;
 			this.m_B8.EnabledDynamicsValue = true;
@@ -1105,10 +1105,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_B9
 			// 
-			this.m_B9.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B9.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B9.BlinkDynamicsValue = false;
 			this.m_B9.Bold = true;
-			this.m_B9.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B9.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B9.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
 			this.m_B9.DelayMouseInputPeriod = 0;
 			this.m_B9.EnabledDynamicsValue = true;
@@ -1133,10 +1133,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_B1_10
 			// 
-			this.m_B1_10.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B1_10.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B1_10.BlinkDynamicsValue = false;
 			this.m_B1_10.Bold = true;
-			this.m_B1_10.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B1_10.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B1_10.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
 			this.m_B1_10.DelayMouseInputPeriod = 0;
 			this.m_B1_10.EnabledDynamicsValue = true;
@@ -1161,10 +1161,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_B11_20
 			// 
-			this.m_B11_20.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B11_20.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B11_20.BlinkDynamicsValue = false;
 			this.m_B11_20.Bold = true;
-			this.m_B11_20.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B11_20.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B11_20.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
 			this.m_B11_20.DelayMouseInputPeriod = 0;
 			this.m_B11_20.EnabledDynamicsValue = true;
@@ -1189,10 +1189,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_B21_30
 			// 
-			this.m_B21_30.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B21_30.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B21_30.BlinkDynamicsValue = false;
 			this.m_B21_30.Bold = true;
-			this.m_B21_30.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B21_30.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B21_30.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
 			this.m_B21_30.DelayMouseInputPeriod = 0;
 			this.m_B21_30.EnabledDynamicsValue = true;
@@ -1217,10 +1217,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_B31_40
 			// 
-			this.m_B31_40.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B31_40.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B31_40.BlinkDynamicsValue = false;
 			this.m_B31_40.Bold = true;
-			this.m_B31_40.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B31_40.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B31_40.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
 			this.m_B31_40.DelayMouseInputPeriod = 0;
 			this.m_B31_40.EnabledDynamicsValue = true;
@@ -1245,10 +1245,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_B41_50
 			// 
-			this.m_B41_50.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B41_50.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B41_50.BlinkDynamicsValue = false;
 			this.m_B41_50.Bold = true;
-			this.m_B41_50.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B41_50.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B41_50.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
 			this.m_B41_50.DelayMouseInputPeriod = 0;
 			this.m_B41_50.EnabledDynamicsValue = true;
@@ -1273,10 +1273,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_B51_60
 			// 
-			this.m_B51_60.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B51_60.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B51_60.BlinkDynamicsValue = false;
 			this.m_B51_60.Bold = true;
-			this.m_B51_60.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B51_60.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B51_60.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
 			this.m_B51_60.DelayMouseInputPeriod = 0;
 			this.m_B51_60.EnabledDynamicsValue = true;
@@ -1301,10 +1301,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_B61_70
 			// 
-			this.m_B61_70.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B61_70.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B61_70.BlinkDynamicsValue = false;
 			this.m_B61_70.Bold = true;
-			this.m_B61_70.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B61_70.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B61_70.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
 			this.m_B61_70.DelayMouseInputPeriod = 0;
 			this.m_B61_70.EnabledDynamicsValue = true;
@@ -1329,10 +1329,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_B71_80
 			// 
-			this.m_B71_80.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B71_80.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B71_80.BlinkDynamicsValue = false;
 			this.m_B71_80.Bold = true;
-			this.m_B71_80.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B71_80.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B71_80.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
 			this.m_B71_80.DelayMouseInputPeriod = 0;
 			this.m_B71_80.EnabledDynamicsValue = true;
@@ -1357,10 +1357,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_B81_90
 			// 
-			this.m_B81_90.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B81_90.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B81_90.BlinkDynamicsValue = false;
 			this.m_B81_90.Bold = true;
-			this.m_B81_90.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B81_90.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B81_90.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
 			this.m_B81_90.DelayMouseInputPeriod = 0;
 			this.m_B81_90.EnabledDynamicsValue = true;
@@ -1385,10 +1385,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_B91_100
 			// 
-			this.m_B91_100.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B91_100.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))/* White (#FFFFFF) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B91_100.BlinkDynamicsValue = false;
 			this.m_B91_100.Bold = true;
-			this.m_B91_100.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_B91_100.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))/* Black (#000000) */, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_B91_100.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
 			this.m_B91_100.DelayMouseInputPeriod = 0;
 			this.m_B91_100.EnabledDynamicsValue = true;

@@ -434,8 +434,8 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// this
 			// 
-			this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
-			this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.BorderWithClientArea;
+			this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Fixed3D;
 			this.ControlBox = false;
 			// 
 			// Text1
@@ -461,7 +461,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_txtSensorType.AutoSize = false;
 			this.m_txtSensorType.BlinkDynamicsValue = false;
 			this.m_txtSensorType.Bold = true;
-			this.m_txtSensorType.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_txtSensorType.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_txtSensorType.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
 			this.m_txtSensorType.DelayMouseInputPeriod = 0;
 			this.m_txtSensorType.EnabledDynamicsValue = true;
@@ -483,7 +483,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text7.AutoSize = false;
 			this.m_Text7.BlinkDynamicsValue = false;
 			this.m_Text7.Bold = true;
-			this.m_Text7.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_Text7.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Text7.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
 			this.m_Text7.DelayMouseInputPeriod = 0;
 			this.m_Text7.EnabledDynamicsValue = true;
@@ -505,7 +505,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_txtShowCoefficients.AutoSize = false;
 			this.m_txtShowCoefficients.BlinkDynamicsValue = false;
 			this.m_txtShowCoefficients.Bold = true;
-			this.m_txtShowCoefficients.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_txtShowCoefficients.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_txtShowCoefficients.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
 			this.m_txtShowCoefficients.DelayMouseInputPeriod = 0;
 			this.m_txtShowCoefficients.EnabledDynamicsValue = true;
@@ -527,7 +527,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text8.AutoSize = false;
 			this.m_Text8.BlinkDynamicsValue = false;
 			this.m_Text8.Bold = true;
-			this.m_Text8.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_Text8.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Text8.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
 			this.m_Text8.DelayMouseInputPeriod = 0;
 			this.m_Text8.EnabledDynamicsValue = true;
@@ -549,7 +549,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text10.AutoSize = false;
 			this.m_Text10.BlinkDynamicsValue = false;
 			this.m_Text10.Bold = true;
-			this.m_Text10.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_Text10.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Text10.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
 			this.m_Text10.DelayMouseInputPeriod = 0;
 			this.m_Text10.EnabledDynamicsValue = true;
@@ -571,7 +571,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text11.AutoSize = false;
 			this.m_Text11.BlinkDynamicsValue = false;
 			this.m_Text11.Bold = true;
-			this.m_Text11.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_Text11.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Text11.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
 			this.m_Text11.DelayMouseInputPeriod = 0;
 			this.m_Text11.EnabledDynamicsValue = true;
@@ -590,14 +590,14 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// Coef2
 			// 
-			this.m_Coef2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
-			this.m_Coef2.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.UpperLeft);
+			this.m_Coef2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Coef2.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
 			this.m_Coef2.BlinkDynamicsValue = false;
 			this.m_Coef2.Bold = true;
-			this.m_Coef2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_Coef2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Coef2.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
 			this.m_Coef2.DelayMouseInputPeriod = 0;
-			this.m_Coef2.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Float;
+			this.m_Coef2.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
 			this.m_Coef2.EnabledDynamicsValue = true;
 			this.m_Coef2.FontFamily = "Arial Unicode MS";
 			this.m_Coef2.FontSizePixels = 17;
@@ -613,11 +613,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// AIcnts
 			// 
-			this.m_AIcnts.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
-			this.m_AIcnts.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.UpperLeft);
+			this.m_AIcnts.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_AIcnts.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
 			this.m_AIcnts.BlinkDynamicsValue = false;
 			this.m_AIcnts.Bold = true;
-			this.m_AIcnts.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_AIcnts.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_AIcnts.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
 			this.m_AIcnts.DelayMouseInputPeriod = 0;
 			this.m_AIcnts.EnabledDynamicsValue = true;
@@ -637,14 +637,14 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// AIll
 			// 
-			this.m_AIll.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
-			this.m_AIll.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.UpperLeft);
+			this.m_AIll.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_AIll.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
 			this.m_AIll.BlinkDynamicsValue = false;
 			this.m_AIll.Bold = true;
-			this.m_AIll.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_AIll.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_AIll.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
 			this.m_AIll.DelayMouseInputPeriod = 0;
-			this.m_AIll.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Float;
+			this.m_AIll.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
 			this.m_AIll.EnabledDynamicsValue = true;
 			this.m_AIll.FontFamily = "Arial Unicode MS";
 			this.m_AIll.FontSizePixels = 17;
@@ -660,14 +660,14 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// AIhl
 			// 
-			this.m_AIhl.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
-			this.m_AIhl.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.UpperLeft);
+			this.m_AIhl.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_AIhl.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
 			this.m_AIhl.BlinkDynamicsValue = false;
 			this.m_AIhl.Bold = true;
-			this.m_AIhl.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_AIhl.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_AIhl.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
 			this.m_AIhl.DelayMouseInputPeriod = 0;
-			this.m_AIhl.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Float;
+			this.m_AIhl.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
 			this.m_AIhl.EnabledDynamicsValue = true;
 			this.m_AIhl.FontFamily = "Arial Unicode MS";
 			this.m_AIhl.FontSizePixels = 17;
@@ -686,7 +686,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text3.AutoSize = false;
 			this.m_Text3.BlinkDynamicsValue = false;
 			this.m_Text3.Bold = true;
-			this.m_Text3.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_Text3.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Text3.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
 			this.m_Text3.DelayMouseInputPeriod = 0;
 			this.m_Text3.EnabledDynamicsValue = true;
@@ -705,14 +705,14 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// Coef1
 			// 
-			this.m_Coef1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
-			this.m_Coef1.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.UpperLeft);
+			this.m_Coef1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Coef1.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
 			this.m_Coef1.BlinkDynamicsValue = false;
 			this.m_Coef1.Bold = true;
-			this.m_Coef1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_Coef1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Coef1.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
 			this.m_Coef1.DelayMouseInputPeriod = 0;
-			this.m_Coef1.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Float;
+			this.m_Coef1.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
 			this.m_Coef1.EnabledDynamicsValue = true;
 			this.m_Coef1.FontFamily = "Arial Unicode MS";
 			this.m_Coef1.FontSizePixels = 17;
@@ -748,10 +748,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// SetButton
 			// 
-			this.m_SetButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_SetButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_SetButton.BlinkDynamicsValue = false;
 			this.m_SetButton.Bold = true;
-			this.m_SetButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_SetButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_SetButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
 			this.m_SetButton.DelayMouseInputPeriod = 0;
 			this.m_SetButton.EnabledDynamicsValue = true;
@@ -776,10 +776,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// BackButton
 			// 
-			this.m_BackButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_BackButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_BackButton.BlinkDynamicsValue = false;
 			this.m_BackButton.Bold = true;
-			this.m_BackButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_BackButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_BackButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
 			this.m_BackButton.DelayMouseInputPeriod = 0;
 			this.m_BackButton.EnabledDynamicsValue = true;
@@ -808,7 +808,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Latchtext.AutoSize = false;
 			this.m_Latchtext.BlinkDynamicsValue = false;
 			this.m_Latchtext.Bold = true;
-			this.m_Latchtext.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_Latchtext.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Latchtext.DelayMouseInputPeriod = 0;
 			this.m_Latchtext.EnabledDynamicsValue = true;
 			this.m_Latchtext.FontFamily = "Arial Unicode MS";
@@ -826,14 +826,14 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// Coef0
 			// 
-			this.m_Coef0.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
-			this.m_Coef0.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.UpperLeft);
+			this.m_Coef0.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Coef0.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
 			this.m_Coef0.BlinkDynamicsValue = false;
 			this.m_Coef0.Bold = true;
-			this.m_Coef0.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_Coef0.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Coef0.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
 			this.m_Coef0.DelayMouseInputPeriod = 0;
-			this.m_Coef0.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Float;
+			this.m_Coef0.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
 			this.m_Coef0.EnabledDynamicsValue = true;
 			this.m_Coef0.FontFamily = "Arial Unicode MS";
 			this.m_Coef0.FontSizePixels = 17;
@@ -849,14 +849,14 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// Coef3
 			// 
-			this.m_Coef3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
-			this.m_Coef3.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.UpperLeft);
+			this.m_Coef3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_Coef3.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
 			this.m_Coef3.BlinkDynamicsValue = false;
 			this.m_Coef3.Bold = true;
-			this.m_Coef3.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_Coef3.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Coef3.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
 			this.m_Coef3.DelayMouseInputPeriod = 0;
-			this.m_Coef3.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Float;
+			this.m_Coef3.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
 			this.m_Coef3.EnabledDynamicsValue = true;
 			this.m_Coef3.FontFamily = "Arial Unicode MS";
 			this.m_Coef3.FontSizePixels = 17;
@@ -894,7 +894,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text2.AutoSize = false;
 			this.m_Text2.BlinkDynamicsValue = false;
 			this.m_Text2.Bold = true;
-			this.m_Text2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_Text2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Text2.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(2, 2, 2, 2);
 			this.m_Text2.DelayMouseInputPeriod = 0;
 			this.m_Text2.EnabledDynamicsValue = true;
@@ -916,7 +916,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			this.m_LoopButton.BlinkDynamicsValue = false;
 			this.m_LoopButton.Bold = true;
-			this.m_LoopButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_LoopButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_LoopButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(5, 5, 5, 5);
 			this.m_LoopButton.DelayMouseInputPeriod = 0;
 			this.m_LoopButton.EnabledDynamicsValue = true;
@@ -943,10 +943,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// FTxt
 			// 
-			this.m_FTxt.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_FTxt.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_FTxt.BlinkDynamicsValue = false;
 			this.m_FTxt.Bold = true;
-			this.m_FTxt.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_FTxt.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_FTxt.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
 			this.m_FTxt.DelayMouseInputPeriod = 0;
 			this.m_FTxt.EnabledDynamicsValue = true;
@@ -975,7 +975,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			this.m_L.BlinkDynamicsValue = false;
 			this.m_L.Bold = true;
-			this.m_L.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_L.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_L.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
 			this.m_L.DelayMouseInputPeriod = 0;
 			this.m_L.EnabledDynamicsValue = true;
@@ -1005,7 +1005,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			this.m_UL.BlinkDynamicsValue = false;
 			this.m_UL.Bold = true;
-			this.m_UL.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+			this.m_UL.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_UL.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
 			this.m_UL.DelayMouseInputPeriod = 0;
 			this.m_UL.EnabledDynamicsValue = true;
@@ -1188,7 +1188,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_FTxt.Text = MultiLanguageResourceManager1.GetText("AIN.FTxt.Text","CHANGE\r\nFUNCTION");
 			this.m_L.Text = MultiLanguageResourceManager1.GetText("AIN.L.Text","ALARM");
 			this.m_UL.Text = MultiLanguageResourceManager1.GetText("AIN.UL.Text","ALARM");
-			this.ApplyResourcesOnForm(this);
+			this.ApplyResourcesOnForm();
 		}
 
   		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

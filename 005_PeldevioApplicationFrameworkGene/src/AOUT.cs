@@ -252,8 +252,8 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_ScreenBorderAndMargin
             // 
-            this.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
-            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.None;
+            this.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Fixed3D;
             this.ControlBox = false;
             // 
             // m_AOchan
@@ -298,7 +298,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_txtSensorType.AutoSize = false;
             ((BaseObject)m_txtSensorType).BlinkDynamicsValue = false;
             ((FontObject)m_txtSensorType).Bold = true;
-            m_txtSensorType.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            m_txtSensorType.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_txtSensorType.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)m_txtSensorType).DelayMouseInputPeriod = 0;
             ((BaseObject)m_txtSensorType).EnabledDynamicsValue = true;
@@ -320,7 +320,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Text7.AutoSize = false;
             ((BaseObject)m_Text7).BlinkDynamicsValue = false;
             ((FontObject)m_Text7).Bold = true;
-            m_Text7.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            m_Text7.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Text7.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)m_Text7).DelayMouseInputPeriod = 0;
             ((BaseObject)m_Text7).EnabledDynamicsValue = true;
@@ -342,7 +342,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_txtShowCoefficients.AutoSize = false;
             ((BaseObject)m_txtShowCoefficients).BlinkDynamicsValue = false;
             ((FontObject)m_txtShowCoefficients).Bold = true;
-            m_txtShowCoefficients.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            m_txtShowCoefficients.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_txtShowCoefficients.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)m_txtShowCoefficients).DelayMouseInputPeriod = 0;
             ((BaseObject)m_txtShowCoefficients).EnabledDynamicsValue = true;
@@ -364,7 +364,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Text8.AutoSize = false;
             ((BaseObject)m_Text8).BlinkDynamicsValue = false;
             ((FontObject)m_Text8).Bold = true;
-            m_Text8.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            m_Text8.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Text8.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)m_Text8).DelayMouseInputPeriod = 0;
             ((BaseObject)m_Text8).EnabledDynamicsValue = true;
@@ -386,7 +386,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Text10.AutoSize = false;
             ((BaseObject)m_Text10).BlinkDynamicsValue = false;
             ((FontObject)m_Text10).Bold = true;
-            m_Text10.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            m_Text10.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Text10.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)m_Text10).DelayMouseInputPeriod = 0;
             ((BaseObject)m_Text10).EnabledDynamicsValue = true;
@@ -408,7 +408,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Text11.AutoSize = false;
             ((BaseObject)m_Text11).BlinkDynamicsValue = false;
             ((FontObject)m_Text11).Bold = true;
-            m_Text11.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            m_Text11.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Text11.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)m_Text11).DelayMouseInputPeriod = 0;
             ((BaseObject)m_Text11).EnabledDynamicsValue = true;
@@ -430,7 +430,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Text2.AutoSize = false;
             ((BaseObject)m_Text2).BlinkDynamicsValue = false;
             ((FontObject)m_Text2).Bold = true;
-            m_Text2.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            m_Text2.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Text2.BorderThickness = new ThicknessCF(2, 2, 2, 2);
             ((BaseObject)m_Text2).DelayMouseInputPeriod = 0;
             ((BaseObject)m_Text2).EnabledDynamicsValue = true;
@@ -450,14 +450,14 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Coef2
             // 
-            m_Coef2.Background = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
-            m_Coef2.BitmapEffect = new BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
+            m_Coef2.Background = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            m_Coef2.BitmapEffect = new BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             ((BaseObject)m_Coef2).BlinkDynamicsValue = false;
             ((FontObject)m_Coef2).Bold = true;
-            m_Coef2.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            m_Coef2.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Coef2.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)m_Coef2).DelayMouseInputPeriod = 0;
-            m_Coef2.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Floating;
+            m_Coef2.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             ((BaseObject)m_Coef2).EnabledDynamicsValue = true;
             ((FontObject)m_Coef2).FontFamily = "Arial Unicode MS";
             ((FontObject)m_Coef2).FontSizePixels = 17;
@@ -473,11 +473,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AOcnts
             // 
-            m_AOcnts.Background = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
-            m_AOcnts.BitmapEffect = new BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
+            m_AOcnts.Background = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            m_AOcnts.BitmapEffect = new BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             ((BaseObject)m_AOcnts).BlinkDynamicsValue = false;
             ((FontObject)m_AOcnts).Bold = true;
-            m_AOcnts.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            m_AOcnts.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_AOcnts.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)m_AOcnts).DelayMouseInputPeriod = 0;
             ((BaseObject)m_AOcnts).EnabledDynamicsValue = true;
@@ -494,14 +494,14 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AOll
             // 
-            m_AOll.Background = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
-            m_AOll.BitmapEffect = new BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
+            m_AOll.Background = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            m_AOll.BitmapEffect = new BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             ((BaseObject)m_AOll).BlinkDynamicsValue = false;
             ((FontObject)m_AOll).Bold = true;
-            m_AOll.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            m_AOll.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_AOll.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)m_AOll).DelayMouseInputPeriod = 0;
-            m_AOll.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Floating;
+            m_AOll.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             ((BaseObject)m_AOll).EnabledDynamicsValue = true;
             ((FontObject)m_AOll).FontFamily = "Arial Unicode MS";
             ((FontObject)m_AOll).FontSizePixels = 17;
@@ -517,14 +517,14 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_AOhl
             // 
-            m_AOhl.Background = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
-            m_AOhl.BitmapEffect = new BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
+            m_AOhl.Background = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            m_AOhl.BitmapEffect = new BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             ((BaseObject)m_AOhl).BlinkDynamicsValue = false;
             ((FontObject)m_AOhl).Bold = true;
-            m_AOhl.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            m_AOhl.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_AOhl.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)m_AOhl).DelayMouseInputPeriod = 0;
-            m_AOhl.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Floating;
+            m_AOhl.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             ((BaseObject)m_AOhl).EnabledDynamicsValue = true;
             ((FontObject)m_AOhl).FontFamily = "Arial Unicode MS";
             ((FontObject)m_AOhl).FontSizePixels = 17;
@@ -543,7 +543,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Text3.AutoSize = false;
             ((BaseObject)m_Text3).BlinkDynamicsValue = false;
             ((FontObject)m_Text3).Bold = true;
-            m_Text3.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            m_Text3.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Text3.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)m_Text3).DelayMouseInputPeriod = 0;
             ((BaseObject)m_Text3).EnabledDynamicsValue = true;
@@ -562,14 +562,14 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Coef1
             // 
-            m_Coef1.Background = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
-            m_Coef1.BitmapEffect = new BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
+            m_Coef1.Background = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            m_Coef1.BitmapEffect = new BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             ((BaseObject)m_Coef1).BlinkDynamicsValue = false;
             ((FontObject)m_Coef1).Bold = true;
-            m_Coef1.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            m_Coef1.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Coef1.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)m_Coef1).DelayMouseInputPeriod = 0;
-            m_Coef1.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Floating;
+            m_Coef1.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             ((BaseObject)m_Coef1).EnabledDynamicsValue = true;
             ((FontObject)m_Coef1).FontFamily = "Arial Unicode MS";
             ((FontObject)m_Coef1).FontSizePixels = 17;
@@ -605,10 +605,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_SetButton
             // 
-            m_SetButton.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            m_SetButton.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((BaseObject)m_SetButton).BlinkDynamicsValue = false;
             ((FontObject)m_SetButton).Bold = true;
-            m_SetButton.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            m_SetButton.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_SetButton.BorderThickness = new ThicknessCF(3, 3, 3, 3);
             ((BaseObject)m_SetButton).DelayMouseInputPeriod = 0;
             ((BaseObject)m_SetButton).EnabledDynamicsValue = true;
@@ -633,10 +633,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_BackButton
             // 
-            m_BackButton.Background = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            m_BackButton.Background = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((BaseObject)m_BackButton).BlinkDynamicsValue = false;
             ((FontObject)m_BackButton).Bold = true;
-            m_BackButton.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            m_BackButton.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_BackButton.BorderThickness = new ThicknessCF(3, 3, 3, 3);
             ((BaseObject)m_BackButton).DelayMouseInputPeriod = 0;
             ((BaseObject)m_BackButton).EnabledDynamicsValue = true;
@@ -662,14 +662,14 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Coef0
             // 
-            m_Coef0.Background = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
-            m_Coef0.BitmapEffect = new BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
+            m_Coef0.Background = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            m_Coef0.BitmapEffect = new BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             ((BaseObject)m_Coef0).BlinkDynamicsValue = false;
             ((FontObject)m_Coef0).Bold = true;
-            m_Coef0.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            m_Coef0.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Coef0.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)m_Coef0).DelayMouseInputPeriod = 0;
-            m_Coef0.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Floating;
+            m_Coef0.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             ((BaseObject)m_Coef0).EnabledDynamicsValue = true;
             ((FontObject)m_Coef0).FontFamily = "Arial Unicode MS";
             ((FontObject)m_Coef0).FontSizePixels = 17;
@@ -685,14 +685,14 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Coef3
             // 
-            m_Coef3.Background = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
-            m_Coef3.BitmapEffect = new BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
+            m_Coef3.Background = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            m_Coef3.BitmapEffect = new BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             ((BaseObject)m_Coef3).BlinkDynamicsValue = false;
             ((FontObject)m_Coef3).Bold = true;
-            m_Coef3.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            m_Coef3.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Coef3.BorderThickness = new ThicknessCF(1, 1, 1, 1);
             ((BaseObject)m_Coef3).DelayMouseInputPeriod = 0;
-            m_Coef3.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Floating;
+            m_Coef3.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             ((BaseObject)m_Coef3).EnabledDynamicsValue = true;
             ((FontObject)m_Coef3).FontFamily = "Arial Unicode MS";
             ((FontObject)m_Coef3).FontSizePixels = 17;
@@ -710,7 +710,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             ((BaseObject)m_LoopButton).BlinkDynamicsValue = false;
             ((FontObject)m_LoopButton).Bold = true;
-            m_LoopButton.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            m_LoopButton.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_LoopButton.BorderThickness = new ThicknessCF(5, 5, 5, 5);
             ((BaseObject)m_LoopButton).DelayMouseInputPeriod = 0;
             ((BaseObject)m_LoopButton).EnabledDynamicsValue = true;

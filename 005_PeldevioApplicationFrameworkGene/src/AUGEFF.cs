@@ -14,6 +14,8 @@ using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Tools.MultiLanguage;
 using Peldevio.ApplicationFramework.Controls.Script;
 using Peldevio.ApplicationFramework.Controls.Controls;
+using Label = Peldevio.ApplicationFramework.Controls.Controls.Label;
+using Button = Peldevio.ApplicationFramework.Controls.Controls.Button;
 
 namespace Peldevio.ApplicationFramework.Generated
 {
@@ -196,7 +198,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // this
             // 
             this.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255)); 
-            this.BorderStyle = ScreenBorderStyle.Dotted3D;
+            this.BorderStyle = ScreenBorderStyle.Fixed3D;
             this.ControlBox = false;
             // 
             // Line1
@@ -323,7 +325,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // ADF3
             // 
             m_ADF3.Background = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0)); 
-            m_ADF3.BitmapEffect = new BitmapEffectCF( 2, 0, LightAngle.a315 );
+            m_ADF3.BitmapEffect = new BitmapEffectCF( 2, 0, LightAngle.Angle315 );
             m_ADF3.BlinkDynamicsValue = false;
 			m_ADF3.Bold = true;
             m_ADF3.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185)); 
@@ -369,7 +371,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // ADF2
             // 
             m_ADF2.Background = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0)); 
-            m_ADF2.BitmapEffect = new BitmapEffectCF( 2, 0, LightAngle.a315 );
+            m_ADF2.BitmapEffect = new BitmapEffectCF( 2, 0, LightAngle.Angle315 );
             m_ADF2.BlinkDynamicsValue = false;
 			m_ADF2.Bold = true;
             m_ADF2.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185)); 
@@ -441,7 +443,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // ADF1
             // 
             m_ADF1.Background = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0)); 
-            m_ADF1.BitmapEffect = new BitmapEffectCF( 2, 0, LightAngle.a315 );
+            m_ADF1.BitmapEffect = new BitmapEffectCF( 2, 0, LightAngle.Angle315 );
             m_ADF1.BlinkDynamicsValue = false;
 			m_ADF1.Bold = true;
             m_ADF1.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(127, 157, 185)); 

@@ -384,8 +384,8 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
-            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.None;
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Fixed3D;
             this.ControlBox = false;
             // 
             // Latchtext
@@ -432,7 +432,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_DIGMAX.Bold = true;
             this.m_DIGMAX.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_DIGMAX.DelayMouseInputPeriod = 0;
             this.m_DIGMAX.EnabledDynamicsValue = true;
             this.m_DIGMAX.FontFamily = "Arial Unicode MS";
@@ -455,7 +455,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_DIGMIN.Bold = true;
             this.m_DIGMIN.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_DIGMIN.DelayMouseInputPeriod = 0;
             this.m_DIGMIN.EnabledDynamicsValue = true;
             this.m_DIGMIN.FontFamily = "Arial Unicode MS";
@@ -496,7 +496,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text8.Bold = true;
             this.m_Text8.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Text8.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1d, 1d, 1d, 1d);
             this.m_Text8.DelayMouseInputPeriod = 0;
             this.m_Text8.EnabledDynamicsValue = true;
@@ -520,7 +520,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text10.Bold = true;
             this.m_Text10.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Text10.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1d, 1d, 1d, 1d);
             this.m_Text10.DelayMouseInputPeriod = 0;
             this.m_Text10.EnabledDynamicsValue = true;
@@ -544,7 +544,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text11.Bold = true;
             this.m_Text11.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Text11.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1d, 1d, 1d, 1d);
             this.m_Text11.DelayMouseInputPeriod = 0;
             this.m_Text11.EnabledDynamicsValue = true;
@@ -568,7 +568,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text2.Bold = true;
             this.m_Text2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Text2.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(2d, 2d, 2d, 2d);
             this.m_Text2.DelayMouseInputPeriod = 0;
             this.m_Text2.EnabledDynamicsValue = true;
@@ -590,13 +590,13 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             this.m_AIcnts.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
-            this.m_AIcnts.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.G315_SE);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_AIcnts.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             this.m_AIcnts.BlinkDynamicsValue = false;
             this.m_AIcnts.Bold = true;
             this.m_AIcnts.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_AIcnts.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1d, 1d, 1d, 1d);
             this.m_AIcnts.DelayMouseInputPeriod = 0;
             this.m_AIcnts.EnabledDynamicsValue = true;
@@ -615,16 +615,16 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             this.m_AIll.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
-            this.m_AIll.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.G315_SE);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_AIll.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             this.m_AIll.BlinkDynamicsValue = false;
             this.m_AIll.Bold = true;
             this.m_AIll.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_AIll.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1d, 1d, 1d, 1d);
             this.m_AIll.DelayMouseInputPeriod = 0;
-            this.m_AIll.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Fixed;
+            this.m_AIll.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             this.m_AIll.EnabledDynamicsValue = true;
             this.m_AIll.FontFamily = "Arial Unicode MS";
             this.m_AIll.FontSizePixels = 17;
@@ -642,16 +642,16 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             this.m_AIhl.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
-            this.m_AIhl.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.G315_SE);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_AIhl.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             this.m_AIhl.BlinkDynamicsValue = false;
             this.m_AIhl.Bold = true;
             this.m_AIhl.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_AIhl.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1d, 1d, 1d, 1d);
             this.m_AIhl.DelayMouseInputPeriod = 0;
-            this.m_AIhl.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Fixed;
+            this.m_AIhl.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             this.m_AIhl.EnabledDynamicsValue = true;
             this.m_AIhl.FontFamily = "Arial Unicode MS";
             this.m_AIhl.FontSizePixels = 17;
@@ -689,12 +689,12 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             this.m_SetButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_SetButton.BlinkDynamicsValue = false;
             this.m_SetButton.Bold = true;
             this.m_SetButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_SetButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3d, 3d, 3d, 3d);
             this.m_SetButton.DelayMouseInputPeriod = 0;
             this.m_SetButton.EnabledDynamicsValue = true;
@@ -721,12 +721,12 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             this.m_BackButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_BackButton.BlinkDynamicsValue = false;
             this.m_BackButton.Bold = true;
             this.m_BackButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_BackButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3d, 3d, 3d, 3d);
             this.m_BackButton.DelayMouseInputPeriod = 0;
             this.m_BackButton.EnabledDynamicsValue = true;
@@ -757,7 +757,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_txtSensorType.Bold = true;
             this.m_txtSensorType.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_txtSensorType.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1d, 1d, 1d, 1d);
             this.m_txtSensorType.DelayMouseInputPeriod = 0;
             this.m_txtSensorType.EnabledDynamicsValue = true;
@@ -781,7 +781,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text7.Bold = true;
             this.m_Text7.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Text7.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1d, 1d, 1d, 1d);
             this.m_Text7.DelayMouseInputPeriod = 0;
             this.m_Text7.EnabledDynamicsValue = true;
@@ -802,16 +802,16 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             this.m_EUMAX.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
-            this.m_EUMAX.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.G315_SE);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_EUMAX.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             this.m_EUMAX.BlinkDynamicsValue = false;
             this.m_EUMAX.Bold = true;
             this.m_EUMAX.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_EUMAX.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1d, 1d, 1d, 1d);
             this.m_EUMAX.DelayMouseInputPeriod = 0;
-            this.m_EUMAX.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Fixed;
+            this.m_EUMAX.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             this.m_EUMAX.EnabledDynamicsValue = true;
             this.m_EUMAX.FontFamily = "Arial Unicode MS";
             this.m_EUMAX.FontSizePixels = 17;
@@ -829,16 +829,16 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             this.m_EUMIN.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
-            this.m_EUMIN.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.G315_SE);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.m_EUMIN.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             this.m_EUMIN.BlinkDynamicsValue = false;
             this.m_EUMIN.Bold = true;
             this.m_EUMIN.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_EUMIN.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1d, 1d, 1d, 1d);
             this.m_EUMIN.DelayMouseInputPeriod = 0;
-            this.m_EUMIN.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Fixed;
+            this.m_EUMIN.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
             this.m_EUMIN.EnabledDynamicsValue = true;
             this.m_EUMIN.FontFamily = "Arial Unicode MS";
             this.m_EUMIN.FontSizePixels = 17;
@@ -858,7 +858,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_LoopButton.Bold = true;
             this.m_LoopButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_LoopButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(5d, 5d, 5d, 5d);
             this.m_LoopButton.DelayMouseInputPeriod = 0;
             this.m_LoopButton.EnabledDynamicsValue = true;
@@ -889,7 +889,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_CalMinButton.Bold = true;
             this.m_CalMinButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_CalMinButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1d, 1d, 1d, 1d);
             this.m_CalMinButton.DelayMouseInputPeriod = 0;
             this.m_CalMinButton.EnabledDynamicsValue = true;
@@ -921,7 +921,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_CalMaxButton.Bold = true;
             this.m_CalMaxButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_CalMaxButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1d, 1d, 1d, 1d);
             this.m_CalMaxButton.DelayMouseInputPeriod = 0;
             this.m_CalMaxButton.EnabledDynamicsValue = true;
@@ -953,7 +953,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_L.Bold = true;
             this.m_L.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_L.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1d, 1d, 1d, 1d);
             this.m_L.DelayMouseInputPeriod = 0;
             this.m_L.EnabledDynamicsValue = true;
@@ -985,7 +985,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_UL.Bold = true;
             this.m_UL.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
             , System.Drawing.Color.Empty
-            , Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_UL.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1d, 1d, 1d, 1d);
             this.m_UL.DelayMouseInputPeriod = 0;
             this.m_UL.EnabledDynamicsValue = true;
@@ -1211,6 +1211,9 @@ namespace Peldevio.ApplicationFramework.Generated
             DynamicBinding DynamicBindingDIGMIN_Text = new DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AUTOAI_DIGMIN_Text"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
             this.m_DIGMIN.DataBindings.Add(DynamicBindingDIGMIN_Text);
             m_DynamicBindings.Add(DynamicBindingDIGMIN_Text);
+            DynamicBinding DynamicBindingST_Text = new DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AUTOAI_ST_Text"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            this.m_ST.DataBindings.Add(DynamicBindingST_Text);
+            m_DynamicBindings.Add(DynamicBindingST_Text);
         }
     }
 }

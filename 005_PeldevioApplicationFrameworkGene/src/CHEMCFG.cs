@@ -307,7 +307,7 @@ namespace Peldevio.ApplicationFramework.Generated {
 			((System.ComponentModel.ISupportInitialize)(this.m_Text6)).BeginInit();
 			this.SuspendLayout();
 			this.Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.Empty, ((FillDirection)(0)));
-			this.BorderStyle = ScreenBorderStyle.None;
+			this.BorderStyle = ScreenBorderStyle.Fixed3D;
 			this.ControlBox = false;
 			// 
 			// m_Line1
@@ -1247,12 +1247,9 @@ ONLY");
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public override void ConnectDataBindings() {
 			base.ConnectDataBindings();
-			// Tags.ACCDIAG_C1U2_Text
+			// Tags.CHEMCFG_CNUM_Text
 			{
-				// The chemical number button face reads Tags.ACCDIAG_C1U2_Text. The number shown
-				// in Text4, and the one sent by CNUM_Click and SetButton_Click, is
-				// Tags.CHEMCFG_CNUM_Text.
-				DynamicBinding dynamicBinding = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.ACCDIAG_C1U2_Text"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
+				DynamicBinding dynamicBinding = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.CHEMCFG_CNUM_Text"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
 				m_CNUM.DataBindings.Add(dynamicBinding);
 				m_DynamicBindings.Add(dynamicBinding);
 			}

@@ -10,7 +10,6 @@ using Peldevio.ApplicationFramework.Generated;
 namespace Peldevio.ApplicationFramework.Generated 
 {
     // Windows: CHEMJOB
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class CHEMJOB : Peldevio.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>
@@ -75,7 +74,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle8.BlinkDynamicsValue = false;
             this.m_Rectangle8.DelayMouseInputPeriod = 0;
             this.m_Rectangle8.EnabledDynamicsValue = true;
-            this.m_Rectangle8.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            this.m_Rectangle8.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle8.Height = 22;
             this.m_Rectangle8.Left = 548;
             this.m_Rectangle8.Name = "m_Rectangle8";
@@ -178,7 +177,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle3.BlinkDynamicsValue = false;
             this.m_Rectangle3.DelayMouseInputPeriod = 0;
             this.m_Rectangle3.EnabledDynamicsValue = true;
-            this.m_Rectangle3.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            this.m_Rectangle3.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle3.Height = 22;
             this.m_Rectangle3.Left = 278;
             this.m_Rectangle3.Name = "m_Rectangle3";
@@ -236,7 +235,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle4.BlinkDynamicsValue = false;
             this.m_Rectangle4.DelayMouseInputPeriod = 0;
             this.m_Rectangle4.EnabledDynamicsValue = true;
-            this.m_Rectangle4.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            this.m_Rectangle4.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle4.Height = 22;
             this.m_Rectangle4.Left = 548;
             this.m_Rectangle4.Name = "m_Rectangle4";

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 
 namespace Peldevio.ApplicationFramework.Generated
 {
-    [EditorBrowsable(EditorBrowsableState.Never)]
 
     public partial class CHEMJOB : Peldevio.ApplicationFramework.Controls.Controls.Form
     {
@@ -264,7 +263,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Rectangle5.BlinkDynamicsValue = false;
             m_Rectangle5.DelayMouseInputPeriod = 0;
             m_Rectangle5.EnabledDynamicsValue = true;
-            m_Rectangle5.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(238, 238, 238), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.ForwardDiagonal_Right);
+            m_Rectangle5.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(238, 238, 238), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Rectangle5.Height = 22;
             m_Rectangle5.Left = 8;
             m_Rectangle5.Name = "m_Rectangle5";
@@ -278,7 +277,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Rectangle6.BlinkDynamicsValue = false;
             m_Rectangle6.DelayMouseInputPeriod = 0;
             m_Rectangle6.EnabledDynamicsValue = true;
-            m_Rectangle6.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(238, 238, 238), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.ForwardDiagonal_Right);
+            m_Rectangle6.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(238, 238, 238), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Rectangle6.Height = 22;
             m_Rectangle6.Left = 8;
             m_Rectangle6.Name = "m_Rectangle6";
@@ -580,7 +579,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Rectangle7.BlinkDynamicsValue = false;
             m_Rectangle7.DelayMouseInputPeriod = 0;
             m_Rectangle7.EnabledDynamicsValue = true;
-            m_Rectangle7.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(238, 238, 238), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.ForwardDiagonal_Right);
+            m_Rectangle7.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(238, 238, 238), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Rectangle7.Height = 22;
             m_Rectangle7.Left = 278;
             m_Rectangle7.Name = "m_Rectangle7";
@@ -594,7 +593,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Rectangle10.BlinkDynamicsValue = false;
             m_Rectangle10.DelayMouseInputPeriod = 0;
             m_Rectangle10.EnabledDynamicsValue = true;
-            m_Rectangle10.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(238, 238, 238), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.ForwardDiagonal_Right);
+            m_Rectangle10.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(238, 238, 238), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             m_Rectangle10.Height = 22;
             m_Rectangle10.Left = 278;
             m_Rectangle10.Name = "m_Rectangle10";

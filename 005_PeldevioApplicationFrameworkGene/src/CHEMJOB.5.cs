@@ -96,7 +96,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line1.Fill = null;
             this.m_Line1.Name = "m_Line1";
             this.m_Line1.ScreenOwnerName = "CHEMJOB";
-            this.m_Line1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(((System.Drawing.Color)(System.Drawing.Color.FromArgb(0, 0, 0))), ((System.Drawing.Color)(System.Drawing.Color.Empty)), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            this.m_Line1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(((System.Drawing.Color)(System.Drawing.Color.FromArgb(0, 0, 0))), ((System.Drawing.Color)(System.Drawing.Color.Empty)), Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Line1.VisibleDynamicsValue = true;
             this.m_Line1.X1 = 0;
             this.m_Line1.X2 = 917;
@@ -108,7 +108,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line2.Fill = null;
             this.m_Line2.Name = "m_Line2";
             this.m_Line2.ScreenOwnerName = "CHEMJOB";
-            this.m_Line2.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(((System.Drawing.Color)(System.Drawing.Color.FromArgb(0, 0, 0))), ((System.Drawing.Color)(System.Drawing.Color.Empty)), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            this.m_Line2.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(((System.Drawing.Color)(System.Drawing.Color.FromArgb(0, 0, 0))), ((System.Drawing.Color)(System.Drawing.Color.Empty)), Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Line2.VisibleDynamicsValue = true;
             this.m_Line2.X1 = 0;
             this.m_Line2.X2 = 917;
@@ -120,7 +120,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line3.Fill = null;
             this.m_Line3.Name = "m_Line3";
             this.m_Line3.ScreenOwnerName = "CHEMJOB";
-            this.m_Line3.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(((System.Drawing.Color)(System.Drawing.Color.FromArgb(0, 0, 0))), ((System.Drawing.Color)(System.Drawing.Color.Empty)), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            this.m_Line3.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(((System.Drawing.Color)(System.Drawing.Color.FromArgb(0, 0, 0))), ((System.Drawing.Color)(System.Drawing.Color.Empty)), Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Line3.VisibleDynamicsValue = true;
             this.m_Line3.X1 = 263;
             this.m_Line3.X2 = 263;
@@ -132,7 +132,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line4.Fill = null;
             this.m_Line4.Name = "m_Line4";
             this.m_Line4.ScreenOwnerName = "CHEMJOB";
-            this.m_Line4.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(((System.Drawing.Color)(System.Drawing.Color.FromArgb(0, 0, 0))), ((System.Drawing.Color)(System.Drawing.Color.Empty)), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            this.m_Line4.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(((System.Drawing.Color)(System.Drawing.Color.FromArgb(0, 0, 0))), ((System.Drawing.Color)(System.Drawing.Color.Empty)), Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Line4.VisibleDynamicsValue = true;
             this.m_Line4.X1 = 534;
             this.m_Line4.X2 = 534;

@@ -18,7 +18,6 @@ using System.ComponentModel;
 
 namespace Peldevio.ApplicationFramework.Generated
 {
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class CHEMJOB : Peldevio.ApplicationFramework.Controls.Controls.Form
     {
     }

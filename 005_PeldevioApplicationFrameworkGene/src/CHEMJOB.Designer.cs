@@ -278,11 +278,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // Background
             // 
-            this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.SingleColor);
+            this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             // 
             // BorderStyle
             // 
-            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.None;
+            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Fixed3D;
             // 
             // ControlBox
             // 
@@ -294,7 +294,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle23.BlinkDynamicsValue = false;
             this.m_Rectangle23.DelayMouseInputPeriod = 0;
             this.m_Rectangle23.EnabledDynamicsValue = true;
-            this.m_Rectangle23.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.SingleColor);
+            this.m_Rectangle23.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle23.Height = 22;
             this.m_Rectangle23.Left = 6;
             this.m_Rectangle23.Name = "m_Rectangle23";
@@ -310,7 +310,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle24.BlinkDynamicsValue = false;
             this.m_Rectangle24.DelayMouseInputPeriod = 0;
             this.m_Rectangle24.EnabledDynamicsValue = true;
-            this.m_Rectangle24.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.SingleColor);
+            this.m_Rectangle24.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle24.Height = 22;
             this.m_Rectangle24.Left = 6;
             this.m_Rectangle24.Name = "m_Rectangle24";
@@ -326,7 +326,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle13.BlinkDynamicsValue = false;
             this.m_Rectangle13.DelayMouseInputPeriod = 0;
             this.m_Rectangle13.EnabledDynamicsValue = true;
-            this.m_Rectangle13.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.SingleColor);
+            this.m_Rectangle13.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle13.Height = 22;
             this.m_Rectangle13.Left = 548;
             this.m_Rectangle13.Name = "m_Rectangle13";
@@ -342,7 +342,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle14.BlinkDynamicsValue = false;
             this.m_Rectangle14.DelayMouseInputPeriod = 0;
             this.m_Rectangle14.EnabledDynamicsValue = true;
-            this.m_Rectangle14.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.SingleColor);
+            this.m_Rectangle14.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle14.Height = 22;
             this.m_Rectangle14.Left = 548;
             this.m_Rectangle14.Name = "m_Rectangle14";
@@ -358,7 +358,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle17.BlinkDynamicsValue = false;
             this.m_Rectangle17.DelayMouseInputPeriod = 0;
             this.m_Rectangle17.EnabledDynamicsValue = true;
-            this.m_Rectangle17.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.SingleColor);
+            this.m_Rectangle17.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle17.Height = 22;
             this.m_Rectangle17.Left = 276;
             this.m_Rectangle17.Name = "m_Rectangle17";
@@ -374,7 +374,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle18.BlinkDynamicsValue = false;
             this.m_Rectangle18.DelayMouseInputPeriod = 0;
             this.m_Rectangle18.EnabledDynamicsValue = true;
-            this.m_Rectangle18.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.SingleColor);
+            this.m_Rectangle18.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle18.Height = 22;
             this.m_Rectangle18.Left = 276;
             this.m_Rectangle18.Name = "m_Rectangle18";
@@ -390,7 +390,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle15.BlinkDynamicsValue = false;
             this.m_Rectangle15.DelayMouseInputPeriod = 0;
             this.m_Rectangle15.EnabledDynamicsValue = true;
-            this.m_Rectangle15.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.SingleColor);
+            this.m_Rectangle15.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle15.Height = 22;
             this.m_Rectangle15.Left = 548;
             this.m_Rectangle15.Name = "m_Rectangle15";
@@ -406,7 +406,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle16.BlinkDynamicsValue = false;
             this.m_Rectangle16.DelayMouseInputPeriod = 0;
             this.m_Rectangle16.EnabledDynamicsValue = true;
-            this.m_Rectangle16.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.SingleColor);
+            this.m_Rectangle16.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle16.Height = 22;
             this.m_Rectangle16.Left = 548;
             this.m_Rectangle16.Name = "m_Rectangle16";
@@ -422,7 +422,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle21.BlinkDynamicsValue = false;
             this.m_Rectangle21.DelayMouseInputPeriod = 0;
             this.m_Rectangle21.EnabledDynamicsValue = true;
-            this.m_Rectangle21.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.SingleColor);
+            this.m_Rectangle21.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle21.Height = 22;
             this.m_Rectangle21.Left = 276;
             this.m_Rectangle21.Name = "m_Rectangle21";
@@ -438,7 +438,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle22.BlinkDynamicsValue = false;
             this.m_Rectangle22.DelayMouseInputPeriod = 0;
             this.m_Rectangle22.EnabledDynamicsValue = true;
-            this.m_Rectangle22.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.SingleColor);
+            this.m_Rectangle22.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle22.Height = 22;
             this.m_Rectangle22.Left = 276;
             this.m_Rectangle22.Name = "m_Rectangle22";
@@ -454,7 +454,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle19.BlinkDynamicsValue = false;
             this.m_Rectangle19.DelayMouseInputPeriod = 0;
             this.m_Rectangle19.EnabledDynamicsValue = true;
-            this.m_Rectangle19.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.SingleColor);
+            this.m_Rectangle19.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle19.Height = 22;
             this.m_Rectangle19.Left = 8;
             this.m_Rectangle19.Name = "m_Rectangle19";
@@ -470,7 +470,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle20.BlinkDynamicsValue = false;
             this.m_Rectangle20.DelayMouseInputPeriod = 0;
             this.m_Rectangle20.EnabledDynamicsValue = true;
-            this.m_Rectangle20.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.SingleColor);
+            this.m_Rectangle20.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle20.Height = 22;
             this.m_Rectangle20.Left = 8;
             this.m_Rectangle20.Name = "m_Rectangle20";
@@ -486,7 +486,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle9.BlinkDynamicsValue = false;
             this.m_Rectangle9.DelayMouseInputPeriod = 0;
             this.m_Rectangle9.EnabledDynamicsValue = true;
-            this.m_Rectangle9.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.SingleColor);
+            this.m_Rectangle9.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle9.Height = 22;
             this.m_Rectangle9.Left = 8;
             this.m_Rectangle9.Name = "m_Rectangle9";
@@ -498,10 +498,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_BackButton
             // 
-            this.m_BackButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.SingleColor);
+            this.m_BackButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_BackButton.BlinkDynamicsValue = false;
             this.m_BackButton.Bold = true;
-            this.m_BackButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.SingleColor);
+            this.m_BackButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_BackButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
             this.m_BackButton.DelayMouseInputPeriod = 0;
             this.m_BackButton.EnabledDynamicsValue = true;
@@ -529,10 +529,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_NextButton
             // 
-            this.m_NextButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.SingleColor);
+            this.m_NextButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_NextButton.BlinkDynamicsValue = false;
             this.m_NextButton.Bold = true;
-            this.m_NextButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.SingleColor);
+            this.m_NextButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_NextButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
             this.m_NextButton.DelayMouseInputPeriod = 0;
             this.m_NextButton.EnabledDynamicsValue = true;
@@ -558,10 +558,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_PreviousButton
             // 
-            this.m_PreviousButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.SingleColor);
+            this.m_PreviousButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_PreviousButton.BlinkDynamicsValue = false;
             this.m_PreviousButton.Bold = true;
-            this.m_PreviousButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.SingleColor);
+            this.m_PreviousButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_PreviousButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
             this.m_PreviousButton.DelayMouseInputPeriod = 0;
             this.m_PreviousButton.EnabledDynamicsValue = true;
@@ -591,7 +591,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle1.BlinkDynamicsValue = false;
             this.m_Rectangle1.DelayMouseInputPeriod = 0;
             this.m_Rectangle1.EnabledDynamicsValue = true;
-            this.m_Rectangle1.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.SingleColor);
+            this.m_Rectangle1.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle1.Height = 22;
             this.m_Rectangle1.Left = 8;
             this.m_Rectangle1.Name = "m_Rectangle1";
@@ -661,7 +661,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Rectangle2.BlinkDynamicsValue = false;
             this.m_Rectangle2.DelayMouseInputPeriod = 0;
             this.m_Rectangle2.EnabledDynamicsValue = true;
-            this.m_Rectangle2.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.SingleColor);
+            this.m_Rectangle2.Fill = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(238)))), ((int)(((byte)(238))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Rectangle2.Height = 22;
             InitializeComponentPart2();
             InitializeComponentPart3();

@@ -337,7 +337,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
                         , System.Drawing.Color.Empty
                         , ((Peldevio.ApplicationFramework.Interfaces.FillDirection)(0)));
-            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.None;
+            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Fixed3D;
             this.ControlBox = false;
             // 
             // opind

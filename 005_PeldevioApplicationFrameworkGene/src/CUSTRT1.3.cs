@@ -10,7 +10,6 @@ namespace Peldevio.ApplicationFramework.Generated
 {
     using Peldevio.ApplicationFramework.Common.Data;
     
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class CUSTRT1 : Peldevio.ApplicationFramework.Controls.Controls.Form
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -137,6 +136,16 @@ namespace Peldevio.ApplicationFramework.Generated
             // CUSTRT1.TouchKey25
             binding = new DynamicBinding("VisibleDynamicsValue", DataItemProxyFactory.CreateProxy("Tags.CUSTRT1_TouchKey25_Enabled"), "Value", true, DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);
             this.m_TouchKey25.DataBindings.Add(binding);
+            this.m_DynamicBindings.Add(binding);
+
+            // CUSTRT1.Text9
+            binding = new DynamicBinding("VisibleDynamicsValue", DataItemProxyFactory.CreateProxy("Tags.CUSTRT1_Text9_Enabled"), "Value", true, DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);
+            this.m_Text9.DataBindings.Add(binding);
+            this.m_DynamicBindings.Add(binding);
+
+            // CUSTRT1.Text11
+            binding = new DynamicBinding("VisibleDynamicsValue", DataItemProxyFactory.CreateProxy("Tags.CUSTRT1_Text11_Enabled"), "Value", true, DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.BoolDynamicsConverterCF.TrueValueOne);
+            this.m_Text11.DataBindings.Add(binding);
             this.m_DynamicBindings.Add(binding);
 
             // CUSTRT1.NUM1

@@ -75,5 +75,53 @@ namespace Peldevio.ApplicationFramework.Generated
 			DESC8.Text = Convert.ToString(e.Value);
 			SerialComScript.SendData("STUNTDSC," + Globals.Tags.CUSTRT1_NUM8_Text.Value.ToString() + "," + DESC8.Text + "," + UNIT8.Text + ",|");
 		}
+		
+		private void UNIT1_InputValueChanged(object sender, ValueChangedEventArgs e)
+		{
+			UNIT1.Text = Convert.ToString(e.Value);
+			SerialComScript.SendData("STUNTDSC," + Globals.Tags.CUSTRT1_NUM1_Text.Value.ToString() + "," + DESC1.Text + "," + UNIT1.Text + ",|");
+		}
+		
+		private void UNIT2_InputValueChanged(object sender, ValueChangedEventArgs e)
+		{
+			UNIT2.Text = Convert.ToString(e.Value);
+			SerialComScript.SendData("STUNTDSC," + Globals.Tags.CUSTRT1_NUM2_Text.Value.ToString() + "," + DESC2.Text + "," + UNIT2.Text + ",|");
+		}
+		
+		private void UNIT3_InputValueChanged(object sender, ValueChangedEventArgs e)
+		{
+			UNIT3.Text = Convert.ToString(e.Value);
+			SerialComScript.SendData("STUNTDSC," + Globals.Tags.CUSTRT1_NUM3_Text.Value.ToString() + "," + DESC3.Text + "," + UNIT3.Text + ",|");
+		}
+		
+		private void UNIT4_InputValueChanged(object sender, ValueChangedEventArgs e)
+		{
+			UNIT4.Text = Convert.ToString(e.Value);
+			SerialComScript.SendData("STUNTDSC," + Globals.Tags.CUSTRT1_NUM4_Text.Value.ToString() + "," + DESC4.Text + "," + UNIT4.Text + ",|");
+		}
+		
+		private void UNIT5_InputValueChanged(object sender, ValueChangedEventArgs e)
+		{
+			UNIT5.Text = Convert.ToString(e.Value);
+			SerialComScript.SendData("STUNTDSC," + Globals.Tags.CUSTRT1_NUM5_Text.Value.ToString() + "," + DESC5.Text + "," + UNIT5.Text + ",|");
+		}
+		
+		private void UNIT6_InputValueChanged(object sender, ValueChangedEventArgs e)
+		{
+			UNIT6.Text = Convert.ToString(e.Value);
+			SerialComScript.SendData("STUNTDSC," + Globals.Tags.CUSTRT1_NUM6_Text.Value.ToString() + "," + DESC6.Text + "," + UNIT6.Text + ",|");
+		}
+		
+		private void UNIT7_InputValueChanged(object sender, ValueChangedEventArgs e)
+		{
+			UNIT7.Text = Convert.ToString(e.Value);
+			SerialComScript.SendData("STUNTDSC," + Globals.Tags.CUSTRT1_NUM7_Text.Value.ToString() + "," + DESC7.Text + "," + UNIT7.Text + ",|");
+		}
+		
+		private void UNIT8_InputValueChanged(object sender, ValueChangedEventArgs e)
+		{
+			UNIT8.Text = Convert.ToString(e.Value);
+			SerialComScript.SendData("STUNTDSC," + Globals.Tags.CUSTRT1_NUM8_Text.Value.ToString() + "," + DESC8.Text + "," + UNIT8.Text + ",|");
+		}
     }
 }

@@ -127,27 +127,21 @@ namespace Peldevio.ApplicationFramework.Generated
 			// InputValueChanged is used instead of a plain value-change event, so the handler is
 			// tied to operator input on the field.
 			DESC1.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(DESC1_InputValueChanged);
-			// UNIT1 is routed to DESC1_InputValueChanged on purpose, so an edit to either the
-			// description or the unit of row 1 runs the same handler. The same pairing holds for
-			// rows 2 to 8. A new per-row field that should react like these two must be attached
-			// to that row's DESC handler, not a handler of its own.
-			UNIT1.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(DESC1_InputValueChanged);
+			UNIT1.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(UNIT1_InputValueChanged);
 			DESC2.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(DESC2_InputValueChanged);
-			// Row 2 follows the same pairing: DESC2 and UNIT2 share one handler, so that handler
-			// cannot tell from the subscription alone which of the two fields changed.
-			UNIT2.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(DESC2_InputValueChanged);
+			UNIT2.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(UNIT2_InputValueChanged);
 			DESC3.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(DESC3_InputValueChanged);
-			UNIT3.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(DESC3_InputValueChanged);
+			UNIT3.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(UNIT3_InputValueChanged);
 			DESC4.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(DESC4_InputValueChanged);
-			UNIT4.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(DESC4_InputValueChanged);
+			UNIT4.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(UNIT4_InputValueChanged);
 			DESC5.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(DESC5_InputValueChanged);
-			UNIT5.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(DESC5_InputValueChanged);
+			UNIT5.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(UNIT5_InputValueChanged);
 			DESC6.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(DESC6_InputValueChanged);
-			UNIT6.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(DESC6_InputValueChanged);
+			UNIT6.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(UNIT6_InputValueChanged);
 			DESC7.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(DESC7_InputValueChanged);
-			UNIT7.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(DESC7_InputValueChanged);
+			UNIT7.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(UNIT7_InputValueChanged);
 			DESC8.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(DESC8_InputValueChanged);
-			UNIT8.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(DESC8_InputValueChanged);
+			UNIT8.InputValueChanged  += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(UNIT8_InputValueChanged);
 			// T1 to T8 are the per-row select buttons. Each has a separate handler whose number
 			// matches the row, in the same pattern as the reset buttons.
 			T1.Click += new System.EventHandler(T1_Click);

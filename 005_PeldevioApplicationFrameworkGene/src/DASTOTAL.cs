@@ -172,8 +172,8 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
                         , System.Drawing.Color.Empty
-                        , Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
-            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Thin;
+                        , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Fixed3D;
             this.ControlBox = false;
 
             // 
@@ -246,7 +246,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             this.m_VAL.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))))
                         ;
-            this.m_VAL.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.BottomRight);
+            this.m_VAL.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             this.m_VAL.BlinkDynamicsValue = false;
             this.m_VAL.Bold = true;
             this.m_VAL.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))))
@@ -272,7 +272,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             this.m_SetButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
                         , System.Drawing.Color.Empty
-                        , Peldevio.ApplicationFramework.Interfaces.FillDirection.Solid);
+                        , Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_SetButton.BlinkDynamicsValue = false;
             this.m_SetButton.Bold = true;
             this.m_SetButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))))
@@ -582,7 +582,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             // Sends "BACK,|" to the controller. The handler itself does not close or switch the
             // screen.
-            this.SerialComScript.SendData( "BACK,|" );
+            SerialComScript.SendData( "BACK,|" );
         }
         private void SetButton_Click(object sender, System.EventArgs e)
         {
@@ -590,7 +590,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // values; the trailing "|" ends the frame. Both values are read from the tags, not
             // from the controls, so an edit in VAL reaches the message only because its binding
             // writes back on change.
-            this.SerialComScript.SendData( "SETXOFF,3," + Globals.Tags.DASTOTAL_NUM_Text.Value.ToString() + "," + Globals.Tags.DASTOTAL_VAL_Text.Value.ToString() + "|" );
+            SerialComScript.SendData( "SETXOFF,3," + Globals.Tags.DASTOTAL_NUM_Text.Value.ToString() + "," + Globals.Tags.DASTOTAL_VAL_Text.Value.ToString() + "|" );
         }
         #endregion
 

@@ -12,7 +12,6 @@ using Peldevio.ApplicationFramework.Common.Graphics.Logic;
 
 namespace Peldevio.ApplicationFramework.Generated
 {
-	[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 	[SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="Automatically generated code.")]
 	public partial class DENSJOB : Form
 	{
@@ -206,7 +205,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			((System.ComponentModel.ISupportInitialize)(this.m_Next)).BeginInit();
 			this.SuspendLayout();
 			this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.Empty, global::Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
-			this.BorderStyle = global::Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Thin;
+			this.BorderStyle = global::Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Fixed3D;
 			this.ControlBox = false;
 			this.m_Rectangle7.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF();
 			this.m_Rectangle7.BlinkDynamicsValue = false;
@@ -1622,7 +1621,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Next.Top = 424;
 			this.m_Next.Visible = false;
 			this.m_Next.Width = 130;
-			this.FormBorderStyle = FormBorderStyle.None;
+			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
 			this.ClientSize = new Size(800, 480);
 			this.IsCacheable = true;
 			this.Location = new Point(0, 0);

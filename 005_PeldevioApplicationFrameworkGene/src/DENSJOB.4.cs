@@ -24,7 +24,7 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Tools.DataProvider;
     using Peldevio.ApplicationFramework.Tools.Project;
     
-    public partial class DENSJOB : Form
+    public partial class DENSJOB : Peldevio.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>
         /// Hidden from editor browsing. The screen's connect step calls it rather than hand-written

@@ -14,7 +14,7 @@ namespace Peldevio.ApplicationFramework.Generated
     /// Chemical job screen. It holds the text for the Next and Prev items and for six channels, C1
     /// to C6, each with a description and three rows of five values.
     /// </summary>
-    public class Form_ChemJob : Peldevio.ApplicationFramework.Tools.AbstractForm
+    public class Form_ChemJob : AbstractForm
     {
         /// <summary>
         /// The screen name passed to the base class is the same one used in this form's debug
@@ -289,7 +289,7 @@ namespace Peldevio.ApplicationFramework.Generated
     /// Main control screen. Commands from the serial link switch the enabled state of a fixed set
     /// of controls.
     /// </summary>
-    public class Form_AdcMain : Peldevio.ApplicationFramework.Tools.AbstractForm
+    public class Form_AdcMain : AbstractForm
     {
         public Form_AdcMain():base("ADCMAIN")
         {

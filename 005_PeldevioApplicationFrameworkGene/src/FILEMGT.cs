@@ -434,8 +434,8 @@ namespace Peldevio.ApplicationFramework.Generated
             // m_Background
             // 
             this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
-						, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
-            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.None;
+						, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Fixed3D;
             this.ControlBox = false;
             // 
             // m_FileAtt
@@ -462,7 +462,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text7.AutoSize = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text7)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_Text7)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_Text7)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_Text7)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_Text7)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text7)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text7)).EnabledDynamicsValue = true;
@@ -481,11 +481,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_FileName
             // 
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FileName)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FileName)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.LightAngle45);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FileName)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FileName)).BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FileName)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_FileName)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FileName)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FileName)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FileName)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FileName)).DelayMouseInputPeriod = 0;
             this.m_FileName.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
@@ -505,10 +505,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // m_BackButton
             // 
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_BackButton)).Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))),
-						System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+						System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_BackButton)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_BackButton)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_BackButton)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_BackButton)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_BackButton)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_BackButton)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_BackButton)).EnabledDynamicsValue = true;
@@ -537,7 +537,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text2.AutoSize = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text2)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_Text2)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_Text2)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_Text2)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_Text2)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(2, 2, 2, 2);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text2)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text2)).EnabledDynamicsValue = true;
@@ -560,7 +560,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text1.AutoSize = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text1)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_Text1)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_Text1)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_Text1)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_Text1)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(2, 2, 2, 2);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text1)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text1)).EnabledDynamicsValue = true;
@@ -707,7 +707,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FN1)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_FN1)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FN1)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FN1)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FN1)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FN1)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FN1)).EnabledDynamicsValue = true;
@@ -755,7 +755,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI1)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_SI1)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI1)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI1)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI1)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI1)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI1)).EnabledDynamicsValue = true;
@@ -784,7 +784,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FA1)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_FA1)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FA1)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FA1)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FA1)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FA1)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FA1)).EnabledDynamicsValue = true;
@@ -813,7 +813,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FormatButton)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_FormatButton)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FormatButton)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FormatButton)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FormatButton)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FormatButton)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FormatButton)).EnabledDynamicsValue = true;
@@ -842,7 +842,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_DeleteButton)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_DeleteButton)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_DeleteButton)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_DeleteButton)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_DeleteButton)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_DeleteButton)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_DeleteButton)).EnabledDynamicsValue = true;
@@ -871,7 +871,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_UploadButton)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_UploadButton)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_UploadButton)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_UploadButton)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_UploadButton)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_UploadButton)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_UploadButton)).EnabledDynamicsValue = true;
@@ -900,7 +900,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_StopButton)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_StopButton)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_StopButton)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_StopButton)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_StopButton)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_StopButton)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_StopButton)).EnabledDynamicsValue = true;
@@ -929,7 +929,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_StartButton)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_StartButton)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_StartButton)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_StartButton)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_StartButton)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_StartButton)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_StartButton)).EnabledDynamicsValue = true;
@@ -958,7 +958,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FN2)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_FN2)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FN2)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FN2)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FN2)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FN2)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FN2)).EnabledDynamicsValue = true;
@@ -987,7 +987,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FN3)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_FN3)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FN3)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FN3)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FN3)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FN3)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FN3)).EnabledDynamicsValue = true;
@@ -1016,7 +1016,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FN4)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_FN4)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FN4)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FN4)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FN4)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FN4)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FN4)).EnabledDynamicsValue = true;
@@ -1045,7 +1045,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FN5)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_FN5)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FN5)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FN5)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FN5)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FN5)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FN5)).EnabledDynamicsValue = true;
@@ -1074,7 +1074,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI4)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_SI4)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI4)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI4)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI4)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI4)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI4)).EnabledDynamicsValue = true;
@@ -1103,7 +1103,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI2)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_SI2)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI2)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI2)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI2)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI2)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI2)).EnabledDynamicsValue = true;
@@ -1132,7 +1132,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI7)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_SI7)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI7)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI7)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI7)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI7)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI7)).EnabledDynamicsValue = true;
@@ -1161,7 +1161,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI5)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_SI5)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI5)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI5)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI5)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI5)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI5)).EnabledDynamicsValue = true;
@@ -1190,7 +1190,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI3)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_SI3)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI3)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI3)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI3)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI3)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI3)).EnabledDynamicsValue = true;
@@ -1219,7 +1219,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI8)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_SI8)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI8)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI8)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI8)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI8)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI8)).EnabledDynamicsValue = true;
@@ -1248,7 +1248,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI6)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_SI6)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI6)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI6)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_SI6)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI6)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_SI6)).EnabledDynamicsValue = true;
@@ -1277,7 +1277,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FA2)).BlinkDynamicsValue = false;
             ((Peldevio.ApplicationFramework.Controls.Controls.FontObject)(this.m_FA2)).Bold = true;
-            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FA2)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
+            ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FA2)).BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             ((Peldevio.ApplicationFramework.Controls.Controls.TextBase)(this.m_FA2)).BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FA2)).DelayMouseInputPeriod = 0;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_FA2)).EnabledDynamicsValue = true;

@@ -9,7 +9,7 @@ namespace Peldevio.ApplicationFramework.Generated
 	/// Screen "AIN2": an attach command selects an element by name in curObject, and later enable,
 	/// disable or replace commands act on that element until the next attach.
 	/// </summary>
-	public class Form_Ain2 : Peldevio.ApplicationFramework.Controls.AbstractForm
+	public class Form_Ain2 : AbstractForm
 	{
 		public Form_Ain2()
 			:base("AIN2")

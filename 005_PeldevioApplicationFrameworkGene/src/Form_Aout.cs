@@ -8,7 +8,7 @@ namespace Peldevio.ApplicationFramework.Generated
 	/// Screen "AOUT": handles only attach and replace; enable and disable reach the default case
 	/// and are ignored.
 	/// </summary>
-	public class Form_Aout : Peldevio.ApplicationFramework.Controls.AbstractForm
+	public class Form_Aout : AbstractForm
 	{
 		public Form_Aout()
 			:base("AOUT")

@@ -8,7 +8,7 @@ namespace Peldevio.ApplicationFramework.Generated
 	/// Screen "AUTOAI": attach picks the element in curObject; enable, disable and replace then act
 	/// on it.
 	/// </summary>
-	public class Form_AutoAI : Peldevio.ApplicationFramework.Controls.AbstractForm
+	public class Form_AutoAI : AbstractForm
 	{
 		public Form_AutoAI()
 			:base("AUTOAI")

@@ -8,7 +8,7 @@ namespace Peldevio.ApplicationFramework.Generated
 	/// Screen "DASMAIN": handles only attach, enable and disable; replace falls to the default and
 	/// is ignored.
 	/// </summary>
-	public class Form_DasMain : Peldevio.ApplicationFramework.Controls.AbstractForm
+	public class Form_DasMain : AbstractForm
 	{
 		public Form_DasMain()
 			:base("DASMAIN")

@@ -8,7 +8,7 @@ namespace Peldevio.ApplicationFramework.Generated
 	/// Screen "DIO": handles only attach and replace; enable and disable fall to the default and
 	/// are ignored.
 	/// </summary>
-	public class Form_Din : Peldevio.ApplicationFramework.Controls.AbstractForm
+	public class Form_Din : AbstractForm
 	{
 		public Form_Din()
 			:base("DIO")

@@ -8,7 +8,7 @@ namespace Peldevio.ApplicationFramework.Generated
 	/// Screen "FIO": attach sets curObject, and enable, disable and replace then act on that
 	/// element.
 	/// </summary>
-	public class Form_Fin : Peldevio.ApplicationFramework.Controls.AbstractForm
+	public class Form_Fin : AbstractForm
 	{
 		public Form_Fin()
 			:base("FIO")

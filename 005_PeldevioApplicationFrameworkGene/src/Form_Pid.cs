@@ -8,7 +8,7 @@ namespace Peldevio.ApplicationFramework.Generated
 	/// Screen "PID": attach picks the element, then enable, disable or replace act on it until the
 	/// next attach.
 	/// </summary>
-	public class Form_Pid : Peldevio.ApplicationFramework.Controls.AbstractForm
+	public class Form_Pid : AbstractForm
 	{
 		public Form_Pid()
 			:base("PID")

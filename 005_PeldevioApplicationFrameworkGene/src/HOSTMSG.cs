@@ -85,8 +85,8 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // HOSTMSG
             //
-            this.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, FillDirection.ToRight);
-            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Flat3D;
+            this.Background = new BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, FillDirection.None);
+            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Fixed3D;
             this.ControlBox = false;
             //
             // Title
@@ -109,10 +109,10 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             // ContinueButton
             //
-            this.m_ContinueButton.Background = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, FillDirection.ToRight);
+            this.m_ContinueButton.Background = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, FillDirection.None);
             this.m_ContinueButton.BlinkDynamicsValue = false;
             this.m_ContinueButton.Bold = true;
-            this.m_ContinueButton.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, FillDirection.ToRight);
+            this.m_ContinueButton.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, FillDirection.None);
             this.m_ContinueButton.BorderThickness = new ThicknessCF(3d, 3d, 3d, 3d);
             this.m_ContinueButton.DelayMouseInputPeriod = 0;
             this.m_ContinueButton.EnabledDynamicsValue = true;

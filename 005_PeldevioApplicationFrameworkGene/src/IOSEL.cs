@@ -136,7 +136,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// IOSEL
 			// 
 			this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(byte)(255)), ((int)(byte)(255)), ((int)(byte)(255))));
-			this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.None;
+			this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Fixed3D;
 			this.ControlBox = false;
 			// 
 			// m_Text1

@@ -146,7 +146,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // BorderStyle
             // 
-            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.NormalFixed;
+            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Fixed3D;
             // 
             // ControlBox
             // 

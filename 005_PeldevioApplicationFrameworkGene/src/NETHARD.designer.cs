@@ -363,14 +363,14 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // Form
             // 
-            this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.L2R);
-            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.ThinDoubleBorder;
+            this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Fixed3D;
             this.ControlBox = false;
             // 
             // ATXT
             // 
             this.m_ATXT.AutoSize = false;
-            this.m_ATXT.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.L2R);
+            this.m_ATXT.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_ATXT.BlinkDynamicsValue = false;
             this.m_ATXT.Bold = true; ;
             this.m_ATXT.DelayMouseInputPeriod = 0;
@@ -390,7 +390,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // A2TXT
             // 
             this.m_A2TXT.AutoSize = false;
-            this.m_A2TXT.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.L2R);
+            this.m_A2TXT.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_A2TXT.BlinkDynamicsValue = false;
             this.m_A2TXT.Bold = true; ;
             this.m_A2TXT.DelayMouseInputPeriod = 0;
@@ -410,7 +410,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // PTXT
             // 
             this.m_PTXT.AutoSize = false;
-            this.m_PTXT.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.L2R);
+            this.m_PTXT.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_PTXT.BlinkDynamicsValue = false;
             this.m_PTXT.Bold = true; ;
             this.m_PTXT.DelayMouseInputPeriod = 0;
@@ -430,7 +430,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // P2TXT
             // 
             this.m_P2TXT.AutoSize = false;
-            this.m_P2TXT.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.L2R);
+            this.m_P2TXT.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_P2TXT.BlinkDynamicsValue = false;
             this.m_P2TXT.Bold = true; ;
             this.m_P2TXT.DelayMouseInputPeriod = 0;
@@ -450,7 +450,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // FTXT
             // 
             this.m_FTXT.AutoSize = false;
-            this.m_FTXT.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.L2R);
+            this.m_FTXT.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_FTXT.BlinkDynamicsValue = false;
             this.m_FTXT.Bold = true; ;
             this.m_FTXT.DelayMouseInputPeriod = 0;
@@ -470,7 +470,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // WITSTXT
             // 
             this.m_WITSTXT.AutoSize = false;
-            this.m_WITSTXT.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.L2R);
+            this.m_WITSTXT.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_WITSTXT.BlinkDynamicsValue = false;
             this.m_WITSTXT.Bold = true; ;
             this.m_WITSTXT.DelayMouseInputPeriod = 0;
@@ -490,10 +490,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // Text10
             // 
             this.m_Text10.AutoSize = false;
-            this.m_Text10.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.L2R);
+            this.m_Text10.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Text10.BlinkDynamicsValue = false;
             this.m_Text10.Bold = true;
-            this.m_Text10.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.L2R);
+            this.m_Text10.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Text10.DelayMouseInputPeriod = 0;
             this.m_Text10.Enabled = false;
             this.m_Text10.EnabledDynamicsValue = false;
@@ -515,10 +515,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // TXT125
             // 
             this.m_TXT125.AutoSize = false;
-            this.m_TXT125.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.L2R);
+            this.m_TXT125.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_TXT125.BlinkDynamicsValue = false;
             this.m_TXT125.Bold = true;
-            this.m_TXT125.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.L2R);
+            this.m_TXT125.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_TXT125.DelayMouseInputPeriod = 0;
             this.m_TXT125.Enabled = false;
             this.m_TXT125.EnabledDynamicsValue = false;
@@ -582,7 +582,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text4.AutoSize = false;
             this.m_Text4.BlinkDynamicsValue = false;
             this.m_Text4.Bold = true;
-            this.m_Text4.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.L2R);
+            this.m_Text4.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Text4.DelayMouseInputPeriod = 0;
             this.m_Text4.EnabledDynamicsValue = true;
             this.m_Text4.FontFamily = "Arial Unicode MS";
@@ -604,7 +604,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text3.AutoSize = false;
             this.m_Text3.BlinkDynamicsValue = false;
             this.m_Text3.Bold = true;
-            this.m_Text3.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.L2R);
+            this.m_Text3.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Text3.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(2, 2, 2, 2);
             this.m_Text3.DelayMouseInputPeriod = 0;
             this.m_Text3.EnabledDynamicsValue = true;
@@ -623,10 +623,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // BackButton
             // 
-            this.m_BackButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.L2R);
+            this.m_BackButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_BackButton.BlinkDynamicsValue = false;
             this.m_BackButton.Bold = true;
-            this.m_BackButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.L2R);
+            this.m_BackButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_BackButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             this.m_BackButton.DelayMouseInputPeriod = 0;
             this.m_BackButton.EnabledDynamicsValue = true;
@@ -656,7 +656,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text8.AutoSize = false;
             this.m_Text8.BlinkDynamicsValue = false;
             this.m_Text8.Bold = true;
-            this.m_Text8.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.L2R);
+            this.m_Text8.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Text8.DelayMouseInputPeriod = 0;
             this.m_Text8.EnabledDynamicsValue = true;
             this.m_Text8.FontFamily = "Arial Unicode MS";
@@ -677,7 +677,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             this.m_ClearButton.BlinkDynamicsValue = false;
             this.m_ClearButton.Bold = true;
-            this.m_ClearButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.L2R);
+            this.m_ClearButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_ClearButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_ClearButton.DelayMouseInputPeriod = 0;
             this.m_ClearButton.EnabledDynamicsValue = true;
@@ -725,7 +725,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             this.m_Addr.BlinkDynamicsValue = false;
             this.m_Addr.Bold = true;
-            this.m_Addr.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.L2R);
+            this.m_Addr.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Addr.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(5, 5, 5, 5);
             this.m_Addr.DelayMouseInputPeriod = 0;
             this.m_Addr.EnabledDynamicsValue = true;
@@ -754,7 +754,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             this.m_SerialButton.BlinkDynamicsValue = false;
             this.m_SerialButton.Bold = true;
-            this.m_SerialButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.L2R);
+            this.m_SerialButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_SerialButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_SerialButton.DelayMouseInputPeriod = 0;
             this.m_SerialButton.EnabledDynamicsValue = true;
@@ -784,7 +784,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             this.m_AllButton.BlinkDynamicsValue = false;
             this.m_AllButton.Bold = true;
-            this.m_AllButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.L2R);
+            this.m_AllButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_AllButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_AllButton.DelayMouseInputPeriod = 0;
             this.m_AllButton.EnabledDynamicsValue = true;
@@ -813,7 +813,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             this.m_LocalButton.BlinkDynamicsValue = false;
             this.m_LocalButton.Bold = true;
-            this.m_LocalButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.L2R);
+            this.m_LocalButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_LocalButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_LocalButton.DelayMouseInputPeriod = 0;
             this.m_LocalButton.EnabledDynamicsValue = true;
@@ -846,7 +846,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Line.Fill = null;
             this.m_Line.Name = "m_Line";
             this.m_Line.ScreenOwnerName = "NETHARD";
-            this.m_Line.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.L2R);
+            this.m_Line.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Line.VisibleDynamicsValue = true;
             this.m_Line.X1 = 235;
             this.m_Line.X2 = 235;
@@ -858,7 +858,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text.AutoSize = false;
             this.m_Text.BlinkDynamicsValue = false;
             this.m_Text.Bold = true;
-            this.m_Text.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.L2R);
+            this.m_Text.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
             this.m_Text.DelayMouseInputPeriod = 0;
             this.m_Text.EnabledDynamicsValue = true;
             this.m_Text.FontFamily = "Arial Unicode MS";

@@ -446,11 +446,11 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			// 
 			this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
 				, System.Drawing.Color.Empty
-				, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+				, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			// 
 			// BorderStyle
 			// 
-			this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.FixedSingle;
+			this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Fixed3D;
 			// 
 			// ControlBox
 			// 
@@ -530,10 +530,10 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			// 
 			// m_BackButton
 			// 
-			this.m_BackButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+			this.m_BackButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_BackButton.BlinkDynamicsValue = false;
 			this.m_BackButton.Bold = true;
-			this.m_BackButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+			this.m_BackButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_BackButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
 			this.m_BackButton.DelayMouseInputPeriod = 0;
 			this.m_BackButton.EnabledDynamicsValue = true;
@@ -565,7 +565,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			this.m_Line3.Fill = null;
 			this.m_Line3.Name = "m_Line3";
 			this.m_Line3.ScreenOwnerName = "NETWORK";
-			this.m_Line3.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+			this.m_Line3.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Line3.VisibleDynamicsValue = true;
 			this.m_Line3.X1 = 15;
 			this.m_Line3.X2 = 541;
@@ -577,7 +577,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			this.m_Text19.AutoSize = false;
 			this.m_Text19.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
 				, System.Drawing.Color.Empty
-				, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+				, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Text19.BlinkDynamicsValue = false;
 			this.m_Text19.Bold = true;
 			this.m_Text19.DelayMouseInputPeriod = 0;
@@ -598,7 +598,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			this.m_Text24.AutoSize = false;
 			this.m_Text24.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
 				, System.Drawing.Color.Empty
-				, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+				, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Text24.BlinkDynamicsValue = false;
 			this.m_Text24.Bold = true;
 			this.m_Text24.DelayMouseInputPeriod = 0;
@@ -618,7 +618,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			this.m_Text29.AutoSize = false;
 			this.m_Text29.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
 				, System.Drawing.Color.Empty
-				, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+				, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Text29.BlinkDynamicsValue = false;
 			this.m_Text29.Bold = true;
 			this.m_Text29.DelayMouseInputPeriod = 0;
@@ -639,7 +639,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			this.m_N1.AutoSize = false;
 			this.m_N1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
 				, System.Drawing.Color.Empty
-				, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+				, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_N1.BlinkDynamicsValue = false;
 			this.m_N1.Bold = true;
 			this.m_N1.DelayMouseInputPeriod = 0;
@@ -660,7 +660,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			this.m_D1.AutoSize = false;
 			this.m_D1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
 				, System.Drawing.Color.Empty
-				, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+				, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_D1.BlinkDynamicsValue = false;
 			this.m_D1.Bold = true;
 			this.m_D1.DelayMouseInputPeriod = 0;
@@ -680,7 +680,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			this.m_V1.AutoSize = false;
 			this.m_V1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
 				, System.Drawing.Color.Empty
-				, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+				, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_V1.BlinkDynamicsValue = false;
 			this.m_V1.Bold = true;
 			this.m_V1.DelayMouseInputPeriod = 0;
@@ -701,7 +701,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			this.m_N2.AutoSize = false;
 			this.m_N2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
 				, System.Drawing.Color.Empty
-				, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+				, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_N2.BlinkDynamicsValue = false;
 			this.m_N2.Bold = true;
 			this.m_N2.DelayMouseInputPeriod = 0;
@@ -722,7 +722,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			this.m_D2.AutoSize = false;
 			this.m_D2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
 				, System.Drawing.Color.Empty
-				, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+				, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_D2.BlinkDynamicsValue = false;
 			this.m_D2.Bold = true;
 			this.m_D2.DelayMouseInputPeriod = 0;
@@ -742,7 +742,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			this.m_V2.AutoSize = false;
 			this.m_V2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
 				, System.Drawing.Color.Empty
-				, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+				, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_V2.BlinkDynamicsValue = false;
 			this.m_V2.Bold = true;
 			this.m_V2.DelayMouseInputPeriod = 0;
@@ -763,7 +763,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			this.m_N3.AutoSize = false;
 			this.m_N3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
 				, System.Drawing.Color.Empty
-				, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+				, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_N3.BlinkDynamicsValue = false;
 			this.m_N3.Bold = true;
 			this.m_N3.DelayMouseInputPeriod = 0;
@@ -784,7 +784,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			this.m_D3.AutoSize = false;
 			this.m_D3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
 				, System.Drawing.Color.Empty
-				, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+				, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_D3.BlinkDynamicsValue = false;
 			this.m_D3.Bold = true;
 			this.m_D3.DelayMouseInputPeriod = 0;
@@ -804,7 +804,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			this.m_V3.AutoSize = false;
 			this.m_V3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
 				, System.Drawing.Color.Empty
-				, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+				, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_V3.BlinkDynamicsValue = false;
 			this.m_V3.Bold = true;
 			this.m_V3.DelayMouseInputPeriod = 0;
@@ -825,7 +825,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			this.m_N4.AutoSize = false;
 			this.m_N4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
 				, System.Drawing.Color.Empty
-				, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+				, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_N4.BlinkDynamicsValue = false;
 			this.m_N4.Bold = true;
 			this.m_N4.DelayMouseInputPeriod = 0;
@@ -846,7 +846,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			this.m_D4.AutoSize = false;
 			this.m_D4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
 				, System.Drawing.Color.Empty
-				, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+				, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_D4.BlinkDynamicsValue = false;
 			this.m_D4.Bold = true;
 			this.m_D4.DelayMouseInputPeriod = 0;
@@ -866,7 +866,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			this.m_V4.AutoSize = false;
 			this.m_V4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
 				, System.Drawing.Color.Empty
-				, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+				, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_V4.BlinkDynamicsValue = false;
 			this.m_V4.Bold = true;
 			this.m_V4.DelayMouseInputPeriod = 0;
@@ -887,7 +887,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			this.m_N5.AutoSize = false;
 			this.m_N5.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
 				, System.Drawing.Color.Empty
-				, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+				, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_N5.BlinkDynamicsValue = false;
 			this.m_N5.Bold = true;
 			this.m_N5.DelayMouseInputPeriod = 0;
@@ -908,7 +908,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			this.m_D5.AutoSize = false;
 			this.m_D5.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
 				, System.Drawing.Color.Empty
-				, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+				, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_D5.BlinkDynamicsValue = false;
 			this.m_D5.Bold = true;
 			this.m_D5.DelayMouseInputPeriod = 0;
@@ -928,7 +928,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			this.m_V5.AutoSize = false;
 			this.m_V5.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
 				, System.Drawing.Color.Empty
-				, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+				, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_V5.BlinkDynamicsValue = false;
 			this.m_V5.Bold = true;
 			this.m_V5.DelayMouseInputPeriod = 0;
@@ -952,7 +952,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			this.m_Line4.Fill = null;
 			this.m_Line4.Name = "m_Line4";
 			this.m_Line4.ScreenOwnerName = "NETWORK";
-			this.m_Line4.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+			this.m_Line4.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Line4.VisibleDynamicsValue = true;
 			this.m_Line4.X1 = 113;
 			this.m_Line4.X2 = 113;
@@ -967,7 +967,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			this.m_Line5.Fill = null;
 			this.m_Line5.Name = "m_Line5";
 			this.m_Line5.ScreenOwnerName = "NETWORK";
-			this.m_Line5.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+			this.m_Line5.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Line5.VisibleDynamicsValue = true;
 			this.m_Line5.X1 = 398;
 			this.m_Line5.X2 = 398;
@@ -978,7 +978,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			// 
 			this.m_TimeButton.BlinkDynamicsValue = false;
 			this.m_TimeButton.Bold = true;
-			this.m_TimeButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+			this.m_TimeButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_TimeButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
 			this.m_TimeButton.DelayMouseInputPeriod = 0;
 			this.m_TimeButton.EnabledDynamicsValue = true;
@@ -1005,7 +1005,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			// 
 			this.m_MapButton.BlinkDynamicsValue = false;
 			this.m_MapButton.Bold = true;
-			this.m_MapButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+			this.m_MapButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_MapButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
 			this.m_MapButton.DelayMouseInputPeriod = 0;
 			this.m_MapButton.EnabledDynamicsValue = true;
@@ -1032,7 +1032,7 @@ HardwareButton.Click += new System.EventHandler(this.HardwareButton_Click);
 			// 
 			this.m_HardwareButton.BlinkDynamicsValue = false;
 			this.m_HardwareButton.Bold = true;
-			this.m_HardwareButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+			this.m_HardwareButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_HardwareButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
 			this.m_HardwareButton.DelayMouseInputPeriod = 0;
 			this.m_HardwareButton.EnabledDynamicsValue = true;

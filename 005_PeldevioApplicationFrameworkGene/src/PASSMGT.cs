@@ -419,8 +419,8 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// PASSMGT
 			// 
-			this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
-			this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.NotVisible;
+			this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Fixed3D;
 			this.ControlBox = false;
 			// 
 			// m_LTEXT
@@ -446,14 +446,14 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_LI5
 			// 
-			this.m_LI5.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
-			this.m_LI5.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.LeftTop);
+			this.m_LI5.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_LI5.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
 			this.m_LI5.BlinkDynamicsValue = false;
 			this.m_LI5.Bold = true;
-			this.m_LI5.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_LI5.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_LI5.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1d, 1d, 1d, 1d);
 			this.m_LI5.DelayMouseInputPeriod = 0;
-			this.m_LI5.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Standard;
+			this.m_LI5.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
 			this.m_LI5.EnabledDynamicsValue = true;
 			this.m_LI5.FontSizePixels = 22;
 			this.m_LI5.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
@@ -470,14 +470,14 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_LI4
 			// 
-			this.m_LI4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
-			this.m_LI4.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.LeftTop);
+			this.m_LI4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_LI4.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
 			this.m_LI4.BlinkDynamicsValue = false;
 			this.m_LI4.Bold = true;
-			this.m_LI4.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_LI4.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_LI4.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1d, 1d, 1d, 1d);
 			this.m_LI4.DelayMouseInputPeriod = 0;
-			this.m_LI4.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Standard;
+			this.m_LI4.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
 			this.m_LI4.EnabledDynamicsValue = true;
 			this.m_LI4.FontSizePixels = 22;
 			this.m_LI4.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
@@ -494,14 +494,14 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_LI3
 			// 
-			this.m_LI3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
-			this.m_LI3.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.LeftTop);
+			this.m_LI3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_LI3.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
 			this.m_LI3.BlinkDynamicsValue = false;
 			this.m_LI3.Bold = true;
-			this.m_LI3.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_LI3.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_LI3.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1d, 1d, 1d, 1d);
 			this.m_LI3.DelayMouseInputPeriod = 0;
-			this.m_LI3.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Standard;
+			this.m_LI3.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
 			this.m_LI3.EnabledDynamicsValue = true;
 			this.m_LI3.FontSizePixels = 22;
 			this.m_LI3.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
@@ -518,14 +518,14 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_LI2
 			// 
-			this.m_LI2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
-			this.m_LI2.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.LeftTop);
+			this.m_LI2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_LI2.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
 			this.m_LI2.BlinkDynamicsValue = false;
 			this.m_LI2.Bold = true;
-			this.m_LI2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_LI2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_LI2.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1d, 1d, 1d, 1d);
 			this.m_LI2.DelayMouseInputPeriod = 0;
-			this.m_LI2.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Standard;
+			this.m_LI2.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
 			this.m_LI2.EnabledDynamicsValue = true;
 			this.m_LI2.FontSizePixels = 22;
 			this.m_LI2.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
@@ -542,14 +542,14 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_LI1
 			// 
-			this.m_LI1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
-			this.m_LI1.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.LeftTop);
+			this.m_LI1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+			this.m_LI1.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
 			this.m_LI1.BlinkDynamicsValue = false;
 			this.m_LI1.Bold = true;
-			this.m_LI1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_LI1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_LI1.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1d, 1d, 1d, 1d);
 			this.m_LI1.DelayMouseInputPeriod = 0;
-			this.m_LI1.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Standard;
+			this.m_LI1.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
 			this.m_LI1.EnabledDynamicsValue = true;
 			this.m_LI1.FontSizePixels = 22;
 			this.m_LI1.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
@@ -566,10 +566,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_BackButton
 			// 
-			this.m_BackButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_BackButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_BackButton.BlinkDynamicsValue = false;
 			this.m_BackButton.Bold = true;
-			this.m_BackButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_BackButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_BackButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3d, 3d, 3d, 3d);
 			this.m_BackButton.DelayMouseInputPeriod = 0;
 			this.m_BackButton.EnabledDynamicsValue = true;
@@ -622,7 +622,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Rectangle2.Left = 231;
 			this.m_Rectangle2.Name = "m_Rectangle2";
 			this.m_Rectangle2.ScreenOwnerName = "PASSMGT";
-			this.m_Rectangle2.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_Rectangle2.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Rectangle2.Top = 92;
 			this.m_Rectangle2.VisibleDynamicsValue = true;
 			this.m_Rectangle2.Width = 559;
@@ -635,7 +635,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Line2.Fill = null;
 			this.m_Line2.Name = "m_Line2";
 			this.m_Line2.ScreenOwnerName = "PASSMGT";
-			this.m_Line2.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_Line2.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Line2.VisibleDynamicsValue = true;
 			this.m_Line2.X1 = 6;
 			this.m_Line2.X2 = 220;
@@ -662,10 +662,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// m_NextButton
 			// 
-			this.m_NextButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_NextButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_NextButton.BlinkDynamicsValue = false;
 			this.m_NextButton.Bold = true;
-			this.m_NextButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_NextButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_NextButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3d, 3d, 3d, 3d);
 			this.m_NextButton.DelayMouseInputPeriod = 0;
 			this.m_NextButton.EnabledDynamicsValue = true;
@@ -709,7 +709,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// m_N1
 			// 
 			this.m_N1.AutoSize = false;
-			this.m_N1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_N1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_N1.BlinkDynamicsValue = false;
 			this.m_N1.Bold = true;
 			this.m_N1.DelayMouseInputPeriod = 0;
@@ -729,7 +729,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// m_N2
 			// 
 			this.m_N2.AutoSize = false;
-			this.m_N2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_N2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_N2.BlinkDynamicsValue = false;
 			this.m_N2.Bold = true;
 			this.m_N2.DelayMouseInputPeriod = 0;
@@ -749,7 +749,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// m_N3
 			// 
 			this.m_N3.AutoSize = false;
-			this.m_N3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_N3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_N3.BlinkDynamicsValue = false;
 			this.m_N3.Bold = true;
 			this.m_N3.DelayMouseInputPeriod = 0;
@@ -769,7 +769,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// m_N4
 			// 
 			this.m_N4.AutoSize = false;
-			this.m_N4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_N4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_N4.BlinkDynamicsValue = false;
 			this.m_N4.Bold = true;
 			this.m_N4.DelayMouseInputPeriod = 0;
@@ -789,7 +789,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// m_N5
 			// 
 			this.m_N5.AutoSize = false;
-			this.m_N5.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_N5.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_N5.BlinkDynamicsValue = false;
 			this.m_N5.Bold = true;
 			this.m_N5.DelayMouseInputPeriod = 0;
@@ -871,7 +871,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Rectangle1.Left = 448;
 			this.m_Rectangle1.Name = "m_Rectangle1";
 			this.m_Rectangle1.ScreenOwnerName = "PASSMGT";
-			this.m_Rectangle1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_Rectangle1.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Rectangle1.Top = 92;
 			this.m_Rectangle1.VisibleDynamicsValue = true;
 			this.m_Rectangle1.Width = 160;
@@ -887,7 +887,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Rectangle3.Left = 231;
 			this.m_Rectangle3.Name = "m_Rectangle3";
 			this.m_Rectangle3.ScreenOwnerName = "PASSMGT";
-			this.m_Rectangle3.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_Rectangle3.Stroke = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_Rectangle3.Top = 121;
 			this.m_Rectangle3.VisibleDynamicsValue = true;
 			this.m_Rectangle3.Width = 559;
@@ -895,7 +895,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// m_L1
 			// 
 			this.m_L1.AutoSize = false;
-			this.m_L1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_L1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_L1.BlinkDynamicsValue = false;
 			this.m_L1.Bold = true;
 			this.m_L1.DelayMouseInputPeriod = 0;
@@ -914,7 +914,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// m_L2
 			// 
 			this.m_L2.AutoSize = false;
-			this.m_L2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_L2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_L2.BlinkDynamicsValue = false;
 			this.m_L2.Bold = true;
 			this.m_L2.DelayMouseInputPeriod = 0;
@@ -933,7 +933,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// m_L3
 			// 
 			this.m_L3.AutoSize = false;
-			this.m_L3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_L3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_L3.BlinkDynamicsValue = false;
 			this.m_L3.Bold = true;
 			this.m_L3.DelayMouseInputPeriod = 0;
@@ -952,7 +952,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// m_L4
 			// 
 			this.m_L4.AutoSize = false;
-			this.m_L4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_L4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_L4.BlinkDynamicsValue = false;
 			this.m_L4.Bold = true;
 			this.m_L4.DelayMouseInputPeriod = 0;
@@ -971,7 +971,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// m_L5
 			// 
 			this.m_L5.AutoSize = false;
-			this.m_L5.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_L5.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_L5.BlinkDynamicsValue = false;
 			this.m_L5.Bold = true;
 			this.m_L5.DelayMouseInputPeriod = 0;
@@ -990,7 +990,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// m_T1
 			// 
 			this.m_T1.AutoSize = false;
-			this.m_T1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_T1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_T1.BlinkDynamicsValue = false;
 			this.m_T1.Bold = true;
 			this.m_T1.DelayMouseInputPeriod = 0;
@@ -1009,7 +1009,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// m_T2
 			// 
 			this.m_T2.AutoSize = false;
-			this.m_T2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_T2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_T2.BlinkDynamicsValue = false;
 			this.m_T2.Bold = true;
 			this.m_T2.DelayMouseInputPeriod = 0;
@@ -1028,7 +1028,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// m_T3
 			// 
 			this.m_T3.AutoSize = false;
-			this.m_T3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_T3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_T3.BlinkDynamicsValue = false;
 			this.m_T3.Bold = true;
 			this.m_T3.DelayMouseInputPeriod = 0;
@@ -1047,7 +1047,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// m_T4
 			// 
 			this.m_T4.AutoSize = false;
-			this.m_T4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_T4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_T4.BlinkDynamicsValue = false;
 			this.m_T4.Bold = true;
 			this.m_T4.DelayMouseInputPeriod = 0;
@@ -1066,7 +1066,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// m_T5
 			// 
 			this.m_T5.AutoSize = false;
-			this.m_T5.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_T5.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_T5.BlinkDynamicsValue = false;
 			this.m_T5.Bold = true;
 			this.m_T5.DelayMouseInputPeriod = 0;
@@ -1085,7 +1085,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// m_D1
 			// 
 			this.m_D1.AutoSize = false;
-			this.m_D1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_D1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_D1.BlinkDynamicsValue = false;
 			this.m_D1.Bold = true;
 			this.m_D1.DelayMouseInputPeriod = 0;
@@ -1104,7 +1104,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// m_D2
 			// 
 			this.m_D2.AutoSize = false;
-			this.m_D2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_D2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_D2.BlinkDynamicsValue = false;
 			this.m_D2.Bold = true;
 			this.m_D2.DelayMouseInputPeriod = 0;
@@ -1123,7 +1123,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// m_D3
 			// 
 			this.m_D3.AutoSize = false;
-			this.m_D3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_D3.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_D3.BlinkDynamicsValue = false;
 			this.m_D3.Bold = true;
 			this.m_D3.DelayMouseInputPeriod = 0;
@@ -1142,7 +1142,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// m_D4
 			// 
 			this.m_D4.AutoSize = false;
-			this.m_D4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_D4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_D4.BlinkDynamicsValue = false;
 			this.m_D4.Bold = true;
 			this.m_D4.DelayMouseInputPeriod = 0;
@@ -1161,7 +1161,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// m_D5
 			// 
 			this.m_D5.AutoSize = false;
-			this.m_D5.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_D5.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_D5.BlinkDynamicsValue = false;
 			this.m_D5.Bold = true;
 			this.m_D5.DelayMouseInputPeriod = 0;
@@ -1181,7 +1181,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			this.m_LockButton.BlinkDynamicsValue = false;
 			this.m_LockButton.Bold = true;
-			this.m_LockButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_LockButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_LockButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1d, 1d, 1d, 1d);
 			this.m_LockButton.DelayMouseInputPeriod = 0;
 			this.m_LockButton.EnabledDynamicsValue = true;
@@ -1210,7 +1210,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			this.m_SaveButton.BlinkDynamicsValue = false;
 			this.m_SaveButton.Bold = true;
-			this.m_SaveButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_SaveButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_SaveButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1d, 1d, 1d, 1d);
 			this.m_SaveButton.DelayMouseInputPeriod = 0;
 			this.m_SaveButton.EnabledDynamicsValue = true;
@@ -1238,9 +1238,9 @@ namespace Peldevio.ApplicationFramework.Generated
 			// m_ID
 			// 
 			this.m_ID.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.ForwardDiagonal);
-			this.m_ID.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.LeftTop);
+			this.m_ID.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
 			this.m_ID.BlinkDynamicsValue = false;
-			this.m_ID.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
+			this.m_ID.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
 			this.m_ID.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1d, 1d, 1d, 1d);
 			this.m_ID.DelayMouseInputPeriod = 0;
 			this.m_ID.EnabledDynamicsValue = true;

@@ -313,8 +313,8 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // Screen Properties
             // 
-            this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Interfaces.FillDirection.Automatic);
-            this.BorderStyle = Interfaces.ScreenBorderStyle.Custom;
+            this.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
+            this.BorderStyle = Interfaces.ScreenBorderStyle.Fixed3D;
             this.ControlBox = false;
             // 
             // m_KpButton
@@ -322,7 +322,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_KpButton.AutoSize = false;
             this.m_KpButton.BlinkDynamicsValue = false;
             this.m_KpButton.Bold = true;
-            this.m_KpButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.Automatic);
+            this.m_KpButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_KpButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_KpButton.DelayMouseInputPeriod = 0;
             this.m_KpButton.EnabledDynamicsValue = true;
@@ -381,7 +381,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_KdButton.AutoSize = false;
             this.m_KdButton.BlinkDynamicsValue = false;
             this.m_KdButton.Bold = true;
-            this.m_KdButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.Automatic);
+            this.m_KdButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_KdButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_KdButton.DelayMouseInputPeriod = 0;
             this.m_KdButton.EnabledDynamicsValue = true;
@@ -403,7 +403,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_KiButton.AutoSize = false;
             this.m_KiButton.BlinkDynamicsValue = false;
             this.m_KiButton.Bold = true;
-            this.m_KiButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.Automatic);
+            this.m_KiButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_KiButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_KiButton.DelayMouseInputPeriod = 0;
             this.m_KiButton.EnabledDynamicsValue = true;
@@ -425,7 +425,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_FeedFwdButton.AutoSize = false;
             this.m_FeedFwdButton.BlinkDynamicsValue = false;
             this.m_FeedFwdButton.Bold = true;
-            this.m_FeedFwdButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.Automatic);
+            this.m_FeedFwdButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_FeedFwdButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_FeedFwdButton.DelayMouseInputPeriod = 0;
             this.m_FeedFwdButton.EnabledDynamicsValue = true;
@@ -447,7 +447,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_MaxRateButton.AutoSize = false;
             this.m_MaxRateButton.BlinkDynamicsValue = false;
             this.m_MaxRateButton.Bold = true;
-            this.m_MaxRateButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.Automatic);
+            this.m_MaxRateButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_MaxRateButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_MaxRateButton.DelayMouseInputPeriod = 0;
             this.m_MaxRateButton.EnabledDynamicsValue = true;
@@ -469,7 +469,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Text2.AutoSize = false;
             this.m_Text2.BlinkDynamicsValue = false;
             this.m_Text2.Bold = true;
-            this.m_Text2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.Automatic);
+            this.m_Text2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_Text2.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(2, 2, 2, 2);
             this.m_Text2.DelayMouseInputPeriod = 0;
             this.m_Text2.EnabledDynamicsValue = true;
@@ -489,14 +489,14 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Ki
             // 
-            this.m_Ki.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.Automatic);
-            this.m_Ki.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.BottomRight);
+            this.m_Ki.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
+            this.m_Ki.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             this.m_Ki.BlinkDynamicsValue = false;
             this.m_Ki.Bold = true;
-            this.m_Ki.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Interfaces.FillDirection.Automatic);
+            this.m_Ki.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_Ki.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_Ki.DelayMouseInputPeriod = 0;
-            this.m_Ki.DisplayFormat = Interfaces.AnalogNumericDisplayFormat.DecimalValue;
+            this.m_Ki.DisplayFormat = Interfaces.AnalogNumericDisplayFormat.Decimal;
             this.m_Ki.EnabledDynamicsValue = true;
             this.m_Ki.FontFamily = "Arial Unicode MS";
             this.m_Ki.FontSizePixels = 17;
@@ -512,14 +512,14 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_DB
             // 
-            this.m_DB.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.Automatic);
-            this.m_DB.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.BottomRight);
+            this.m_DB.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
+            this.m_DB.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             this.m_DB.BlinkDynamicsValue = false;
             this.m_DB.Bold = true;
-            this.m_DB.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Interfaces.FillDirection.Automatic);
+            this.m_DB.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_DB.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_DB.DelayMouseInputPeriod = 0;
-            this.m_DB.DisplayFormat = Interfaces.AnalogNumericDisplayFormat.DecimalValue;
+            this.m_DB.DisplayFormat = Interfaces.AnalogNumericDisplayFormat.Decimal;
             this.m_DB.EnabledDynamicsValue = true;
             this.m_DB.FontFamily = "Arial Unicode MS";
             this.m_DB.FontSizePixels = 17;
@@ -535,14 +535,14 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_DC
             // 
-            this.m_DC.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.Automatic);
-            this.m_DC.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.BottomRight);
+            this.m_DC.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
+            this.m_DC.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             this.m_DC.BlinkDynamicsValue = false;
             this.m_DC.Bold = true;
-            this.m_DC.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Interfaces.FillDirection.Automatic);
+            this.m_DC.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_DC.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_DC.DelayMouseInputPeriod = 0;
-            this.m_DC.DisplayFormat = Interfaces.AnalogNumericDisplayFormat.DecimalValue;
+            this.m_DC.DisplayFormat = Interfaces.AnalogNumericDisplayFormat.Decimal;
             this.m_DC.EnabledDynamicsValue = true;
             this.m_DC.FontFamily = "Arial Unicode MS";
             this.m_DC.FontSizePixels = 17;
@@ -578,14 +578,14 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Kd
             // 
-            this.m_Kd.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.Automatic);
-            this.m_Kd.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.BottomRight);
+            this.m_Kd.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
+            this.m_Kd.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             this.m_Kd.BlinkDynamicsValue = false;
             this.m_Kd.Bold = true;
-            this.m_Kd.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Interfaces.FillDirection.Automatic);
+            this.m_Kd.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_Kd.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_Kd.DelayMouseInputPeriod = 0;
-            this.m_Kd.DisplayFormat = Interfaces.AnalogNumericDisplayFormat.DecimalValue;
+            this.m_Kd.DisplayFormat = Interfaces.AnalogNumericDisplayFormat.Decimal;
             this.m_Kd.EnabledDynamicsValue = true;
             this.m_Kd.FontFamily = "Arial Unicode MS";
             this.m_Kd.FontSizePixels = 17;
@@ -601,10 +601,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_BackButton
             // 
-            this.m_BackButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.Automatic);
+            this.m_BackButton.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_BackButton.BlinkDynamicsValue = false;
             this.m_BackButton.Bold = true;
-            this.m_BackButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.Automatic);
+            this.m_BackButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_BackButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             this.m_BackButton.DelayMouseInputPeriod = 0;
             this.m_BackButton.EnabledDynamicsValue = true;
@@ -726,7 +726,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             this.m_LoopButton.BlinkDynamicsValue = false;
             this.m_LoopButton.Bold = true;
-            this.m_LoopButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.Automatic);
+            this.m_LoopButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_LoopButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(5, 5, 5, 5);
             this.m_LoopButton.DelayMouseInputPeriod = 0;
             this.m_LoopButton.EnabledDynamicsValue = true;
@@ -753,14 +753,14 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Kp
             // 
-            this.m_Kp.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.Automatic);
-            this.m_Kp.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.BottomRight);
+            this.m_Kp.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
+            this.m_Kp.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.Angle315);
             this.m_Kp.BlinkDynamicsValue = false;
             this.m_Kp.Bold = true;
-            this.m_Kp.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Interfaces.FillDirection.Automatic);
+            this.m_Kp.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_Kp.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1, 1, 1, 1);
             this.m_Kp.DelayMouseInputPeriod = 0;
-            this.m_Kp.DisplayFormat = Interfaces.AnalogNumericDisplayFormat.DecimalValue;
+            this.m_Kp.DisplayFormat = Interfaces.AnalogNumericDisplayFormat.Decimal;
             this.m_Kp.EnabledDynamicsValue = true;
             this.m_Kp.FontFamily = "Arial Unicode MS";
             this.m_Kp.FontSizePixels = 17;
@@ -778,7 +778,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             this.m_SetButton.BlinkDynamicsValue = false;
             this.m_SetButton.Bold = true;
-            this.m_SetButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.Automatic);
+            this.m_SetButton.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_SetButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             this.m_SetButton.DelayMouseInputPeriod = 0;
             this.m_SetButton.EnabledDynamicsValue = true;

@@ -233,7 +233,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			// BorderStyle
 			// 
-			BorderStyle = ScreenBorderStyle.NoBorder;
+			BorderStyle = ScreenBorderStyle.Fixed3D;
 			ControlBox = false;
 			// 
 			// m_Text1

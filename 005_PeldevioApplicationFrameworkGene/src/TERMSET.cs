@@ -130,8 +130,8 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			this.Background = ((Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
 						, System.Drawing.Color.Empty
-						, Peldevio.ApplicationFramework.Interfaces.FillDirection.BackwardDiagonal)));
-			this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.None;
+						, Peldevio.ApplicationFramework.Interfaces.FillDirection.None)));
+			this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.Fixed3D;
 			// 
 			// m_Form
 			// 
@@ -160,7 +160,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_DecreaseButton.BlinkDynamicsValue = false;
 			this.m_DecreaseButton.BorderBrush = ((Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
 						, System.Drawing.Color.Empty
-						, Peldevio.ApplicationFramework.Interfaces.FillDirection.BackwardDiagonal)));
+						, Peldevio.ApplicationFramework.Interfaces.FillDirection.None)));
 			this.m_DecreaseButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_DecreaseButton.DelayMouseInputPeriod = 0;
 			this.m_DecreaseButton.EnabledDynamicsValue = true;
@@ -190,7 +190,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_IncreaseButton.BlinkDynamicsValue = false;
 			this.m_IncreaseButton.BorderBrush = ((Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))))
 						, System.Drawing.Color.Empty
-						, Peldevio.ApplicationFramework.Interfaces.FillDirection.BackwardDiagonal)));
+						, Peldevio.ApplicationFramework.Interfaces.FillDirection.None)));
 			this.m_IncreaseButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_IncreaseButton.DelayMouseInputPeriod = 0;
 			this.m_IncreaseButton.EnabledDynamicsValue = true;
@@ -219,12 +219,12 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
 			this.m_BackButton.Background = ((Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
 						, System.Drawing.Color.Empty
-						, Peldevio.ApplicationFramework.Interfaces.FillDirection.BackwardDiagonal)));
+						, Peldevio.ApplicationFramework.Interfaces.FillDirection.None)));
 			this.m_BackButton.BlinkDynamicsValue = false;
 			this.m_BackButton.Bold = true;
 			this.m_BackButton.BorderBrush = ((Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
 						, System.Drawing.Color.Empty
-						, Peldevio.ApplicationFramework.Interfaces.FillDirection.BackwardDiagonal)));
+						, Peldevio.ApplicationFramework.Interfaces.FillDirection.None)));
 			this.m_BackButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(3D, 3D, 3D, 3D);
 			this.m_BackButton.DelayMouseInputPeriod = 0;
 			this.m_BackButton.EnabledDynamicsValue = true;
@@ -254,7 +254,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_PasswordButton.Bold = true;
 			this.m_PasswordButton.BorderBrush = ((Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
 						, System.Drawing.Color.Empty
-						, Peldevio.ApplicationFramework.Interfaces.FillDirection.BackwardDiagonal)));
+						, Peldevio.ApplicationFramework.Interfaces.FillDirection.None)));
 			this.m_PasswordButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_PasswordButton.DelayMouseInputPeriod = 0;
 			this.m_PasswordButton.EnabledDynamicsValue = true;
@@ -285,7 +285,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_DefaultButton.Bold = true;
 			this.m_DefaultButton.BorderBrush = ((Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF)(new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))
 						, System.Drawing.Color.Empty
-						, Peldevio.ApplicationFramework.Interfaces.FillDirection.BackwardDiagonal)));
+						, Peldevio.ApplicationFramework.Interfaces.FillDirection.None)));
 			this.m_DefaultButton.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
 			this.m_DefaultButton.DelayMouseInputPeriod = 0;
 			this.m_DefaultButton.EnabledDynamicsValue = true;

@@ -241,8 +241,8 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // this
             // 
-            this.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Interfaces.FillDirection.TopToBottom);
-            this.BorderStyle = Interfaces.ScreenBorderStyle.Single;
+            this.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
+            this.BorderStyle = Interfaces.ScreenBorderStyle.Fixed3D;
             this.ControlBox = false;
             // 
             // m_Text1
@@ -265,10 +265,10 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_BackButton
             // 
-            this.m_BackButton.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.TopToBottom);
+            this.m_BackButton.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_BackButton.BlinkDynamicsValue = false;
             this.m_BackButton.Bold = true;
-            this.m_BackButton.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.TopToBottom);
+            this.m_BackButton.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_BackButton.BorderThickness = new Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             this.m_BackButton.DelayMouseInputPeriod = 0;
             this.m_BackButton.EnabledDynamicsValue = true;
@@ -295,7 +295,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // m_UpButton
             // 
             this.m_UpButton.BlinkDynamicsValue = false;
-            this.m_UpButton.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.TopToBottom);
+            this.m_UpButton.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_UpButton.BorderThickness = new Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             this.m_UpButton.DelayMouseInputPeriod = 0;
             this.m_UpButton.EnabledDynamicsValue = true;
@@ -321,7 +321,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // m_DownButton
             // 
             this.m_DownButton.BlinkDynamicsValue = false;
-            this.m_DownButton.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.TopToBottom);
+            this.m_DownButton.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_DownButton.BorderThickness = new Common.Graphics.Logic.ThicknessCF(3, 3, 3, 3);
             this.m_DownButton.DelayMouseInputPeriod = 0;
             this.m_DownButton.EnabledDynamicsValue = true;
@@ -346,15 +346,15 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Gauge2
             // 
-            this.m_Gauge2.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.TopToBottom);
+            this.m_Gauge2.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_Gauge2.BlinkDynamicsValue = false;
             this.m_Gauge2.DelayMouseInputPeriod = 0;
 			this.m_Gauge2.EnabledDynamicsValue = true;
             this.m_Gauge2.FontSizePixels = 12;
             this.m_Gauge2.ForceTransparency = false;
-            this.m_Gauge2.Foreground = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Interfaces.FillDirection.TopToBottom);
+            this.m_Gauge2.Foreground = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_Gauge2.Height = 254;
-            this.m_Gauge2.IndicatorColor = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(40, 255, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.TopToBottom);
+            this.m_Gauge2.IndicatorColor = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(40, 255, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_Gauge2.IndicatorMargin = new Common.Graphics.Logic.ThicknessCF(24D, 14.716000000000008D, 43.650000000000006D, 14.71599999999998D);
             this.m_Gauge2.InvalidateAtValueChanged = true;
             this.m_Gauge2.Left = 446;
@@ -367,9 +367,9 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Gauge2.MinorScaleMarginSecond = new Common.Graphics.Logic.ThicknessCF(47.349999999999994D, 13.716000000000008D, 37.650000000000006D, 13.71599999999998D);
             this.m_Gauge2.MinorTickCount = 1;
             this.m_Gauge2.Name = "m_Gauge2";
-            this.m_Gauge2.Orientation = Controls.Controls.OrientationCF.Vertical;
+            this.m_Gauge2.Orientation = Peldevio.ApplicationFramework.Controls.Controls.OrientationCF.Vertical;
             this.m_Gauge2.RequiresTransparency = true;
-            this.m_Gauge2.ScaleColor = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Interfaces.FillDirection.TopToBottom);
+            this.m_Gauge2.ScaleColor = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_Gauge2.ScaleVisible = false;
             this.m_Gauge2.ScreenOwnerName = "TUB";
             this.m_Gauge2.TextScaleMargin = new Common.Graphics.Logic.ThicknessCF(58.349999999999994D, 13.716000000000008D, 13D, 13.71599999999998D);
@@ -379,15 +379,15 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Gauge1
             // 
-            this.m_Gauge1.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.TopToBottom);
+            this.m_Gauge1.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_Gauge1.BlinkDynamicsValue = false;
             this.m_Gauge1.DelayMouseInputPeriod = 0;
             this.m_Gauge1.EnabledDynamicsValue = true;
             this.m_Gauge1.FontSizePixels = 12;
             this.m_Gauge1.ForceTransparency = false;
-            this.m_Gauge1.Foreground = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Interfaces.FillDirection.TopToBottom);
+            this.m_Gauge1.Foreground = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_Gauge1.Height = 254;
-            this.m_Gauge1.IndicatorColor = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(40, 255, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.TopToBottom);
+            this.m_Gauge1.IndicatorColor = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(40, 255, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_Gauge1.IndicatorMargin = new Common.Graphics.Logic.ThicknessCF(24D, 14.716000000000008D, 43.650000000000006D, 14.71599999999998D);
             this.m_Gauge1.InvalidateAtValueChanged = true;
             this.m_Gauge1.Left = 357;
@@ -400,9 +400,9 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Gauge1.MinorScaleMarginSecond = new Common.Graphics.Logic.ThicknessCF(96.35D, 13.716000000000008D, 37.650000000000006D, 13.71599999999998D);
             this.m_Gauge1.MinorTickCount = 1;
             this.m_Gauge1.Name = "m_Gauge1";
-            this.m_Gauge1.Orientation = Controls.Controls.OrientationCF.Vertical;
+            this.m_Gauge1.Orientation = Peldevio.ApplicationFramework.Controls.Controls.OrientationCF.Vertical;
             this.m_Gauge1.RequiresTransparency = true;
-            this.m_Gauge1.ScaleColor = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Interfaces.FillDirection.TopToBottom);
+            this.m_Gauge1.ScaleColor = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_Gauge1.ScaleVisible = false;
             this.m_Gauge1.ScreenOwnerName = "TUB";
             this.m_Gauge1.TextScaleMargin = new Common.Graphics.Logic.ThicknessCF(107.35D, 13.716000000000008D, 13D, 13.71599999999998D);
@@ -523,7 +523,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_TLAM
             // 
-            this.m_TLAM.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.TopToBottom);
+            this.m_TLAM.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_TLAM.BlinkDynamicsValue = false;
             this.m_TLAM.Bold = true;
             this.m_TLAM.DelayMouseInputPeriod = 0;
@@ -541,11 +541,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_TLTAR
             // 
-            this.m_TLTAR.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.TopToBottom);
-            this.m_TLTAR.BitmapEffect = new Common.Graphics.Logic.BitmapEffectCF(2, 0, Common.Graphics.Logic.LightAngle.TopLeft);
+            this.m_TLTAR.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
+            this.m_TLTAR.BitmapEffect = new Common.Graphics.Logic.BitmapEffectCF(2, 0, Common.Graphics.Logic.LightAngle.Angle315);
             this.m_TLTAR.BlinkDynamicsValue = false;
             this.m_TLTAR.Bold = true;
-            this.m_TLTAR.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Interfaces.FillDirection.TopToBottom);
+            this.m_TLTAR.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_TLTAR.DelayMouseInputPeriod = 0;
 			this.m_TLTAR.EnabledDynamicsValue = true;
             this.m_TLTAR.FontFamily = "Arial Unicode MS";
@@ -563,11 +563,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_TLMEAS
             // 
-            this.m_TLMEAS.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.TopToBottom);
-            this.m_TLMEAS.BitmapEffect = new Common.Graphics.Logic.BitmapEffectCF(2, 0, Common.Graphics.Logic.LightAngle.TopLeft);
+            this.m_TLMEAS.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
+            this.m_TLMEAS.BitmapEffect = new Common.Graphics.Logic.BitmapEffectCF(2, 0, Common.Graphics.Logic.LightAngle.Angle315);
             this.m_TLMEAS.BlinkDynamicsValue = false;
             this.m_TLMEAS.Bold = true;
-            this.m_TLMEAS.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Interfaces.FillDirection.TopToBottom);
+            this.m_TLMEAS.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_TLMEAS.DelayMouseInputPeriod = 0;
 			this.m_TLMEAS.EnabledDynamicsValue = true;
             this.m_TLMEAS.FontFamily = "Arial Unicode MS";
@@ -585,11 +585,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
             // m_TLOUT
             // 
-            this.m_TLOUT.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.TopToBottom);
-            this.m_TLOUT.BitmapEffect = new Common.Graphics.Logic.BitmapEffectCF(2, 0, Common.Graphics.Logic.LightAngle.TopLeft);
+            this.m_TLOUT.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
+            this.m_TLOUT.BitmapEffect = new Common.Graphics.Logic.BitmapEffectCF(2, 0, Common.Graphics.Logic.LightAngle.Angle315);
             this.m_TLOUT.BlinkDynamicsValue = false;
             this.m_TLOUT.Bold = true;
-            this.m_TLOUT.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Interfaces.FillDirection.TopToBottom);
+            this.m_TLOUT.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_TLOUT.DelayMouseInputPeriod = 0;
 			this.m_TLOUT.EnabledDynamicsValue = true;
             this.m_TLOUT.FontFamily = "Arial Unicode MS";
@@ -607,11 +607,11 @@ namespace Peldevio.ApplicationFramework.Generated
 			// 
             // m_CRATE
             // 
-            this.m_CRATE.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.TopToBottom);
-            this.m_CRATE.BitmapEffect = new Common.Graphics.Logic.BitmapEffectCF(2, 0, Common.Graphics.Logic.LightAngle.TopLeft);
+            this.m_CRATE.Background = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 0, 0), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
+            this.m_CRATE.BitmapEffect = new Common.Graphics.Logic.BitmapEffectCF(2, 0, Common.Graphics.Logic.LightAngle.Angle315);
             this.m_CRATE.BlinkDynamicsValue = false;
             this.m_CRATE.Bold = true;
-            this.m_CRATE.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Interfaces.FillDirection.TopToBottom);
+            this.m_CRATE.BorderBrush = new Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Interfaces.FillDirection.None);
             this.m_CRATE.DelayMouseInputPeriod = 0;
 			this.m_CRATE.DisplayFormat = Interfaces.AnalogNumericDisplayFormat.Decimal;
 			this.m_CRATE.EnabledDynamicsValue = true;
