@@ -85,9 +85,10 @@ namespace Tests.Panel
 
         public void Dispose()
         {
-            // the other tests of the program start from SPLASH
-            ControllerLine.Send("f,SPLASH;h;");
-            Assert.True(PanelProgram.WaitFor(() => PanelProgram.ShownScreen() is SPLASH), "back to SPLASH");
+            // the other tests of the program start from SPLASH once every command sent so far is carried out
+            string mark = Guid.NewGuid().ToString("N");
+            ControllerLine.Send("f,SPLASH;h;f,PASSMGT;a,ID;bD," + mark + ";");
+            Assert.True(PanelProgram.WaitFor(() => Tag("PASSMGT_ID_Text") == mark && PanelProgram.ShownScreen() is SPLASH), "back to SPLASH");
         }
 
         private static string Tag(string name)
