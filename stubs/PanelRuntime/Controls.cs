@@ -381,13 +381,13 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         protected override bool IsTransparent
         {
-            get { return m_Background == null || m_Background.IsEmpty || ForceTransparency; }
+            get { return m_Background == null || m_Background.IsEmpty; }
         }
 
         protected internal override void PaintContent(System.Drawing.Graphics graphics)
         {
             var bounds = new Rectangle(0, 0, Width, Height);
-            if (m_Background != null && !ForceTransparency)
+            if (m_Background != null)
                 m_Background.Fill(graphics, bounds);
             float thickness = m_BorderThickness == null ? 0 : (float)m_BorderThickness.Left;
             PaintBorder(graphics, m_BorderBrush, thickness, bounds);

@@ -1,3 +1,4 @@
+// Stand-in for the panel runtime's bevel light angle (Peldevio.ApplicationFramework.Common.Graphics.Logic).
 namespace Peldevio.ApplicationFramework.Common.Graphics.Logic
 {
   /// <summary>

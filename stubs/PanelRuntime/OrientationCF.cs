@@ -1,3 +1,4 @@
+// Stand-in for the panel runtime's meter orientation (Peldevio.ApplicationFramework.Controls.Controls).
 namespace Peldevio.ApplicationFramework.Controls.Controls
 {
   /// <summary>
