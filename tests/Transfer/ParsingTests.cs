@@ -76,6 +76,7 @@ namespace Tests.Transfer
         }
     }
 
+    [Collection("ServiceContainer")]
     public class VersionComparerSelectorTests
     {
         [Fact]

@@ -84,15 +84,19 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer.SocketClient
         }
 
         /// <summary>
-        /// A failed send is reported through Failed.
+        /// A failed send, or a send while the client is not open, is reported through Failed.
         /// </summary>
         public void SendCommand(string command, string ipAddress)
         {
             try
             {
-                Open();
+                var socket = m_Socket;
+                if (socket == null)
+                {
+                    throw new InvalidOperationException("The UDP client is not open");
+                }
                 var data = Encoding.UTF8.GetBytes(command);
-                m_Socket.SendTo(data, new IPEndPoint(IPAddress.Parse(ipAddress), SendPort));
+                socket.SendTo(data, new IPEndPoint(IPAddress.Parse(ipAddress), SendPort));
             }
             catch (Exception ex)
             {
