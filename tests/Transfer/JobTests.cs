@@ -231,7 +231,7 @@ namespace Tests.Transfer
             Assert.False(result.TransferSuccessful);
             Assert.True(fileReceived);
             Assert.Null(received);
-            Assert.Equal(Panel.FileNotFound, job.Status);
+            Assert.Equal(PanelDevice.Panel.FileNotFound, job.Status);
         }
 
         [Fact]
