@@ -1,9 +1,6 @@
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Peldevio.ApplicationFramework.Common.Alias.Entities;
 using Peldevio.ApplicationFramework.Common.Graphics.Logic;
-using Peldevio.ApplicationFramework.Common.MultiLanguage;
 using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Generated
@@ -14,12 +11,9 @@ namespace Peldevio.ApplicationFramework.Generated
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class LOGIN : Peldevio.ApplicationFramework.Controls.Controls.Form
     {
-        private bool m_Initialized_LOGIN = false;
-
         public LOGIN()
         {
             this.InitializeComponent();
-            this.ApplyLanguageInitialize();
         }
 
         private void InitializeComponent()
@@ -42,92 +36,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.ScreenTitle = "";
             this.StyleName = "";
             this.WindowState = FormWindowState.Normal;
-            this.m_Initialized_LOGIN = true;
-            this.AddControlsAndPrimitives();
             this.ResumeLayout(false);
-        }
-
-        protected override AliasInstancesCF CreateInstanceData()
-        {
-            List<AliasInstanceCF> list = new List<AliasInstanceCF>(1);
-            list.Add(this.CreateInstanceData_Default());
-            return new AliasInstancesCF { Instances = list.ToArray() };
-        }
-
-        private AliasInstanceCF CreateInstanceData_Default()
-        {
-            return new AliasInstanceCF
-            {
-                Name = "Default",
-                Values = new AliasValueCF[]
-                {
-                }
-            };
-        }
-        protected override void BindAliases()
-        {
-        }
-        protected override void Dispose(bool disposing)
-        {
-            base.Dispose(disposing);
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public override void AddControlsAndPrimitives()
-        {
-            if (!this.m_Initialized_LOGIN)
-            {
-                return;
-            }
-            this.AddControls();
-            this.AddDrawingPrimitives();
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public override void AddControls()
-        {
-            base.AddControls();
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public override void AddDrawingPrimitives()
-        {
-            base.AddDrawingPrimitives();
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        private void ApplyLanguageInternal()
-        {
-            new Peldevio.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(Peldevio.ApplicationFramework.Generated.LOGIN));
-            this.ApplyResourcesOnForm();
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override void ApplyLanguage()
-        {
-            if (((IScreen)this).IsCachedDeactivated)
-            {
-                return;
-            }
-            this.ApplyLanguageInternal();
-            base.ApplyLanguage();
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public override void ApplyLanguageInitialize()
-        {
-            if (!this.m_Initialized_LOGIN)
-            {
-                return;
-            }
-            base.ApplyLanguageInitialize();
-            this.ApplyLanguageInternal();
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public override void ConnectDataBindings()
-        {
-            base.ConnectDataBindings();
         }
     }
 }

@@ -154,16 +154,9 @@ namespace Peldevio.ApplicationFramework.Tools.Runtime
     /// </summary>
     internal class DeviceManagerServiceCF : IDeviceManagerServiceCF
     {
-        private readonly List<object> m_OutputDevices = new List<object>();
-
-        public void AddOutputDevice(object device)
-        {
-            m_OutputDevices.Add(device);
-        }
-
         public T GetOutputDevice<T>() where T : class
         {
-            return m_OutputDevices.OfType<T>().FirstOrDefault();
+            return null;
         }
     }
 

@@ -35,11 +35,9 @@ namespace Peldevio.ApplicationFramework.Tools.ScriptModule
 
 namespace Peldevio.ApplicationFramework.Tools.SNTP
 {
-    /// <summary>The panel's clock synchronisation component; the project sets no server, so it holds its settings only.</summary>
+    /// <summary>The panel's clock synchronisation component; the project sets no server.</summary>
     public class SntpClientRootComponent : Peldevio.ApplicationFramework.Tools.RootComponentBase
     {
-        public string ServerName { get; set; }
-        public int UpdateInterval { get; set; }
     }
 }
 
@@ -69,16 +67,6 @@ namespace Peldevio.ApplicationFramework.Tools.MessageLibrary
         public List<MessageItem> Messages
         {
             get { return m_Messages; }
-        }
-
-        public string GetMessage(double value)
-        {
-            foreach (var item in m_Messages)
-            {
-                if (item.Value == value)
-                    return item.Message;
-            }
-            return DefaultMessage;
         }
     }
 
