@@ -26,6 +26,10 @@ namespace Peldevio.ApplicationFramework.Generated
     {
     }
 
+    public class ProjectImages : Peldevio.ApplicationFramework.Tools.RootComponentBase
+    {
+    }
+
     public class Security : Peldevio.ApplicationFramework.Tools.RootComponentBase
     {
     }

@@ -68,6 +68,12 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         void ISupportInitialize.EndInit()
         {
+            OnContentChanged();
+        }
+
+        /// <summary>What the object shows (its text, value or font) changed, or its designer set it up: it is painted again.</summary>
+        protected virtual void OnContentChanged()
+        {
             Invalidate();
         }
 
@@ -229,9 +235,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         private int m_FontSizePixels = 12;
         private bool m_Bold;
 
-        public string FontFamily { get { return m_FontFamily; } set { m_FontFamily = value; Invalidate(); } }
-        public int FontSizePixels { get { return m_FontSizePixels; } set { m_FontSizePixels = value; Invalidate(); } }
-        public bool Bold { get { return m_Bold; } set { m_Bold = value; Invalidate(); } }
+        public string FontFamily { get { return m_FontFamily; } set { m_FontFamily = value; OnContentChanged(); } }
+        public int FontSizePixels { get { return m_FontSizePixels; } set { m_FontSizePixels = value; OnContentChanged(); } }
+        public bool Bold { get { return m_Bold; } set { m_Bold = value; OnContentChanged(); } }
         public bool Italic { get; set; }
         public string TextHorizontalAlignment { get; set; }
         public string TextVerticalAlignment { get; set; }
@@ -321,26 +327,26 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         public BrushCF Background { get { return m_Background; } set { m_Background = value; Invalidate(); } }
         public BrushCF BorderBrush { get { return m_BorderBrush; } set { m_BorderBrush = value; Invalidate(); } }
-        public ThicknessCF BorderThickness { get { return m_BorderThickness; } set { m_BorderThickness = value; Invalidate(); } }
+        public ThicknessCF BorderThickness { get { return m_BorderThickness; } set { m_BorderThickness = value; OnContentChanged(); } }
         public Color Foreground { get { return m_Foreground; } set { m_Foreground = value; Invalidate(); } }
 
         public override string Text
         {
             get { return m_Value != null && ShowsValue ? ValueText : base.Text; }
-            set { m_Value = null; base.Text = value; Invalidate(); }
+            set { m_Value = null; base.Text = value; OnContentChanged(); }
         }
 
         /// <summary>The value shown as the text once a binding or a script sets it (until Text is set).</summary>
         public VariantValue Value
         {
             get { return m_Value ?? new VariantValue(null); }
-            set { m_Value = value; Invalidate(); }
+            set { m_Value = value; OnContentChanged(); }
         }
 
         public double TextValue
         {
             get { return m_TextValue; }
-            set { m_TextValue = value; Invalidate(); }
+            set { m_TextValue = value; OnContentChanged(); }
         }
 
         public event EventHandler ValueChanged;
@@ -397,8 +403,38 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
     }
 
+    /// <summary>
+    /// A label: with AutoSize on (its default) it takes the size its text needs whenever the text, its value
+    /// or its font changes, keeping its Left and Top; with AutoSize off it keeps the size it is given.
+    /// </summary>
     public class Label : TextBase
     {
+        private bool m_AutoSize = true;
+
+        public override bool AutoSize
+        {
+            get { return m_AutoSize; }
+            set { m_AutoSize = value; OnContentChanged(); }
+        }
+
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            float thickness = BorderThickness == null ? 0 : (float)BorderThickness.Left;
+            int inset = (int)Math.Ceiling(thickness) + 1;
+            string text = DisplayText;
+            SizeF size;
+            using (var image = new Bitmap(1, 1))
+            using (var graphics = System.Drawing.Graphics.FromImage(image))
+                size = graphics.MeasureString(string.IsNullOrEmpty(text) ? " " : text, GetFont());
+            return new Size((int)Math.Ceiling(size.Width) + 1 + 2 * inset, (int)Math.Ceiling(size.Height) + 2 * inset);
+        }
+
+        protected override void OnContentChanged()
+        {
+            if (m_AutoSize)
+                Size = GetPreferredSize(Size.Empty);
+            base.OnContentChanged();
+        }
     }
 
     public class Button : TextBase

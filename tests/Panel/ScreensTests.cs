@@ -131,6 +131,27 @@ namespace Tests.Panel
         }
 
         [Fact]
+        public void AutoSizedLabelTakesTheSizeOfItsValueAndAFixedOneKeepsItsSize()
+        {
+            var screen = Show(typeof(Globals).GetProperty("DIO"));
+            var bounds = PanelProgram.OnUi(() =>
+            {
+                // m_DIstate: left auto-sized by the designer at 12x21 with a 28 px font; m_Text4: AutoSize = false, 220x48.
+                var state = screen.Controls.Find("m_DIstate", false).Single();
+                var caption = (Peldevio.ApplicationFramework.Controls.Controls.Label)screen.Controls.Find("m_Text4", false).Single();
+                Tag("DIO_DIstate_Text").Value = new VariantValue("ON");
+                var on = state.Bounds;
+                Tag("DIO_DIstate_Text").Value = new VariantValue("OFF");
+                caption.Text = "STATE OF THE DIGITAL INPUT:";
+                return new[] { on, state.Bounds, caption.Bounds };
+            });
+            Assert.Equal(new System.Drawing.Point(437, 154), bounds[0].Location);
+            Assert.True(bounds[0].Width >= 40 && bounds[0].Height >= 28, "ON in " + bounds[0]);
+            Assert.True(bounds[1].Width > bounds[0].Width, "OFF in " + bounds[1]);
+            Assert.Equal(new System.Drawing.Rectangle(220, 154, 220, 48), bounds[2]);
+        }
+
+        [Fact]
         public void CustomerRunScreenShowsItsRowsAndViewLabelsFollowTheirTags()
         {
             var screen = Show(typeof(Globals).GetProperty("CUSTRT1"));
