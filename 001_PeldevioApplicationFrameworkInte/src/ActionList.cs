@@ -27,6 +27,16 @@ namespace Peldevio.ApplicationFramework.Interfaces
     }
 
     /// <summary>
+    /// Moves tracking from the replaced action to the new one.
+    /// </summary>
+    protected override void SetItem(int index, IAction item)
+    {
+      UnhookPropertyChanged(Items[index]);
+      HookPropertyChanged(item);
+      base.SetItem(index, item);
+    }
+
+    /// <summary>
     /// Every item is unhooked first, because ClearItems drops them without calling RemoveItem.
     /// </summary>
     protected override void ClearItems()
