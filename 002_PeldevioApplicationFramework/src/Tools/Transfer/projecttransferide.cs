@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
-using System.Threading.Tasks;
 using System.Windows;
 using System.Xml;
 using CommunicationServer.Protocols;
@@ -160,20 +159,14 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
       get
       {
         // Rebuilt from the project on every read, so anything added to the returned list is lost
-        // on the next get. Parallel.ForEach does not keep order, so the commands can come back in
-        // a different order than in the project; the lock is needed because List is not thread
-        // safe.
+        // on the next get. The commands are added one by one in the order of the project.
         base.PreTransferCommands.Clear();
         if (ProjectManager.Project.PreTransferCommands.Count > 0)
         {
-          Parallel.ForEach(ProjectManager.Project.PreTransferCommands,
-            preTransferCommand =>
-            {
-              lock (base.PreTransferCommands)
-              {
-                base.PreTransferCommands.Add((TransferDeploymentCommand)preTransferCommand);
-              }
-            });
+          foreach (var preTransferCommand in ProjectManager.Project.PreTransferCommands)
+          {
+            base.PreTransferCommands.Add((TransferDeploymentCommand)preTransferCommand);
+          }
         }
         return base.PreTransferCommands;
       }
@@ -188,16 +181,11 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
       get
       {
         base.PostTransferCommands.Clear();
-        // Same as the pre-transfer list: rebuilt on each read, order not kept, adds taken under a
-        // lock.
-        Parallel.ForEach(ProjectManager.Project.PostTransferCommands,
-          postTransferCommand =>
-          {
-            lock (base.PostTransferCommands)
-            {
-              base.PostTransferCommands.Add((TransferDeploymentCommand)postTransferCommand);
-            }
-          });
+        // Same as the pre-transfer list: rebuilt on each read, order kept.
+        foreach (var postTransferCommand in ProjectManager.Project.PostTransferCommands)
+        {
+          base.PostTransferCommands.Add((TransferDeploymentCommand)postTransferCommand);
+        }
         return base.PostTransferCommands;
       }
       set
@@ -476,7 +464,12 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
       // hardware ids or when IsHideWarningId accepts the pair.
       if (int.TryParse(terminalHwID, out terminalHwId))// make sure hwids are integer
       {
-        foreach (var hwId in Terminal.HardwareIds)
+        var terminal = Terminal;
+        if (terminal == null)
+        {
+          return false;
+        }
+        foreach (var hwId in terminal.HardwareIds)
         {
           if (hwId == terminalHwId || IsHideWarningId(terminalHwId, hwId))
           {
