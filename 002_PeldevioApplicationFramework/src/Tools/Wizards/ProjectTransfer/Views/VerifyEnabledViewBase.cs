@@ -140,9 +140,9 @@ namespace Peldevio.ApplicationFramework.Tools.Wizards.ProjectTransfer.Views
             using (var fs = File.Open(outputPath, FileMode.Create))
             {
                 // GetBuffer returns the whole underlying buffer, which can be longer than the
-                // stream's data, so the file may get trailing bytes.
+                // stream's data, so only the stream's length is written.
                 var buffer = transferMemoryStreamFile.FileInMemory.GetBuffer();
-                fs.Write(buffer, 0, buffer.Length);
+                fs.Write(buffer, 0, (int)transferMemoryStreamFile.FileInMemory.Length);
             }
         }
 

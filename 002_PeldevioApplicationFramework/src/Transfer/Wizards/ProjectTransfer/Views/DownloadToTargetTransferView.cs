@@ -462,8 +462,8 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer.Views
         private static MemoryStream CreateStream(CommunicationServer.Protocols.Interfaces.ITransferMemoryStreamFile transferMemoryStreamFile)
         {
             // GetBuffer returns the whole underlying array, which can be longer than the written
-            // data. The stream then ends with unused bytes past the file content.
-            return new MemoryStream(transferMemoryStreamFile.FileInMemory.GetBuffer());
+            // data, so the stream takes only the stream's length.
+            return new MemoryStream(transferMemoryStreamFile.FileInMemory.GetBuffer(), 0, (int)transferMemoryStreamFile.FileInMemory.Length);
         }
 
         private bool AcceptConflict(IEnumerable<IStorageTableVersion> changedTables)
