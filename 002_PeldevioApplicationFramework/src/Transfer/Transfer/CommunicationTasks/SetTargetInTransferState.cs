@@ -101,6 +101,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
                 }
                 else
                 {
+                    StopTimeOutTimer();
                     Status = TextsIde.StatusClosingProjectFailed;
 
                     RaiseCommunicationTaskFinished(this, CommunicationTaskState.Failed,
