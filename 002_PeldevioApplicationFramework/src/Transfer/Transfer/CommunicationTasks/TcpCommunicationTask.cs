@@ -65,9 +65,16 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
                 Thread.Sleep(1000);
                 TransferClientService.Connect();
             }
-            catch (Exception )
+            catch (Exception ex)
             {
                 m_IsStarted = false;
+                UnhookEvents();
+                if (TcpTransferState != TcpTransferState.Disconnected)
+                {
+                    Status = TextsIde.StatusError + ": " + ex.Message;
+                    TcpTransferState = TcpTransferState.Disconnected;
+                    RaiseCommunicationTaskFinished(this, CommunicationTaskState.Failed, ex.Message, ex);
+                }
             }
         }
 
