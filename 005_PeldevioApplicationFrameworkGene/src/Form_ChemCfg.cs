@@ -92,7 +92,7 @@ namespace Peldevio.ApplicationFramework.Generated
                 case "bR":
                     // This only takes effect while "MSTGTI" is the selected object. "0" disables
                     // the description tag and "1" enables it. Any other value leaves it as it is.
-                    if (curObject=="MSTGTI")
+                    if ((curObject=="MSTGTI") && (strWords.Count > 1))
                     {
                         if (strWords[1]=="0")
                             Globals.Tags.CHEMCFG_MSTGTXT_DESC_Enabled.Value = false;
