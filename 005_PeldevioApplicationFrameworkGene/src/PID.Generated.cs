@@ -17,6 +17,7 @@ using Peldevio.ApplicationFramework.Tools.Scheduling;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.Drawing;
 using System.Runtime;
 using System.Resources;
@@ -1224,16 +1225,16 @@ namespace Peldevio.ApplicationFramework.Generated
             // Field order is loop, DC, Kp, Ki, Kd, DB, each followed by a comma, then a closing
             // "|". The receiver reads the fields by position, so reordering or dropping one shifts
             // every later value. For example, loop 2, DC 50, Kp 1.5, Ki 0.25, Kd 0, DB 0.5 gives
-            // "SETXPID,2,50,1.5,0.25,0,0.5,|". Each value comes from Value.ToString(), so the
-            // decimal separator and digit count follow the current culture and the tag's type, not
-            // the NumberOfDecimals shown on screen.
+            // "SETXPID,2,50,1.5,0.25,0,0.5,|". Values after the loop number use the invariant
+            // culture, so the decimal separator is always a point; the digit count follows the
+            // tag's type, not the NumberOfDecimals shown on screen.
             string toSend = "SETXPID," +
                  Globals.Tags.PID_Loop_Text.Value.ToString() + "," +
-                 Globals.Tags.PID_DC_Text.Value.ToString() + "," +
-                 Globals.Tags.PID_Kp_Text.Value.ToString() + "," +
-                 Globals.Tags.PID_Ki_Text.Value.ToString() + "," +
-                 Globals.Tags.PID_Kd_Text.Value.ToString() + "," +
-                 Globals.Tags.PID_DB_Text.Value.ToString() + "," +
+                 Convert.ToString(Globals.Tags.PID_DC_Text.Value.Value, CultureInfo.InvariantCulture) + "," +
+                 Convert.ToString(Globals.Tags.PID_Kp_Text.Value.Value, CultureInfo.InvariantCulture) + "," +
+                 Convert.ToString(Globals.Tags.PID_Ki_Text.Value.Value, CultureInfo.InvariantCulture) + "," +
+                 Convert.ToString(Globals.Tags.PID_Kd_Text.Value.Value, CultureInfo.InvariantCulture) + "," +
+                 Convert.ToString(Globals.Tags.PID_DB_Text.Value.Value, CultureInfo.InvariantCulture) + "," +
                  "|";
             SerialComScript.SendData(toSend);
         }
