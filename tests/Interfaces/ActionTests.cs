@@ -47,7 +47,7 @@ namespace Tests.Interfaces
     }
 
     [Fact]
-    public void ActionList_ReportsItemChangedAtTheActionsIndex_UntilRemovedOrCleared()
+    public void ActionList_ReportsItemChangedAtTheActionsIndex_UntilRemovedClearedOrReplaced()
     {
       var first = new NotifyingAction();
       var second = new NotifyingAction();
@@ -70,6 +70,14 @@ namespace Tests.Interfaces
       changes.Clear();
       second.Name = "cleared";
       Assert.Empty(changes);
+
+      list.Add(second);
+      list[0] = first;
+      changes.Clear();
+      second.Name = "replaced";
+      Assert.Empty(changes);
+      first.Name = "SetTag";
+      Assert.Equal(0, Assert.Single(changes).NewIndex);
     }
 
     [Fact]

@@ -35,7 +35,11 @@ namespace Tests.Panel
 
         public static T OnUi<T>(Func<T> action)
         {
-            return (T)Window.Invoke(action);
+            if (!Window.InvokeRequired)
+                return action();
+            var call = Window.BeginInvoke(action);
+            Assert.True(SpinWait.SpinUntil(() => call.IsCompleted, 30000), "the panel program's thread does not answer");
+            return (T)Window.EndInvoke(call);
         }
 
         /// <summary>The screen shown in the program's window (the topmost visible one).</summary>

@@ -152,6 +152,13 @@ namespace Tests.Panel
             Assert.True(PanelProgram.WaitFor(() => Tag("PASSMGT_ID_Text") == "kept", 10000), "PASSMGT still takes the commands");
         }
 
+        [Fact]
+        public void ReplaceStateWithoutAValueLeavesTheNextCommandsWorking()
+        {
+            ControllerLine.Send("f,CHEMCFG;a,MSTGTI;bR,0;bR;bR,1;");
+            Assert.True(PanelProgram.WaitFor(() => Tag("CHEMCFG_MSTGTXT_DESC_Enabled") == "True", 10000), "bR,1 after a bare bR");
+        }
+
         [Theory]
         [InlineData("f,MAINMENU;a,Text2;bD,RUN;", "MAINMENU_Node2Key_Text", "RUN")]
         [InlineData("f,AIN;a,Coef0;bD,1.5;", "AIN_Coef0_Text", "1.5")]
