@@ -60,7 +60,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // through the m_ fields, and those are null until InitializeComponent creates them.
             this.InitializeComponent();
             // Each type and operator button only advances its own group to the next state. The
-            // handlers are in CUSTIN_UserCode.cs.
+            // handlers are in CUSTIN.Script.cs.
             this.addbut.Click += new System.EventHandler(this.addbut_Click);
             this.analgbut2.Click += new System.EventHandler(this.analgbut2_Click);
             this.ratebut2.Click += new System.EventHandler(this.ratebut2_Click);
