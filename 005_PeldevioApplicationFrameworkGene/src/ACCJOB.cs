@@ -53,22 +53,22 @@ namespace Peldevio.ApplicationFramework.Generated
  #line default
         private void BackButton_Click(object sender, EventArgs e)
         {
-            SerialComScript.SendData("BACK," + (Globals.Tags.ACCJOB_Chemical_Text.Value).ToString() + ",|");
+            SerialComScript.SendData("BACK," + Globals.Tags.ACCJOB_Chemical_Text.Value.ToString() + ",|");
         }
          #line default
         private void Chemical_Click(object sender, EventArgs e)
         {
-            SerialComScript.SendData("NextChem," + (Globals.Tags.ACCJOB_Chemical_Text.Value).ToString() + ",|");
+            SerialComScript.SendData("NextChem," + Globals.Tags.ACCJOB_Chemical_Text.Value.ToString() + ",|");
         }
          #line default
         private void Stage_Click(object sender, EventArgs e)
         {
-            SerialComScript.SendData("ACCNextStage," + (Globals.Tags.ACCJOB_Stage_Text.Value).ToString() + "," + (Globals.Tags.ACCJOB_Chemical_Text.Value).ToString() + ",|");
+            SerialComScript.SendData("ACCNextStage," + Globals.Tags.ACCJOB_Stage_Text.Value.ToString() + "," + Globals.Tags.ACCJOB_Chemical_Text.Value.ToString() + ",|");
         }
          #line default
         private void SetButton_Click(object sender, EventArgs e)
         {
-            SerialComScript.SendData("SACCJOB," + (Globals.Tags.ACCJOB_Chemical_Text.Value).ToString() + "," + (Globals.Tags.ACCJOB_Stage_Text.Value).ToString() + "," + (Globals.Tags.ACCJOB_Amount_Text.Value).ToString() + "," + (Globals.Tags.ACCJOB_Load_Text.Value).ToString() + "," + (Globals.Tags.ACCJOB_DESC_Text.Value).ToString() + "," + (Globals.Tags.ACCJOB_CBD_Text.Value).ToString() + ",|");
+            SerialComScript.SendData("SACCJOB," + Globals.Tags.ACCJOB_Chemical_Text.Value.ToString() + "," + Globals.Tags.ACCJOB_Stage_Text.Value.ToString() + "," + Globals.Tags.ACCJOB_Amount_Text.Value.ToString() + "," + Globals.Tags.ACCJOB_Load_Text.Value.ToString() + "," + Globals.Tags.ACCJOB_DESC_Text.Value.ToString() + "," + Globals.Tags.ACCJOB_CBD_Text.Value.ToString() + ",|");
         }
 #line default
 

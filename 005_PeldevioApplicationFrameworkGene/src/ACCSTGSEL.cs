@@ -63,7 +63,7 @@ namespace Peldevio.ApplicationFramework.Generated
         {
 // The back request carries no stage or chemical. It is only the keyword and the pipe terminator,
 // "BACK,|".
-SerialComScript.SendData("BACK," +@"|");
+SerialComScript.SendData("BACK,|");
         }
 
         /// <summary>
@@ -75,52 +75,52 @@ SerialComScript.SendData("BACK," +@"|");
 // The stage number is taken from the button's current caption, not fixed to the button. After
 // "21-30" is pressed, this button sends "JobSetupAcc,21,<chemical>,|". The trailing comma before
 // the pipe is part of the frame the controller receives.
-SerialComScript.SendData("JobSetupAcc," + Button1.Text + "," + (Globals.Tags.ACCSTGSEL_Chemical_Text.Value.ToString()) +","+ @"|");
+SerialComScript.SendData("JobSetupAcc," + Button1.Text + "," + Globals.Tags.ACCSTGSEL_Chemical_Text.Value.ToString() + ",|");
         }
 
         private void Button2_Click(object sender, EventArgs e)
         {
-SerialComScript.SendData("JobSetupAcc," + Button2.Text + "," + (Globals.Tags.ACCSTGSEL_Chemical_Text.Value.ToString()) +","+ @"|");
+SerialComScript.SendData("JobSetupAcc," + Button2.Text + "," + Globals.Tags.ACCSTGSEL_Chemical_Text.Value.ToString() + ",|");
         }
 
         private void Button3_Click(object sender, EventArgs e)
         {
-SerialComScript.SendData("JobSetupAcc," + Button3.Text + "," + (Globals.Tags.ACCSTGSEL_Chemical_Text.Value.ToString()) +","+ @"|");
+SerialComScript.SendData("JobSetupAcc," + Button3.Text + "," + Globals.Tags.ACCSTGSEL_Chemical_Text.Value.ToString() + ",|");
         }
 
         private void Button4_Click(object sender, EventArgs e)
         {
-SerialComScript.SendData("JobSetupAcc," + Button4.Text + "," + (Globals.Tags.ACCSTGSEL_Chemical_Text.Value.ToString()) +","+ @"|");
+SerialComScript.SendData("JobSetupAcc," + Button4.Text + "," + Globals.Tags.ACCSTGSEL_Chemical_Text.Value.ToString() + ",|");
         }
 
         private void Button5_Click(object sender, EventArgs e)
         {
-SerialComScript.SendData("JobSetupAcc," + Button5.Text + "," + (Globals.Tags.ACCSTGSEL_Chemical_Text.Value.ToString()) +","+ @"|");
+SerialComScript.SendData("JobSetupAcc," + Button5.Text + "," + Globals.Tags.ACCSTGSEL_Chemical_Text.Value.ToString() + ",|");
         }
 
         private void Button6_Click(object sender, EventArgs e)
         {
-SerialComScript.SendData("JobSetupAcc," + Button6.Text + "," + (Globals.Tags.ACCSTGSEL_Chemical_Text.Value.ToString()) +","+ @"|");
+SerialComScript.SendData("JobSetupAcc," + Button6.Text + "," + Globals.Tags.ACCSTGSEL_Chemical_Text.Value.ToString() + ",|");
         }
 
         private void Button7_Click(object sender, EventArgs e)
         {
-SerialComScript.SendData("JobSetupAcc," + Button7.Text + "," + (Globals.Tags.ACCSTGSEL_Chemical_Text.Value.ToString()) +","+ @"|");
+SerialComScript.SendData("JobSetupAcc," + Button7.Text + "," + Globals.Tags.ACCSTGSEL_Chemical_Text.Value.ToString() + ",|");
         }
 
         private void Button8_Click(object sender, EventArgs e)
         {
-SerialComScript.SendData("JobSetupAcc," + Button8.Text + "," + (Globals.Tags.ACCSTGSEL_Chemical_Text.Value.ToString()) +","+ @"|");
+SerialComScript.SendData("JobSetupAcc," + Button8.Text + "," + Globals.Tags.ACCSTGSEL_Chemical_Text.Value.ToString() + ",|");
         }
 
         private void Button9_Click(object sender, EventArgs e)
         {
-SerialComScript.SendData("JobSetupAcc," + Button9.Text + "," + (Globals.Tags.ACCSTGSEL_Chemical_Text.Value.ToString()) +","+ @"|");
+SerialComScript.SendData("JobSetupAcc," + Button9.Text + "," + Globals.Tags.ACCSTGSEL_Chemical_Text.Value.ToString() + ",|");
         }
 
         private void Button10_Click(object sender, EventArgs e)
         {
-SerialComScript.SendData("JobSetupAcc," + Button10.Text + "," + (Globals.Tags.ACCSTGSEL_Chemical_Text.Value.ToString()) +","+ @"|");
+SerialComScript.SendData("JobSetupAcc," + Button10.Text + "," + Globals.Tags.ACCSTGSEL_Chemical_Text.Value.ToString() + ",|");
         }
 
         /// <summary>

@@ -20,17 +20,17 @@ namespace Peldevio.ApplicationFramework.Generated
         
         private void BackButton_Click(object sender, System.EventArgs e)
         {
-SerialComScript.SendData("BACK,\u007c");
+            SerialComScript.SendData("BACK,|");
         }
         
         private void PreviousButton_Click(object sender, System.EventArgs e)
         {
-SerialComScript.SendData("GTACCJOB," + ((object)(Globals.Tags.CHEMJOB_Prev_Text.Value)).ToString() + ",\u007c");
+            SerialComScript.SendData("GTACCJOB," + Globals.Tags.CHEMJOB_Prev_Text.Value.ToString() + ",|");
         }
         
         private void NextButton_Click(object sender, System.EventArgs e)
         {
-SerialComScript.SendData("GTACCJOB," + ((object)(Globals.Tags.CHEMJOB_Next_Text.Value)).ToString() + ",\u007c");
+            SerialComScript.SendData("GTACCJOB," + Globals.Tags.CHEMJOB_Next_Text.Value.ToString() + ",|");
         }
     }
 }

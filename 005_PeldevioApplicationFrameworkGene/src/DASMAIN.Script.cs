@@ -20,40 +20,40 @@ namespace Peldevio.ApplicationFramework.Generated
 		/// </summary>
 		private void BackButton_Click(object sender, EventArgs e)
 		{
-         	SerialComScript.SendData("BACK," + "|");
+         	SerialComScript.SendData("BACK,|");
 		}
 		
 		private void PolyButton_Click(object sender, EventArgs e)
 		{
-         	SerialComScript.SendData("OpenPoly," + "|");
+         	SerialComScript.SendData("OpenPoly,|");
 		}
 		
 		private void ResetButton_Click(object sender, EventArgs e)
 		{
-         	SerialComScript.SendData("ResetAlarm," + "|");
+         	SerialComScript.SendData("ResetAlarm,|");
 		}
 		
 		private void ComTestButton_Click(object sender, EventArgs e)
 		{
-         	SerialComScript.SendData("ComTest," + "|");
+         	SerialComScript.SendData("ComTest,|");
 		}
 		
 		private void FileManButton_Click(object sender, EventArgs e)
 		{
-         	SerialComScript.SendData("FileMan," + "|");
+         	SerialComScript.SendData("FileMan,|");
 		}
 		
 		private void DisplayButton_Click(object sender, EventArgs e)
 		{
          	// The display button sends "CUSTRT", not a name matching its label.
-         	SerialComScript.SendData("CUSTRT," + "|");
+         	SerialComScript.SendData("CUSTRT,|");
 		}
 		
 		private void ChannelSetupButton_Click(object sender, EventArgs e)
 		{
          	// Channel setup is the only command that carries an argument, 999, before the "|"
          	// terminator.
-         	SerialComScript.SendData("IOSELC,999," + "|");
+         	SerialComScript.SendData("IOSELC,999,|");
 		}
 	}
 }

@@ -33,11 +33,9 @@ namespace Peldevio.ApplicationFramework.Generated
         /// </summary>
         public virtual IForm GetForm(string selFormCmd)
         {
-            IForm retObject = null;
+            IForm retObject;
             // TryGetValue throws on a null key, so selFormCmd must not be null.
-            bool blExist = formPool.TryGetValue(selFormCmd, out retObject);
-            
-            if (!blExist)
+            if (!formPool.TryGetValue(selFormCmd, out retObject))
             {
                 retObject = CreateForm(selFormCmd);
                 formPool[selFormCmd] = retObject;

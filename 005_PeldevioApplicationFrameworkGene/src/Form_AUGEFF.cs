@@ -23,29 +23,29 @@ namespace Peldevio.ApplicationFramework.Generated
 
 		public override void CommandProcessing(string cmd)
 		{
-			List<string> instrArr = ScriptHelperClasses.ParseWords(cmd);
-			if (instrArr.Count == 0) {
+			List<string> words = ScriptHelperClasses.ParseWords(cmd);
+			if (words.Count == 0) {
 				SerialComScript.serialCom.DebugMsg(" \r\n** received empty string CMD, AUGEFF");
 				return;
 			}
-			switch (instrArr[0]) { // parse the command structure
+			switch (words[0]) { // parse the command structure
 				case "a": // load "current object" flag
-					if (instrArr.Count>1) curObject = instrArr[1];
+					if (words.Count>1) curObject = words[1];
 					else SerialComScript.serialCom.DebugMsg("\r\nAUGEFF, a err");
 					break;
 				case "bD": // data "buffer" to object
 					// A bare "bD" clears the selected field rather than failing on a missing
 					// argument.
-					if (instrArr.Count==1) instrArr.Add("");
+					if (words.Count==1) words.Add("");
 					// A selection other than ADF1, ADF2 or ADF3 makes "bD" a no-op.
 					if (curObject=="ADF1") {
-    					Globals.Tags.AUGEFF_ADF1_Text.Value = instrArr[1];
+    					Globals.Tags.AUGEFF_ADF1_Text.Value = words[1];
 					} else 
 					if (curObject=="ADF2") {
-    					Globals.Tags.AUGEFF_ADF2_Text.Value = instrArr[1];
+    					Globals.Tags.AUGEFF_ADF2_Text.Value = words[1];
 					} else
 					if (curObject=="ADF3") {
-    					Globals.Tags.AUGEFF_ADF3_Text.Value = instrArr[1];
+    					Globals.Tags.AUGEFF_ADF3_Text.Value = words[1];
 					}
 					break;
 			}

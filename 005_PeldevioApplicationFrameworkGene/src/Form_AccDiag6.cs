@@ -17,14 +17,14 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <summary>
         /// Handles one command line from the serial link. Commands come in pairs: "a &lt;field&gt;"
         /// selects a field, then "bD &lt;text&gt;" writes into whichever field was selected last.
-        /// For example, "a C3ERR" followed by "bD 12" sets ACCDIAG_C3ERR_Text to "12".
+        /// For example, "a,C3ERR" followed by "bD,12" sets ACCDIAG_C3ERR_Text to "12".
         /// </summary>
         public override void CommandProcessing(string cmd)
         {
             #region Script
             List<string> strWords = ScriptHelperClasses.ParseWords(cmd);
 
-            // A blank or whitespace-only line yields no words. It is logged and dropped so that
+            // An empty line yields no words. It is logged and dropped so that
             // strWords[0] below is never read from an empty list.
             if (strWords.Count == 0)
             {

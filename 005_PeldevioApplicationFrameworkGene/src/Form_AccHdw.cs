@@ -17,47 +17,47 @@ namespace Peldevio.ApplicationFramework.Generated
 
         public override void CommandProcessing(string cmd)
         {
-            List<string> args = ScriptHelperClasses.ParseWords(cmd);
+            List<string> words = ScriptHelperClasses.ParseWords(cmd);
 
-            // An empty command is logged and returned before args[0] is read, which would
+            // An empty command is logged and returned before words[0] is read, which would
             // otherwise throw.
-            if (args.Count == 0)
+            if (words.Count == 0)
             {
-                SerialComScript.serialCom.DebugMsg(" \r\n" + "** received empty CMD string, ACCHDW");
+                SerialComScript.serialCom.DebugMsg(" \r\n** received empty CMD string, ACCHDW");
                 return;
             }
 
             // Unknown command words fall out of the switch without any action or log entry.
-            switch (args[0])
+            switch (words[0])
             {
                 case "a":
                     // The selected item stays in curObject across calls, so "a" must come before
                     // any "bD", "e", "d" or "bT" that should act on it.
-                    if (args.Count > 1) 
-                        curObject = args[1];
+                    if (words.Count > 1) 
+                        curObject = words[1];
                     else
-                        SerialComScript.serialCom.DebugMsg("\r\n" + "CHEMHDW, a cmd err");
+                        SerialComScript.serialCom.DebugMsg("\r\nCHEMHDW, a cmd err");
                     break;
 
                 case "bD": //receive the b cmd
                     // A bare "bD" with no text gets an empty second word, so it clears the current
-                    // item's text and args[1] never goes out of range.
-                    if (args.Count == 1)
-                        args.Add("");
+                    // item's text and words[1] never goes out of range.
+                    if (words.Count == 1)
+                        words.Add("");
                     // If the selected item is not one of D1 to D6, the text is dropped without a
                     // log entry.
                     if (curObject == "D1")
-                        Globals.Tags.ACCHDW_D1_Text.Value = args[1];
+                        Globals.Tags.ACCHDW_D1_Text.Value = words[1];
                     else if (curObject == "D2")
-                        Globals.Tags.ACCHDW_D2_Text.Value = args[1];
+                        Globals.Tags.ACCHDW_D2_Text.Value = words[1];
                     else if (curObject == "D3")
-                        Globals.Tags.ACCHDW_D3_Text.Value = args[1];
+                        Globals.Tags.ACCHDW_D3_Text.Value = words[1];
                     else if (curObject == "D4")
-                        Globals.Tags.ACCHDW_D4_Text.Value = args[1];
+                        Globals.Tags.ACCHDW_D4_Text.Value = words[1];
                     else if (curObject == "D5")
-                        Globals.Tags.ACCHDW_D5_Text.Value = args[1];
+                        Globals.Tags.ACCHDW_D5_Text.Value = words[1];
                     else if (curObject == "D6")
-                        Globals.Tags.ACCHDW_D6_Text.Value = args[1];
+                        Globals.Tags.ACCHDW_D6_Text.Value = words[1];
                     break;
             }
         }
@@ -71,15 +71,15 @@ namespace Peldevio.ApplicationFramework.Generated
 
         public override void CommandProcessing(string cmd)
         {
-            List<string> args = ScriptHelperClasses.ParseWords(cmd);
+            List<string> words = ScriptHelperClasses.ParseWords(cmd);
 
-            if (args.Count == 0)
+            if (words.Count == 0)
             {
-                SerialComScript.serialCom.DebugMsg(" \r\n" + "** received empty string CMD, ACCDU");
+                SerialComScript.serialCom.DebugMsg(" \r\n** received empty string CMD, ACCDU");
                 return;
             }
 
-            switch (args[0])
+            switch (words[0])
             {
                 case "e":      //enable current object
                     EnableCurObject(true);
@@ -91,32 +91,32 @@ namespace Peldevio.ApplicationFramework.Generated
 
                 case "a": //receive the a cmd
                     // Only the second word is used. Any further words are ignored.
-                    if (args.Count > 1)
-                        curObject = args[1];
+                    if (words.Count > 1)
+                        curObject = words[1];
                     else
-                        SerialComScript.serialCom.DebugMsg("\r\n" + "ACCDU, a err");
+                        SerialComScript.serialCom.DebugMsg("\r\nACCDU, a err");
                     break;
 
                 case "bD": //receive the b cmd
-                    if (args.Count == 1)
-                        args.Add("");
+                    if (words.Count == 1)
+                        words.Add("");
                     // If the selected item is not FlowUnits, CR or VW, the text is dropped without
                     // a log entry.
                     if (curObject == "FlowUnits")
-                        Globals.Tags.ACCDU_FlowUnits_Text.Value = args[1];
+                        Globals.Tags.ACCDU_FlowUnits_Text.Value = words[1];
                     else if (curObject == "CR")
-                        Globals.Tags.ACCDU_CR_Text.Value = args[1];
+                        Globals.Tags.ACCDU_CR_Text.Value = words[1];
                     else if (curObject == "VW")
-                        Globals.Tags.ACCDU_VW_Text.Value = args[1];
+                        Globals.Tags.ACCDU_VW_Text.Value = words[1];
                     break;
 
                 case "bT": //receive the bT (Text, Text to Invert) cmd
-                    // Only the exact three-word forms "bT I O" (highlight off) and "bT I N"
+                    // Only the exact three-word forms "bT,I,O" (highlight off) and "bT,I,N"
                     // (highlight on) have an effect. Any other "bT" form is ignored without a log
                     // entry.
-                    if (args.Count == 3 && args[1] == "I" && args[2] == "O")
+                    if (words.Count == 3 && words[1] == "I" && words[2] == "O")
                         InvertCurText(false);
-                    else if (args.Count == 3 && args[1] == "I" && args[2] == "N")
+                    else if (words.Count == 3 && words[1] == "I" && words[2] == "N")
                         InvertCurText(true);
                     break;
             }

@@ -24,19 +24,19 @@ namespace Peldevio.ApplicationFramework.Generated
 				}
 
 		/// <summary>
-		/// Commands are space-separated words. The first word picks the action, and the remaining
+		/// Commands are comma-separated words. The first word picks the action, and the remaining
 		/// words are its arguments.
 		/// </summary>
 		public override void CommandProcessing(string cmd)
 		{
-			List<string> instrArr = ScriptHelperClasses.ParseWords(cmd);
-			// An empty or blank command yields no words. Without this early return, reading
-			// instrArr[0] would throw.
-			if (instrArr.Count == 0) {
+			List<string> words = ScriptHelperClasses.ParseWords(cmd);
+			// An empty command yields no words. Without this early return, reading
+			// words[0] would throw.
+			if (words.Count == 0) {
 				SerialComScript.serialCom.DebugMsg(" \r\n** received empty string CMD, ADCAUG");
 				return;
 			}
-			switch (instrArr[0]) { // parse the command structure
+			switch (words[0]) { // parse the command structure
 				case "e": // enable current object
 					EnableCurObject(true);
 					break;
@@ -46,32 +46,32 @@ namespace Peldevio.ApplicationFramework.Generated
 				case "a": // load "current object" flag
 					// Any word is accepted as the selection, even one no branch below knows. Later
 					// commands then change nothing until a known name is selected.
-					if (instrArr.Count>1) curObject = instrArr[1];
+					if (words.Count>1) curObject = words[1];
 					else SerialComScript.serialCom.DebugMsg("\r\nADCAUG, a err");
 					break;
 				case "bD": // data "buffer" to object
 					// A bare "bD" with no text gets an empty string added, so the selected field
 					// is cleared instead of indexing past the end.
-					if (instrArr.Count==1) instrArr.Add("");
+					if (words.Count==1) words.Add("");
 					// Only these names have text fields. Any other selection leaves every tag
 					// unchanged.
 					if (curObject=="Auger") {
-    					Globals.Tags.ADCAUG_Auger_Text.Value = instrArr[1];
+    					Globals.Tags.ADCAUG_Auger_Text.Value = words[1];
 					} else 
 					if (curObject=="FCN") {
-    					Globals.Tags.ADCAUG_FCN_Text.Value = instrArr[1];
+    					Globals.Tags.ADCAUG_FCN_Text.Value = words[1];
 					} else
 					if (curObject=="Size") {
-    					Globals.Tags.ADCAUG_Size_Text.Value = instrArr[1];
+    					Globals.Tags.ADCAUG_Size_Text.Value = words[1];
 					} else
 					if (curObject=="SPR") {
-    					Globals.Tags.ADCAUG_SPR_Text.Value = instrArr[1];
+    					Globals.Tags.ADCAUG_SPR_Text.Value = words[1];
 					} else
 					if (curObject=="ADF") {
-    					Globals.Tags.ADCAUG_ADF_Text.Value = instrArr[1];
+    					Globals.Tags.ADCAUG_ADF_Text.Value = words[1];
 					} else
 					if (curObject=="SU1") {
-    					Globals.Tags.ADCAUG_SU1_Text.Value = instrArr[1];
+    					Globals.Tags.ADCAUG_SU1_Text.Value = words[1];
 					} else
 					if (curObject=="Text9") {
 						// This leaves the method without writing a tag, so "bD" has no effect for
@@ -80,13 +80,13 @@ namespace Peldevio.ApplicationFramework.Generated
     				}
 					break;
 				case "bT":
-					// Only the exact form "bT I O" or "bT I N" is acted on. "O" clears the
+					// Only the exact form "bT,I,O" or "bT,I,N" is acted on. "O" clears the
 					// inversion and "N" sets it. Any other shape or letter is dropped without a
 					// message.
-					if (instrArr.Count==3 && instrArr[1]=="I") {
-    					if (instrArr[2]=="O") {
+					if (words.Count==3 && words[1]=="I") {
+    					if (words[2]=="O") {
     						InvertCurText(false);
-						} else if (instrArr[2]=="N") {
+						} else if (words[2]=="N") {
     						InvertCurText(true);
 						}
 					}

@@ -26,14 +26,13 @@ namespace Peldevio.ApplicationFramework.Generated
         /// </summary>
         public override void CommandProcessing(string cmd)
         {
-            List<string> opwords;
-            opwords = ScriptHelperClasses.ParseWords(cmd);
-            if (opwords.Count == 0)
+            List<string> words = ScriptHelperClasses.ParseWords(cmd);
+            if (words.Count == 0)
             {
 				SerialComScript.serialCom.DebugMsg(" \r\n** received empty string CMD, ADCDU");
                 return;
             }
-            switch (opwords[0])
+            switch (words[0])
             {
 
 				// d <obj> --     disables the object <obj> on the display
@@ -50,10 +49,10 @@ namespace Peldevio.ApplicationFramework.Generated
 					
                 // a <obj> --     specifies the current <obj>
                 case "a":
-					if (opwords.Count > 1) {
+					if (words.Count > 1) {
 						// Any later words are ignored. No check is made that the name exists, so a
 						// bad name only shows up as later commands doing nothing.
-						curObject = opwords[1];
+						curObject = words[1];
 					}
 					else
 						SerialComScript.serialCom.DebugMsg("\r\nADCDU, a err");
@@ -64,21 +63,21 @@ namespace Peldevio.ApplicationFramework.Generated
                     // The text is read from the word straight after "bD", while the target comes
                     // from curObject. Padding a bare "bD" with an empty word keeps the index valid
                     // and clears the field.
-                    if (opwords.Count == 1)
+                    if (words.Count == 1)
                     {
-                        opwords.Add(""); // incase user has not entered any text, replace it with blank space
+                        words.Add(""); // in case no text was sent, use an empty string
                     }
 
 					// Matching is exact and case-sensitive. An object with no text tag leaves the
 					// switch, which has the same effect as returning.
 					if (curObject == "FlowUnits")
-                        Globals.Tags.ADCDU_FlowUnits_Text.Value = opwords[1];
+                        Globals.Tags.ADCDU_FlowUnits_Text.Value = words[1];
 					else
 					if (curObject == "DensityUnits")
-                        Globals.Tags.ADCDU_DensityUnits_Text.Value = opwords[1];
+                        Globals.Tags.ADCDU_DensityUnits_Text.Value = words[1];
 					else
 					if (curObject == "Display")
-                        Globals.Tags.ADCDU_Display_Text.Value = opwords[1];
+                        Globals.Tags.ADCDU_Display_Text.Value = words[1];
 					else
 						break;
 					return;
@@ -86,14 +85,14 @@ namespace Peldevio.ApplicationFramework.Generated
 				// bT <obj> I O        ; turns <obj> text inversion off, uses default color
 				// bT <obj> I N        ; turns <obj> text inversion on, usees r/w color
 				case "bT":
-					// The command needs exactly three words with "I" second, as in "bT I N". Any
+					// The command needs exactly three words with "I" second, as in "bT,I,N". Any
 					// other shape, or a third word other than "O" or "N", changes nothing.
-					if ((opwords.Count == 3) && (opwords[1] == "I"))
+					if ((words.Count == 3) && (words[1] == "I"))
 					{
-						if (opwords[2] == "O")
+						if (words[2] == "O")
 							InvertCurText(false);
 						else
-						if (opwords[2] == "N")
+						if (words[2] == "N")
 							InvertCurText(true);
 					}
 					return;

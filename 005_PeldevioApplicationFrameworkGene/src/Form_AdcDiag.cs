@@ -100,7 +100,7 @@ namespace Peldevio.ApplicationFramework.Generated
 				}
 				break;
 				
-			// Bar graph levels take a 16-bit integer, so "bL 75" sets the level to 75. Only the
+			// Bar graph levels take a 16-bit integer, so "bL,75" sets the level to 75. Only the
 			// three Aug pct fields respond; other selections ignore bL.
 			case "bL":						// Scroll/edit the previous field
 				{

@@ -23,16 +23,15 @@ namespace Peldevio.ApplicationFramework.Generated
 
         public override void CommandProcessing(string cmd)
         {
-            List<string> opwords;
-            opwords = ScriptHelperClasses.ParseWords(cmd);
-            if (opwords.Count == 0)
+            List<string> words = ScriptHelperClasses.ParseWords(cmd);
+            if (words.Count == 0)
             {
                 SerialComScript.serialCom.DebugMsg(" \r\n** received empty string CMD , ADCRT");
                 return;
             }
             // A command word not listed here falls out of the switch and is ignored without a
             // message.
-            switch (opwords[0])
+            switch (words[0])
             {
 
 				// d <obj> --     disables the field/object <obj> on the display
@@ -50,11 +49,11 @@ namespace Peldevio.ApplicationFramework.Generated
 
                 // a <obj> --     specifies the current <obj>
                 case "a":
-					if (opwords.Count > 1)
+					if (words.Count > 1)
 					{
 						// The selection persists across later commands. Sending "a" with no name
 						// keeps the previous object selected.
-						curObject = opwords[1];
+						curObject = words[1];
 					}
 					else
 						SerialComScript.serialCom.DebugMsg("\r\nADCRT, a err");
@@ -62,119 +61,119 @@ namespace Peldevio.ApplicationFramework.Generated
 
 				// bD <obj> <text> --  Display <text> in Object <obj>
                 case "bD":
-                    // A bare "bD" is padded so that opwords[1] exists, which blanks the selected
+                    // A bare "bD" is padded so that words[1] exists, which blanks the selected
                     // field instead of throwing.
-                    if (opwords.Count == 1)
+                    if (words.Count == 1)
                     {
-                        opwords.Add(""); // incase user has not entered any text, replace it with blank space
+                        words.Add(""); // in case no text was sent, use an empty string
                     }
 
 					// The whole text must arrive as the single word after "bD". Any further words
 					// are dropped.
 					if (curObject == "STAGE")
-                        Globals.Tags.ADCRT_STAGE_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_STAGE_Text.Value = words[1];
 					else
 					if (curObject == "STGTOT")
-                        Globals.Tags.ADCRT_STGTOT_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_STGTOT_Text.Value = words[1];
 					else
 					if (curObject == "SUCRAT")
-                        Globals.Tags.ADCRT_SUCRAT_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_SUCRAT_Text.Value = words[1];
 					else
 					if (curObject == "SUCTOT")
-                        Globals.Tags.ADCRT_SUCTOT_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_SUCTOT_Text.Value = words[1];
 					else
 					if (curObject == "DISRAT")
-                        Globals.Tags.ADCRT_DISRAT_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_DISRAT_Text.Value = words[1];
 					else
 					if (curObject == "DISTOT")
-                        Globals.Tags.ADCRT_DISTOT_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_DISTOT_Text.Value = words[1];
 					else
 					if (curObject == "EOS")
-                        Globals.Tags.ADCRT_EOS_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_EOS_Text.Value = words[1];
 					else
 					if (curObject == "EOJ")
-                        Globals.Tags.ADCRT_EOJ_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_EOJ_Text.Value = words[1];
 					else
 					if (curObject == "PBD")
-                        Globals.Tags.ADCRT_PBD_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_PBD_Text.Value = words[1];
 					else
 					if (curObject == "FSG")
-                        Globals.Tags.ADCRT_FSG_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_FSG_Text.Value = words[1];
 					else
 					if (curObject == "SANDRAT")
-                        Globals.Tags.ADCRT_SANDRAT_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_SANDRAT_Text.Value = words[1];
 					else
 					if (curObject == "SANDTOT")
-                        Globals.Tags.ADCRT_SANDTOT_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_SANDTOT_Text.Value = words[1];
 					else
 					if (curObject == "SANDTOT2")
-                        Globals.Tags.ADCRT_SANDTOT2_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_SANDTOT2_Text.Value = words[1];
 					else
 					if (curObject == "MEADEN")
-                        Globals.Tags.ADCRT_MEADEN_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_MEADEN_Text.Value = words[1];
 					else
 					if (curObject == "CALDEN")
-                        Globals.Tags.ADCRT_CALDEN_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_CALDEN_Text.Value = words[1];
 					else
 					if (curObject == "RATDEN")
-                        Globals.Tags.ADCRT_RATDEN_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_RATDEN_Text.Value = words[1];
 					else
 					if (curObject == "P1V")
-                        Globals.Tags.ADCRT_P1V_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_P1V_Text.Value = words[1];
 					else
 					if (curObject == "P2V")
-                        Globals.Tags.ADCRT_P2V_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_P2V_Text.Value = words[1];
 					else
 					if (curObject == "JobMessage")
-                        Globals.Tags.ADCRT_JobMessage_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_JobMessage_Text.Value = words[1];
 					else
 					if (curObject == "JobStat")
-                        Globals.Tags.ADCRT_JobStat_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_JobStat_Text.Value = words[1];
 					else
 					if (curObject == "DU1")
-                        Globals.Tags.ADCRT_DU1_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_DU1_Text.Value = words[1];
 					else
 					if (curObject == "DU2")
-                        Globals.Tags.ADCRT_DU2_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_DU2_Text.Value = words[1];
 					else
 					if (curObject == "DU3")
-                        Globals.Tags.ADCRT_DU3_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_DU3_Text.Value = words[1];
 					else
 					if (curObject == "FU1")
-                        Globals.Tags.ADCRT_FU1_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_FU1_Text.Value = words[1];
 					else
 					if (curObject == "FU2")
-                        Globals.Tags.ADCRT_FU2_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_FU2_Text.Value = words[1];
 					else
 					if (curObject == "SU1")
-                        Globals.Tags.ADCRT_SU1_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_SU1_Text.Value = words[1];
 					else
 					if (curObject == "SU2")
-                        Globals.Tags.ADCRT_SU2_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_SU2_Text.Value = words[1];
 					else
 					if (curObject == "SU3")
-                        Globals.Tags.ADCRT_SU3_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_SU3_Text.Value = words[1];
 					else
 					if (curObject == "SU4")
-                        Globals.Tags.ADCRT_SU4_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_SU4_Text.Value = words[1];
 					else
 					if (curObject == "P1U")
-                        Globals.Tags.ADCRT_P1U_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_P1U_Text.Value = words[1];
 					else
 					if (curObject == "P2U")
-                        Globals.Tags.ADCRT_P2U_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_P2U_Text.Value = words[1];
 					else
 					if (curObject == "TU1")
-                        Globals.Tags.ADCRT_TU1_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_TU1_Text.Value = words[1];
 					else
 					if (curObject == "TU2")
-                        Globals.Tags.ADCRT_TU2_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_TU2_Text.Value = words[1];
 					else
 					if (curObject == "TU3")
-                        Globals.Tags.ADCRT_TU3_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_TU3_Text.Value = words[1];
 					else
 					if (curObject == "TU4")
-                        Globals.Tags.ADCRT_TU4_Text.Value = opwords[1];
+                        Globals.Tags.ADCRT_TU4_Text.Value = words[1];
 					else
 						break;
 					return;
@@ -187,9 +186,9 @@ namespace Peldevio.ApplicationFramework.Generated
 						try
 						{
                             // The level must parse as a 16-bit integer in the range -32768 to
-                            // 32767. For example, "bL 75" sets 75, while "bL 40000", "bL abc" or a
+                            // 32767. For example, "bL,75" sets 75, while "bL,40000", "bL,abc" or a
                             // bare "bL" with no word each throw.
-                            Globals.Tags.ADCRT_JOBPCT_Level.Value = Convert.ToInt16(opwords[1]);
+                            Globals.Tags.ADCRT_JOBPCT_Level.Value = Convert.ToInt16(words[1]);
 						}
 						catch
 						{

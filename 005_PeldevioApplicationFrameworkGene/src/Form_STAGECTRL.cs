@@ -23,13 +23,13 @@ namespace Peldevio.ApplicationFramework.Generated
 
 		public override void CommandProcessing(string cmd)
 		{
-			List<string> instrArr = ScriptHelperClasses.ParseWords(cmd);
+			List<string> words = ScriptHelperClasses.ParseWords(cmd);
 			// Returning here avoids reading the first word of an empty list.
-			if (instrArr.Count == 0) {
+			if (words.Count == 0) {
 				SerialComScript.serialCom.DebugMsg(" \r\n** received empty string CMD, STAGECTRL");
 				return;
 			}
-			switch (instrArr[0]) { // parse the command structure
+			switch (words[0]) { // parse the command structure
 				case "e": // enable current object
 					EnableCurObject(true);
 					break;
@@ -39,25 +39,25 @@ namespace Peldevio.ApplicationFramework.Generated
 				case "a": // load "current object" flag
 					// The selection persists, so a following "e", "d" or "bD" acts on this name
 					// until the next "a".
-					if (instrArr.Count>1) curObject = instrArr[1];
+					if (words.Count>1) curObject = words[1];
 					else SerialComScript.serialCom.DebugMsg("\r\nSTAGECTRL, a err");
 					break;
 				case "bD": // data "buffer" to object
 					// A missing text argument becomes an empty string, which clears the field.
-					if (instrArr.Count==1) instrArr.Add("");
+					if (words.Count==1) words.Add("");
 					// Only AUG, STG, MSTG and MSTGTXT accept text. Any other selection leaves
 					// every field unchanged.
 					if (curObject=="AUG") {
-    					Globals.Tags.STAGECTRL_AUG_Text.Value = instrArr[1];
+    					Globals.Tags.STAGECTRL_AUG_Text.Value = words[1];
 					} else 
 					if (curObject=="STG") {
-    					Globals.Tags.STAGECTRL_STG_Text.Value = instrArr[1];
+    					Globals.Tags.STAGECTRL_STG_Text.Value = words[1];
 					} else
 					if (curObject=="MSTG") {
-    					Globals.Tags.STAGECTRL_MSTG_Text.Value = instrArr[1];
+    					Globals.Tags.STAGECTRL_MSTG_Text.Value = words[1];
 					} else
 					if (curObject=="MSTGTXT") {
-    					Globals.Tags.STAGECTRL_MSTGTXT_Text.Value = instrArr[1];
+    					Globals.Tags.STAGECTRL_MSTGTXT_Text.Value = words[1];
 					}
 					break;
 			}

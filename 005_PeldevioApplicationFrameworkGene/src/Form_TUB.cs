@@ -23,33 +23,33 @@ namespace Peldevio.ApplicationFramework.Generated
 
 		public override void CommandProcessing(string cmd)
 		{
-			List<string> instrArr = ScriptHelperClasses.ParseWords(cmd);
-			if (instrArr.Count == 0) {
+			List<string> words = ScriptHelperClasses.ParseWords(cmd);
+			if (words.Count == 0) {
 				SerialComScript.serialCom.DebugMsg(" \r\n** received empty string CMD, TUB");
 				return;
 			}
-			switch (instrArr[0]) { // parse the command structure
+			switch (words[0]) { // parse the command structure
 				case "a": // load "current object" flag
-					if (instrArr.Count>1) curObject = instrArr[1];
+					if (words.Count>1) curObject = words[1];
 					else SerialComScript.serialCom.DebugMsg("\r\nTUB, a err");
 					break;
 				case "bD": // data "buffer" to object
 					// A bare "bD" writes an empty string, which blanks the selected field.
-					if (instrArr.Count==1) instrArr.Add("");
+					if (words.Count==1) words.Add("");
 					if (curObject=="TLAM") {
-    					Globals.Tags.TUB_TLAM_Text.Value = instrArr[1];
+    					Globals.Tags.TUB_TLAM_Text.Value = words[1];
 					} else 
 					if (curObject=="TLTAR") {
-    					Globals.Tags.TUB_TLTAR_Text.Value = instrArr[1];
+    					Globals.Tags.TUB_TLTAR_Text.Value = words[1];
 					} else
 					if (curObject=="TLMEAS") {
-    					Globals.Tags.TUB_TLMEAS_Text.Value = instrArr[1];
+    					Globals.Tags.TUB_TLMEAS_Text.Value = words[1];
 					} else
 					if (curObject=="TLOUT") {
-    					Globals.Tags.TUB_TLOUT_Text.Value = instrArr[1];
+    					Globals.Tags.TUB_TLOUT_Text.Value = words[1];
 					} else
 					if (curObject=="CRATE") {
-    					Globals.Tags.TUB_CRATE_Text.Value = instrArr[1];
+    					Globals.Tags.TUB_CRATE_Text.Value = words[1];
 					}
 					break;
 				case "bL":
@@ -60,10 +60,10 @@ namespace Peldevio.ApplicationFramework.Generated
     					// "40000" overflows, text like "abc" fails to parse, and a missing
     					// argument fails the index; each of these lands in the catch and sets the
     					// gauge to 0.
-    					try {Globals.Tags.TUB_Gauge1_Value.Value = Convert.ToInt16(instrArr[1]);}
+    					try {Globals.Tags.TUB_Gauge1_Value.Value = Convert.ToInt16(words[1]);}
                         catch {Globals.Tags.TUB_Gauge1_Value.Value = 0;}
 					} else if (curObject=="Gauge2") {
-    					try {Globals.Tags.TUB_Gauge2_Value.Value = Convert.ToInt16(instrArr[1]);}
+    					try {Globals.Tags.TUB_Gauge2_Value.Value = Convert.ToInt16(words[1]);}
                         catch {Globals.Tags.TUB_Gauge2_Value.Value = 0;}
 					}
 					break;

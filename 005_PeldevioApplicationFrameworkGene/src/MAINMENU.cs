@@ -759,9 +759,8 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             // On release the button sends whatever string the MAINMENU_Node1Key_UpData tag holds,
             // not a fixed command. A press and release therefore sends two messages:
-            // "SETXNODE,1,|" first, then this tag value. If the tag value is not a string, the
-            // cast throws.
-            SerialComScript.SendData(((string)(Peldevio.ApplicationFramework.Generated.Globals.Tags.MAINMENU_Node1Key_UpData.Value)));
+            // "SETXNODE,1,|" first, then this tag value, sent as its text.
+            SerialComScript.SendData((string)Globals.Tags.MAINMENU_Node1Key_UpData.Value);
         }
         private void Node2Button_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
@@ -769,7 +768,7 @@ namespace Peldevio.ApplicationFramework.Generated
         }
         private void Node2Button_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            SerialComScript.SendData(((string)(Peldevio.ApplicationFramework.Generated.Globals.Tags.MAINMENU_Node2Key_UpData.Value)));
+            SerialComScript.SendData((string)Globals.Tags.MAINMENU_Node2Key_UpData.Value);
         }
         private void Node3Button_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
@@ -777,7 +776,7 @@ namespace Peldevio.ApplicationFramework.Generated
         }
         private void Node3Button_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            SerialComScript.SendData(((string)(Peldevio.ApplicationFramework.Generated.Globals.Tags.MAINMENU_Node3Key_UpData.Value)));
+            SerialComScript.SendData((string)Globals.Tags.MAINMENU_Node3Key_UpData.Value);
         }
         private void Node4Button_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
@@ -785,7 +784,7 @@ namespace Peldevio.ApplicationFramework.Generated
         }
         private void Node4Button_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            SerialComScript.SendData(((string)(Peldevio.ApplicationFramework.Generated.Globals.Tags.MAINMENU_Node4Key_UpData.Value)));
+            SerialComScript.SendData((string)Globals.Tags.MAINMENU_Node4Key_UpData.Value);
         }
     }
 }

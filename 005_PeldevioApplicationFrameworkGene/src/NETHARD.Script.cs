@@ -30,20 +30,20 @@ namespace Peldevio.ApplicationFramework.Generated
 		private void Addr_Click(object sender, System.EventArgs e)
 		{
 			// ToInt16 throws if the tag text is not a number.
-			int Addr = System.Convert.ToInt16((Globals.Tags.NETHARD_Addr_Text.Value).ToString());
+			int address = System.Convert.ToInt16(Globals.Tags.NETHARD_Addr_Text.Value.ToString());
 			// Values 240–242 step up by one, while 243 or any higher value wraps to 240. A value
 			// below 240, such as 10, just becomes 11.
-			if (Addr < 243)
+			if (address < 243)
 			{
-				Addr = Addr + 1;
+				address = address + 1;
 			}
 			else
 			{
-				Addr = 240;
+				address = 240;
 			}
 			
 			 
-			Globals.Tags.NETHARD_Addr_Text.Value = Addr.ToString();
+			Globals.Tags.NETHARD_Addr_Text.Value = address.ToString();
 			Address.Text = (string)Globals.Tags.NETHARD_Addr_Text.Value;
 			SerialComScript.SendData("SETXADDR," + Address.Text + "|");
 		}

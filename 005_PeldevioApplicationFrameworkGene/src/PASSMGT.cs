@@ -1666,12 +1666,12 @@ namespace Peldevio.ApplicationFramework.Generated
 		/// </summary>
 		private void LockButton_Click(object sender, EventArgs e)
 		{
-		var STO = (string)(Globals.Tags.PASSMGT_LTEXT_Text).Value;
+		var lockLabel = (string)Globals.Tags.PASSMGT_LTEXT_Text.Value;
 		
 		// "LOCK HARDWARE" starts with "LOCK" but "UNLOCK HARDWARE" does not, so the prefix check
 		// is enough to tell the two states apart. Any other text in the tag takes the else branch
 		// and sends 0. A null tag value makes StartsWith throw.
-		if(STO.StartsWith("LOCK"))
+		if(lockLabel.StartsWith("LOCK"))
 		{
 		
 		// The label is flipped before the command is sent, so it changes even if the serial send
@@ -1704,32 +1704,32 @@ namespace Peldevio.ApplicationFramework.Generated
 		// The tag holds the page index as text. Convert.ToInt32 throws if it is not a whole
 		// number, and ToString throws if the tag value is null, so the tag must always hold a
 		// numeric string.
-		var ID = Convert.ToInt32(Globals.Tags.PASSMGT_ID_Text.Value.ToString());
+		var page = Convert.ToInt32(Globals.Tags.PASSMGT_ID_Text.Value.ToString());
 		
 		// The wrap point is 3, so the highest page index reached here is 3. The hidden m_ID
 		// control allows values up to 5, but this handler never produces more than 3.
-		if(ID < 3)
+		if(page < 3)
 		{
 		
-		ID++;
+		page++;
 		}
 		else
 		{
 		
-		ID = 0;
+		page = 0;
 		}
 		
 		
 		// The index is written back as a string, because the read above parses it from text and
 		// the hidden m_ID control is bound to this tag.
-		Globals.Tags.PASSMGT_ID_Text.Value =Convert.ToString(ID);
-		// Each row number is ID*5 plus the row position. For example, page index 2 gives rows 11,
+		Globals.Tags.PASSMGT_ID_Text.Value =Convert.ToString(page);
+		// Each row number is page*5 plus the row position. For example, page index 2 gives rows 11,
 		// 12, 13, 14 and 15, and page index 3 gives rows 16 to 20.
-		Globals.Tags.PASSMGT_N1_Text.Value =Convert.ToString((ID*5)+1);
-		Globals.Tags.PASSMGT_N2_Text.Value =Convert.ToString((ID*5)+2);
-		Globals.Tags.PASSMGT_N3_Text.Value =Convert.ToString((ID*5)+3);
-		Globals.Tags.PASSMGT_N4_Text.Value =Convert.ToString((ID*5)+4);
-		Globals.Tags.PASSMGT_N5_Text.Value =Convert.ToString((ID*5)+5);
+		Globals.Tags.PASSMGT_N1_Text.Value =Convert.ToString((page*5)+1);
+		Globals.Tags.PASSMGT_N2_Text.Value =Convert.ToString((page*5)+2);
+		Globals.Tags.PASSMGT_N3_Text.Value =Convert.ToString((page*5)+3);
+		Globals.Tags.PASSMGT_N4_Text.Value =Convert.ToString((page*5)+4);
+		Globals.Tags.PASSMGT_N5_Text.Value =Convert.ToString((page*5)+5);
 		}
 		                 
 #endregion

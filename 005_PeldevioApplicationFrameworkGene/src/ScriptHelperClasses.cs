@@ -95,7 +95,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		#endregion
 
         /// <summary>
-        /// 这是一个采用英文逗号分割的字符驱动器
+        /// Splits a command into words at each comma that has no backslash before it.
         /// </summary>
         public static List<string> ParseWords(string s)
         {

@@ -53,7 +53,7 @@ namespace Peldevio.ApplicationFramework.Generated
 					if(words.Count==1)
 						words.Add("");
 					if(curObject == "ID")
-						Globals.Tags.PASSMGT_ID_Text.Value = words[1];	// it can be mid·assigned to a string
+						Globals.Tags.PASSMGT_ID_Text.Value = words[1];	// a string can be assigned to Value directly
 					else if(curObject == "N1")
 						Globals.Tags.PASSMGT_N1_Text.Value = words[1];
 					else if(curObject == "N2")
@@ -198,7 +198,7 @@ namespace Peldevio.ApplicationFramework.Generated
 					if(words.Count==1)
 						words.Add("");
 					if(curObject == "TXT")
-						Globals.Tags.LOGERR_TXT_Text.Value = words[1];	// it can be mid·assigned to a string
+						Globals.Tags.LOGERR_TXT_Text.Value = words[1];	// a string can be assigned to Value directly
 					break;
 				default: break; // no action
 			}
@@ -236,11 +236,11 @@ namespace Peldevio.ApplicationFramework.Generated
 					if(words.Count==1)
 						words.Add("");
 					if(curObject == "Msg1")
-						Globals.Tags.HOSTMSG_Msg1_Text.Value = words[1];	// it can be mid·assigned to a string
+						Globals.Tags.HOSTMSG_Msg1_Text.Value = words[1];	// a string can be assigned to Value directly
 					else if(curObject == "Msg2")
-						Globals.Tags.HOSTMSG_Msg2_Text.Value = words[1];	// it can be mid·assigned to a string
+						Globals.Tags.HOSTMSG_Msg2_Text.Value = words[1];	// a string can be assigned to Value directly
 					else if(curObject == "Title")
-						Globals.Tags.HOSTMSG_Title_Text.Value = words[1];	// it can be mid·assigned to a string
+						Globals.Tags.HOSTMSG_Title_Text.Value = words[1];	// a string can be assigned to Value directly
 					break;
 				default: break; // no action
 			}
@@ -282,7 +282,7 @@ namespace Peldevio.ApplicationFramework.Generated
 					if(words.Count==1)
 						words.Add("");
 					if(curObject == "AttCode")
-						Globals.Tags.FILEMGT_AttCode_Text.Value = words[1];	// it can be mid·assigned to a string
+						Globals.Tags.FILEMGT_AttCode_Text.Value = words[1];	// a string can be assigned to Value directly
 					else if(curObject == "FileAtt")
 						Globals.Tags.FILEMGT_FileAtt_Text.Value = words[1];
 					else if(curObject == "FileName")
@@ -375,7 +375,7 @@ namespace Peldevio.ApplicationFramework.Generated
 					if(words.Count==1)
 						words.Add("");
 					if(curObject == "Title")
-						Globals.Tags.Confirm_Title_Text.Value = words[1];	// it can be mid·assigned to a string
+						Globals.Tags.Confirm_Title_Text.Value = words[1];	// a string can be assigned to Value directly
 					break;
 				default: break; // no action
 			}
@@ -500,7 +500,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// the timer before the builders below are created is fine, because no Tick can run
 			// until this constructor has returned.
 			myComTimer.Tick += ComTimerEventProcessor;
-			myComTimer.Interval = 100; 				// Timer will tick evert 100 msec = 0.1 sec        
+			myComTimer.Interval = 100; 				// Timer will tick every 100 msec = 0.1 sec        
 			myComTimer.Enabled = true;
 			
 			comStrBuilder = new StringBuilder(1024);	// to store data coming from the com port
@@ -534,7 +534,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			{
 				// Sends CR then LF as raw bytes after the text.
 				byte[] buffer = {0x0d, 0x0a};
-	      		SendData(buffer, 2);
+	      		SendData(buffer, buffer.Length);
 			}
 		}
 		
@@ -549,7 +549,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		// periodically and exits.  Not sure how to do that with the timer class though.
 		// But generally, the VT doesn't send data very often, in my testing so far,
 		// so it may not be a problem.
-		private void ComTimerEventProcessor(Object myObject, EventArgs myEventArgs)
+		private void ComTimerEventProcessor(object sender, EventArgs e)
 		{
 			// stuff goes here that does periodically in the background:
 			string comStr;
@@ -607,24 +607,20 @@ namespace Peldevio.ApplicationFramework.Generated
 			// the command is returned without the ';'. For example, the buffer "a,ID;bD,x" returns
 			// "a,ID" and leaves "bD,x". The buffer "x\;y" returns null and is kept whole until a
 			// plain ';' arrives. The '\' stays in the returned text.
-			string localStr = "";
-			char c;
-			int i;
+			string buffered = comStrBuilder.ToString();
 			
-			localStr = comStrBuilder.ToString();			// convert to type.string
-			
-			if(localStr.Contains(";") == false)				// no complete command has arrived yet
+			if(!buffered.Contains(";"))				// no complete command has arrived yet
 			    return null;
 			
 	        cmdStrBuilder.Length = 0;						// start with nothing in the destination string
-	        for(i=0; i<localStr.Length; i++)				// go through the entire incoming string
+	        for(int i=0; i<buffered.Length; i++)				// go through the entire incoming string
 	        {
-	            c = localStr[i];
+	            char c = buffered[i];
 	            cmdStrBuilder.Append(c);						// add every incoming character to the command string
 	            if (c == ';')                              	// till a ";" is found
 	            {
 	            	// A ';' at the very start of the buffer has no character before it to check.
-	            	// This branch stops localStr[i-1] from reading index -1, and it returns a
+	            	// This branch stops buffered[i-1] from reading index -1, and it returns a
 	            	// single space instead of an empty string.
 	            	if(i == 0)                              // skip full function handling because cmd empty
 					{
@@ -632,7 +628,7 @@ namespace Peldevio.ApplicationFramework.Generated
 						cmdStrBuilder.Replace(';', ' ');		// replace the ';' in the command string with a space
 			            return cmdStrBuilder.ToString(); 		// make it a public string
 					}
-	                if (localStr[i-1] != '\\')                	// if this ";" doesn't have a "\" in front of it
+	                if (buffered[i-1] != '\\')                	// if this ";" doesn't have a "\" in front of it
 	                {
 						comStrBuilder.Remove(0, cmdStrBuilder.Length); // remove the entire command from the start of the string
 						// Only the trailing ';' is cut off. The buffer itself was already
@@ -680,12 +676,12 @@ namespace Peldevio.ApplicationFramework.Generated
 			}
 			
 			// check to see if valid form name - otherwise CANNOT set curForm to null
-			IForm tmpForm = formFactory.GetForm(cmdStr);
+			IForm requestedForm = formFactory.GetForm(cmdStr);
 			// An unknown form name leaves curForm and the stack unchanged, so the screen does not
 			// change.
-			if(tmpForm != null)
+			if(requestedForm != null)
 			{
-				curForm = tmpForm;
+				curForm = requestedForm;
 				// curForm has changed, so push the last one on the stack
 				frmStack.Push(curFormCmdStr);
 			

@@ -1794,8 +1794,8 @@ namespace Peldevio.ApplicationFramework.Generated
         /// </summary>
         private void SetButton_Click(object sender, System.EventArgs e)
         {
-            string Command = "SETXAIO,2,4,0," + Globals.Tags.TUBLVL_DIGMIN_Text.Value.ToString() + ",100," + Globals.Tags.TUBLVL_DIGMAX_Text.Value.ToString() + "," + Globals.Tags.TUBLVL_AIcnts_Text.Value.ToString() + ",0.0,0.0|";
-            SerialComScript.SendData(Command);
+            string command = "SETXAIO,2,4,0," + Globals.Tags.TUBLVL_DIGMIN_Text.Value.ToString() + ",100," + Globals.Tags.TUBLVL_DIGMAX_Text.Value.ToString() + "," + Globals.Tags.TUBLVL_AIcnts_Text.Value.ToString() + ",0.0,0.0|";
+            SerialComScript.SendData(command);
         }
         
         /// <summary>
