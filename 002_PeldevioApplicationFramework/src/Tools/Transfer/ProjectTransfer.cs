@@ -174,8 +174,8 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             m_SessionTaskState = CommunicationTaskState.Unknown;
             m_TransferMode = TransferMode.FileTransfer;
             UpdateUseUnicode();
-            // The 10000 ms values are tighter timeouts than the upload path's 3000 ms. Closing the
-            // running project may take up to m_CloseProjectTimeout (80 s).
+            // 10-second timeouts for the Unicode check and the close ack, where an upload uses 3
+            // seconds. Closing the running project may take up to m_CloseProjectTimeout (80 s).
             var communicationTask = new SetTargetInTransferState(Address, m_UdpSendPort, m_UseUnicode, DependentFontFile, 10000, 10000, m_CloseProjectTimeout);
             communicationTask.CommunicationTaskFinished += (sender, e) =>
             {
@@ -276,20 +276,20 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
             var projectTransferConfirmListXDocument = XElement.Load(ProjectTransferConfirmListPath);
 
-            var ProjectTransferListConfirmInfos =
-                from ProjectTransferItem in projectTransferConfirmListXDocument.Elements("ProjectTransferConfirm")
+            var confirmInfos =
+                from confirmElement in projectTransferConfirmListXDocument.Elements("ProjectTransferConfirm")
                 select new ProjectTransferConfirmInfo
                 {
-                    FileName = ProjectTransferItem.Attribute("FileName").Value,
-                    Description = ProjectTransferItem.Attribute("Description").Value,
+                    FileName = confirmElement.Attribute("FileName").Value,
+                    Description = confirmElement.Attribute("Description").Value,
                     KeepOnTerminal = true,
                 };
 
             // Lookups use lower-case file names, so an entry matches only if its FileName is
             // written in lower case in the list.
-            foreach (var ProjectTransferListConfirmInfo in ProjectTransferListConfirmInfos)
+            foreach (var confirmInfo in confirmInfos)
             {
-                confirmInfoDict.Add(ProjectTransferListConfirmInfo.FileName, ProjectTransferListConfirmInfo.Description);
+                confirmInfoDict.Add(confirmInfo.FileName, confirmInfo.Description);
             }
 
             return confirmInfoDict;
@@ -1180,17 +1180,15 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
         {
             // A project built for CE fits only non-PC targets, and a project not built for CE fits
             // only PC targets. Any other combination is rejected.
-            var isProjectNotForASpecificTarget =
+            var projectFitsTargetKind =
                 (terminalInfo.IsPC && !IsTargetWindowsCE) ||
                 (!terminalInfo.IsPC && IsTargetWindowsCE);
 
-            // Despite the variable name, true here means the project and the target kind match.
-            if (isProjectNotForASpecificTarget) // Project is not for a specific target
+            if (projectFitsTargetKind)
             {
                 return true;
             }
 
-            // Project is for a specific target
             if (NonInteractive)
             {
                 ErrorMessage = TextsIde.TransferDialog_WrongTarget;
@@ -1314,12 +1312,12 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             {
                 // The project may list several hardware IDs separated by ';'. Entries that are not
                 // integers are skipped.
-                string[] terminalPanelHardwareIds_Project = TransferSettings["PanelHardwareID"].Split(';');
+                string[] projectHardwareIds = TransferSettings["PanelHardwareID"].Split(';');
 
-                foreach (string terminalPanelHardwareId_Project in terminalPanelHardwareIds_Project)
+                foreach (string projectHardwareId in projectHardwareIds)
                 {
                     int panelHwId;
-                    if (Int32.TryParse(terminalPanelHardwareId_Project, out panelHwId))
+                    if (Int32.TryParse(projectHardwareId, out panelHwId))
                         if (panelHwId == parsedPanelHwId || IsHideWarningId(parsedPanelHwId, panelHwId))
                             return true;
                 }
@@ -1387,10 +1385,10 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                 return true;
             }
 
-            DialogResult showMessage;
+            DialogResult answer;
             if (MessageBoxService != null)
             {
-                showMessage = MessageBoxService.Show(
+                answer = MessageBoxService.Show(
                     warningMessage,
                     TextsIde.Warning,
                     MessageBoxButtons.YesNo,
@@ -1400,14 +1398,14 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             }
             else
             {
-                showMessage = System.Windows.Forms.MessageBox.Show(
+                answer = System.Windows.Forms.MessageBox.Show(
                     warningMessage,
                     TextsIde.Warning,
                     MessageBoxButtons.YesNo,
                     MessageBoxIcon.Warning,
                     MessageBoxDefaultButton.Button2);
             }
-            return showMessage == DialogResult.Yes;
+            return answer == DialogResult.Yes;
         }
 
         protected virtual bool ProjectGuidDiffer(TerminalInfo terminalInfo)
@@ -1502,7 +1500,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                 true);
         }
 
-        protected virtual void AddFontLinkData(CommandParser commandParser, IKeyboardLayoutInfo keyboardLayourInfo)
+        protected virtual void AddFontLinkData(CommandParser commandParser, IKeyboardLayoutInfo keyboardLayoutInfo)
         {
         }
 
@@ -1547,7 +1545,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             var existingFilesFolderElement = GetFolderElement(folderElementName);
 
             var shouldKeepFileList = new List<string>();
-            var shouldBeTransferedFileList = new List<string>();
+            var shouldBeTransferredFileList = new List<string>();
             var newerFilesOnTarget = new List<string>();
             var validOnTargetFiles = new List<string>();
 
@@ -1573,11 +1571,11 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                     continue;
                 }
 
-                var direcoryName = Path.GetDirectoryName(fileWithFullPath);
+                var directoryName = Path.GetDirectoryName(fileWithFullPath);
                 // Names are lower-cased so they compare equal to the lower-case names built from
                 // the target's file list.
                 var fileWithoutFullPath = Path.GetFileName(fileWithFullPath).ToLower(CultureInfo.InvariantCulture);
-                var lowerCaseFileNameWithFullPath = Path.Combine(direcoryName.ToLower(CultureInfo.InvariantCulture), fileWithoutFullPath);
+                var lowerCaseFileNameWithFullPath = Path.Combine(directoryName.ToLower(CultureInfo.InvariantCulture), fileWithoutFullPath);
                 var relativeFilePath = Path.Combine(GetRelativeFolderPathToPCFile(lowerCaseFileNameWithFullPath), fileWithoutFullPath);
 
                 validOnTargetFiles.Add(relativeFilePath);
@@ -1586,7 +1584,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                 // and no confirmation.
                 if (noExistingFilesInTargetFolder)
                 {
-                    shouldBeTransferedFileList.Add(lowerCaseFileNameWithFullPath);
+                    shouldBeTransferredFileList.Add(lowerCaseFileNameWithFullPath);
                 }
                 else
                 {
@@ -1596,7 +1594,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                     }
                     else
                     {
-                        shouldBeTransferedFileList.Add(lowerCaseFileNameWithFullPath);
+                        shouldBeTransferredFileList.Add(lowerCaseFileNameWithFullPath);
                     }
 
                     // A newer copy on the target is flagged only for confirmed-list files and
@@ -1611,7 +1609,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
             if (noExistingFilesInTargetFolder)
             {
-                AddSendFilesToTransfer(shouldBeTransferedFileList);
+                AddSendFilesToTransfer(shouldBeTransferredFileList);
                 return;
             }
 
@@ -1653,10 +1651,10 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                 if (outdatedFilesToKeepAfterConfirm.Any())
                 {
                     shouldKeepFileList.AddRange(outdatedFilesToKeepAfterConfirm); // outdatedFilesToKeepAfterConfirm is confirmed to be kept by the user
-                    // The confirmed files are relative paths, while shouldBeTransferedFileList
+                    // The confirmed files are relative paths, while shouldBeTransferredFileList
                     // holds full lower-case paths. The removal therefore matches by substring, not
                     // by equality.
-                    shouldBeTransferedFileList = RemoveCopyFromAnotherList(shouldBeTransferedFileList, outdatedFilesToKeepAfterConfirm);
+                    shouldBeTransferredFileList = RemoveCopyFromAnotherList(shouldBeTransferredFileList, outdatedFilesToKeepAfterConfirm);
                 }
             }
 
@@ -1665,7 +1663,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             AddKeepFilesToTransfer(commandParser, folderElement, shouldKeepFileList, targetPath);
             // The kept list is passed again so that any full path whose lower-case relative path
             // was confirmed is left out of the send queue.
-            AddSendFilesToTransfer(shouldBeTransferedFileList, outdatedFilesToKeepAfterConfirm);
+            AddSendFilesToTransfer(shouldBeTransferredFileList, outdatedFilesToKeepAfterConfirm);
             AddUninstallCabsToTransfer(commandParser);
         }
 
@@ -2020,14 +2018,14 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             return serverFiles;
         }
 
-        private List<string> RemoveNoConfirmFiles(List<string> serverFiles, List<string> PCFiles)
+        private List<string> RemoveNoConfirmFiles(List<string> serverFiles, List<string> pcFiles)
         {
             var validServerFiles = new List<string>();
 
             foreach (var fileName in serverFiles)
             {
                 var lowerCaseFileName = fileName.ToLower(CultureInfo.InvariantCulture);
-                if (PCFiles.Contains(lowerCaseFileName))
+                if (pcFiles.Contains(lowerCaseFileName))
                 {
                     continue;
                 }
@@ -2064,7 +2062,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                 }
             }
 
-            var projectTransferConfirmInfoList_Dialog = new BindingList<IProjectTransferConfirmInfo>();
+            var confirmInfos = new BindingList<IProjectTransferConfirmInfo>();
             foreach (var fileName in fileNames)
             {
                 var description = string.Empty;
@@ -2073,25 +2071,24 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                     description = GetConfirmedFileDescription(fileName);
                 }
 
-                var projectTransferConfirmInfo = new ProjectTransferConfirmInfo(fileName, description, true);
-                projectTransferConfirmInfoList_Dialog.Add(projectTransferConfirmInfo);
+                confirmInfos.Add(new ProjectTransferConfirmInfo(fileName, description, true));
             }
 
             var confirmationDialog = new ProjectTransferConfirmationDialogStandAlone
             {
                 Topmost = true,
-                FileNames = projectTransferConfirmInfoList_Dialog
+                FileNames = confirmInfos
             };
 
             var dialogResult = confirmationDialog.ShowDialog();
             if (dialogResult == true)
             {
                 var fileNamesToKeepAfterConfirm = new List<string>();
-                foreach (var projectTransferConfirm_Dialog in projectTransferConfirmInfoList_Dialog)
+                foreach (var confirmInfo in confirmInfos)
                 {
-                    if (projectTransferConfirm_Dialog.KeepOnTerminal)
+                    if (confirmInfo.KeepOnTerminal)
                     {
-                        fileNamesToKeepAfterConfirm.Add(projectTransferConfirm_Dialog.FileName);
+                        fileNamesToKeepAfterConfirm.Add(confirmInfo.FileName);
                     }
                 }
                 return fileNamesToKeepAfterConfirm;
@@ -2314,21 +2311,15 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
         private string GetProjectFile()
         {
-            var projectFile = string.Empty;
             // Upload sessions, and any session that recorded Abort or Failed, pass an empty
             // project file, so StartTargetProject is asked to start nothing.
             if (m_TransferMode == TransferMode.FileBackup || m_SessionTaskState.HasFlag(CommunicationTaskState.Abort) ||
                 m_SessionTaskState.HasFlag(CommunicationTaskState.Failed))
             {
-                // Don't start any program if a file is uploaded or the session failed
-                projectFile = string.Empty;
-            }
-            else
-            {
-                projectFile = GetProjectExecutableNameAndPath();
+                return string.Empty;
             }
 
-            return projectFile;
+            return GetProjectExecutableNameAndPath();
         }
 
         protected virtual void OnStartTargetProjectFinished(object sender, CommunicationTaskFinishedEventArgs e)
@@ -2356,11 +2347,11 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
         private string m_InterfaceName;
 
-        private void GetInterfaceName(object sender)
+        private void GetInterfaceName(ICommunicationTask communicationTask)
         {
             m_InterfaceName = null;
 
-            if (sender == null)
+            if (communicationTask == null)
             {
                 return;
             }
@@ -2380,12 +2371,12 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             {
                 // The interface is the one whose DHCP server is the target address. Any parse or
                 // network error leaves the name null, which skips renewal.
-                var pingAddress = IPAddress.Parse((sender as ICommunicationTask).Address);
+                var pingAddress = IPAddress.Parse(communicationTask.Address);
                 var networkInterfaces = NetworkInterface.GetAllNetworkInterfaces();
                 foreach (var networkInterface in networkInterfaces)
                 {
-                    var iPProperties = networkInterface.GetIPProperties();
-                    foreach (var dhcpServerAddress in iPProperties.DhcpServerAddresses)
+                    var ipProperties = networkInterface.GetIPProperties();
+                    foreach (var dhcpServerAddress in ipProperties.DhcpServerAddresses)
                     {
                         if (dhcpServerAddress.Equals(pingAddress))
                         {
@@ -2548,7 +2539,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
             // Status and progress handlers are attached before the task is queued so the first
             // updates are not missed.
-            HookCommunicationTaskEvents(ref communicationTask);
+            HookCommunicationTaskEvents(communicationTask);
             // This is recorded before queuing so that Cancel can reach the task as soon as it
             // exists.
             m_ActiveCommunicationTask = communicationTask;
@@ -2589,14 +2580,14 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
             // Tasks marked ShouldNotBeAborted are neither aborted nor disposed here. They finish
             // and are stopped by their own completion handler.
-            if ((communicationTask != null) && (!(communicationTask.ShouldNotBeAborted)))
+            if (communicationTask != null && !communicationTask.ShouldNotBeAborted)
             {
                 communicationTask.Abort();
                 communicationTask.Dispose();
             }
         }
 
-        private void HookCommunicationTaskEvents(ref ICommunicationTask communicationTask)
+        private void HookCommunicationTaskEvents(ICommunicationTask communicationTask)
         {
             communicationTask.StatusChanged += OnStatusChanged;
             communicationTask.ProgressPercentChanged += OnProgressPercentChanged;
@@ -2648,24 +2639,14 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                     switch (commandType)
                     {
                         case TransferCommandTypeEnum.ReBoot:
-                            var tempStartAfterReboot = false;
-                            if (!string.IsNullOrEmpty(transferCommand.Arguments))
-                            {
-                                try
-                                {
-                                    // Arguments that are not "true" or "false" leave the flag
-                                    // false, so the project is not started after the reboot.
-                                    bool.TryParse(transferCommand.Arguments, out tempStartAfterReboot);
-                                }
-                                catch (Exception)
-                                {
-                                    tempStartAfterReboot = false;
-                                }
-                            }
+                            // Arguments that are not "true" or "false" leave the flag false, so
+                            // the project is not started after the reboot.
+                            bool startProjectAfterReboot;
+                            bool.TryParse(transferCommand.Arguments, out startProjectAfterReboot);
 
                             // The status is set after queuing the reboot, so the command's display
                             // text replaces whatever the first update from the task wrote.
-                            RebootTarget(tempStartAfterReboot);
+                            RebootTarget(startProjectAfterReboot);
                             if (!string.IsNullOrEmpty(transferCommand.DisplayText))
                             {
                                 Status = transferCommand.DisplayText;
@@ -2773,7 +2754,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                     }
                     else
                     {
-                        ProgressPercent = (int) (((double) secondsWaited/(double) m_WaitSeconds)*100);
+                        ProgressPercent = (int)((double)secondsWaited / m_WaitSeconds * 100);
                     }
                 }));
         }
@@ -2907,8 +2888,8 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             }
 
             var projectNameParts = TransferSettings["ProjectExecutableName"].Split('.');
-            var fileNameWithoutExtension = string.Format("{0}.exe", projectNameParts[0]); // Only remake dotNET projects
-            return Path.Combine(TargetPath, fileNameWithoutExtension);
+            var executableFileName = string.Format("{0}.exe", projectNameParts[0]);
+            return Path.Combine(TargetPath, executableFileName);
         }
 
         /// <summary>
@@ -3008,8 +2989,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
         void IProjectTransfer.SetTargetIPSettings(object terminalInfo)
         {
-            var tempTerminalInfo = terminalInfo as TargetTerminalInfo;
-            SetTargetIPSettings(tempTerminalInfo);
+            SetTargetIPSettings(terminalInfo as TargetTerminalInfo);
         }
 
         bool IProjectTransfer.IncludeCompressedProject

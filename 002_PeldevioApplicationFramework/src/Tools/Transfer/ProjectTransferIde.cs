@@ -132,7 +132,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
     protected override IWindowService WindowService
     {
-      get { return Core.Api.Service.ServiceContainer.GetService<IWindowService>(); }
+      get { return ServiceContainer.GetService<IWindowService>(); }
     }
     private ITerminal Terminal
     {
@@ -161,12 +161,9 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
         // Rebuilt from the project on every read, so anything added to the returned list is lost
         // on the next get. The commands are added one by one in the order of the project.
         base.PreTransferCommands.Clear();
-        if (ProjectManager.Project.PreTransferCommands.Count > 0)
+        foreach (var preTransferCommand in ProjectManager.Project.PreTransferCommands)
         {
-          foreach (var preTransferCommand in ProjectManager.Project.PreTransferCommands)
-          {
-            base.PreTransferCommands.Add((TransferDeploymentCommand)preTransferCommand);
-          }
+          base.PreTransferCommands.Add((TransferDeploymentCommand)preTransferCommand);
         }
         return base.PreTransferCommands;
       }
@@ -198,11 +195,9 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
     {
       get
       {
-        {
-          // Only the first dependent font file of the keyboard layout is used; null when the
-          // layout lists none.
-          return ProjectManager.Project.KeyboardLayout.DependentFontFiles.FirstOrDefault();
-        }
+        // Only the first dependent font file of the keyboard layout is used; null when the
+        // layout lists none.
+        return ProjectManager.Project.KeyboardLayout.DependentFontFiles.FirstOrDefault();
       }
     }
     protected override string ProjectGuid
@@ -268,15 +263,15 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
             // keeps every file.
             if (dialog.ShowDialog() == true)
             {
-              var retFileNames = new List<string>();
+              var fileNamesToKeep = new List<string>();
               foreach (var confirmInfo in confirmList)
               {
                 if (confirmInfo.KeepOnTerminal)
                 {
-                  retFileNames.Add(confirmInfo.FileName);
+                  fileNamesToKeep.Add(confirmInfo.FileName);
                 }
               }
-              return retFileNames;
+              return fileNamesToKeep;
             }
             break;
           }
@@ -324,12 +319,10 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
 
     protected override string GetProjectExecutableNameAndPath()
     {
-      //Determine application name
-      var appFilename = ProjectManager.Project.Filename.Split('.');
       // Only the text before the first dot is kept, so "My.Plant.peldevio" gives "My.exe".
-      var executableName = string.Format("{0}.exe", appFilename[0]);
-      var fullPath = System.IO.Path.Combine(TargetPath, executableName);
-      return fullPath;
+      var projectFileNameParts = ProjectManager.Project.Filename.Split('.');
+      var executableName = string.Format("{0}.exe", projectFileNameParts[0]);
+      return Path.Combine(TargetPath, executableName);
     }
 
     //true if no problems, false otherwise
@@ -388,29 +381,28 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
     private void AddFontLinkElements(CommandParser commandParser, XmlElement fontLinkParentElement,
                                      IKeyboardLayoutInfo keyboardLayoutInfo)
     {
-      const string newRootName = "\\FlashDrive\\Project\\";
+      const string deviceProjectFolder = "\\FlashDrive\\Project\\";
 
       // Each entry has the form "Font=file1;file2". Entries that are empty or have no '=' are
       // skipped, text after a second '=' is ignored, and every file is prefixed with the device
       // project folder, giving "\FlashDrive\Project\file1;\FlashDrive\Project\file2;".
-      foreach (var fontlinkreg in keyboardLayoutInfo.FontLinks)
+      foreach (var fontLinkEntry in keyboardLayoutInfo.FontLinks)
       {
-
         var data = new StringBuilder();
-        if (!string.IsNullOrEmpty(fontlinkreg))
+        if (!string.IsNullOrEmpty(fontLinkEntry))
         {
-          string[] fontLink = fontlinkreg.Split('=');
+          string[] fontLink = fontLinkEntry.Split('=');
           if (fontLink.Length >= 2)
           {
-            var linkelement = commandParser.AddNode(fontLinkParentElement, "Link",
+            var linkElement = commandParser.AddNode(fontLinkParentElement, "Link",
                                                     "Font", fontLink[0], true);
 
-            string[] link = fontLink[1].Split(';');
-            foreach (var filename in link)
+            string[] fontFiles = fontLink[1].Split(';');
+            foreach (var fontFile in fontFiles)
             {
-              data.Append(newRootName + filename + ";");
+              data.Append(deviceProjectFolder + fontFile + ";");
             }
-            linkelement.SetAttribute("Data", data.ToString());
+            linkElement.SetAttribute("Data", data.ToString());
           }
         }
       }
@@ -440,13 +432,13 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
       {
         return true;
       }
-      return IsIXBrandAndCurrentPanelIsExter(brandService, convertedTerminalBrandId);
+      return IsIXBrandAndCurrentPanelIsExTerm(brandService, convertedTerminalBrandId);
     }
 
-    private bool IsIXBrandAndCurrentPanelIsExter(IBrandService brandService, int currentPanelID)
+    private bool IsIXBrandAndCurrentPanelIsExTerm(IBrandService brandService, int currentPanelID)
     {
-      if (brandService.PanelBrandID == (int) (BrandEnum.PanelsIX)
-          && currentPanelID == (int) (BrandEnum.ExTerm))
+      if (brandService.PanelBrandID == (int)BrandEnum.PanelsIX
+          && currentPanelID == (int)BrandEnum.ExTerm)
       {
         return true;
       }
@@ -459,10 +451,10 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
       {
         return false;
       }
-      int terminalHwId;
+      int parsedTerminalHwId;
       // A non-numeric id fails. A numeric one is accepted when it equals one of the terminal's
       // hardware ids or when IsHideWarningId accepts the pair.
-      if (int.TryParse(terminalHwID, out terminalHwId))// make sure hwids are integer
+      if (int.TryParse(terminalHwID, out parsedTerminalHwId))
       {
         var terminal = Terminal;
         if (terminal == null)
@@ -471,7 +463,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
         }
         foreach (var hwId in terminal.HardwareIds)
         {
-          if (hwId == terminalHwId || IsHideWarningId(terminalHwId, hwId))
+          if (hwId == parsedTerminalHwId || IsHideWarningId(parsedTerminalHwId, hwId))
           {
             return true;
           }

@@ -41,7 +41,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
         private readonly string m_ProjectExePath;
 
         /// <summary>
-        /// Construtor that takes a TransferDeploymentCommand
+        /// Constructor that takes a TransferDeploymentCommand
         /// </summary>
         /// <param name="address"></param>
         /// <param name="transferDeploymentCommand"></param>
@@ -120,14 +120,6 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
         {
             base.Start();
             ExecuteCommand();
-        }
-
-        /// <summary>
-        /// Stops the command of the UdpCommunicationTask
-        /// </summary>
-        protected override void Stop()
-        {
-            base.Stop();
         }
 
         /// <summary>
@@ -437,7 +429,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
         }
 
         /// <summary>
-        /// Udps the handle reply.
+        /// Handles the target's reply to the request sent by ExecuteCommand.
         /// </summary>
         /// <param name="commands">The commands.</param>
         /// <param name="values">The values.</param>
@@ -474,11 +466,11 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
 
                     // Any other status is a failure; the third part may carry error=text, which is
                     // added to the status shown.
-                    var PeldevioCommunicationserverOutput = commands[2].Split('=');
-                    if (PeldevioCommunicationserverOutput.Length == 2 && PeldevioCommunicationserverOutput[0] == "error")
+                    var errorField = commands[2].Split('=');
+                    if (errorField.Length == 2 && errorField[0] == "error")
                     {
                         Status = string.Format(TextsIde.ExecuteCommandFailedErrorFormatString, DisplayText,
-                                               PeldevioCommunicationserverOutput[1]);
+                                               errorField[1]);
                     }
                     else
                     {

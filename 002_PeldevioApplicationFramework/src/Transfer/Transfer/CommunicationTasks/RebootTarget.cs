@@ -109,13 +109,13 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
 
             if (reply.Length == 2 && reply[0] == "status" && reply[1] == "ack")
             {
-                /// Increase the timeout time because rebooting a PC
-                /// can take longer
+                // Increase the timeout time because rebooting a PC
+                // can take longer
                 StartTimeOutTimer(m_RebootTargetTimeout);
 
 
-                /// Wait some time before sending the request to get the ip. This to prevent getting the
-                /// ip of a target that just started and is not yet ready to reboot.
+                // Wait some time before sending the request to get the ip. This to prevent getting the
+                // ip of a target that just started and is not yet ready to reboot.
                 StartRetryTimer(GetIpDelayPC, m_GetIpTimer);
 
                 Status = string.Format(TextsIde.WaitingForToRestartFormatString, Address);
@@ -130,15 +130,15 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
         {
             if (m_IsTargetRebooting)
             {
-                /// a Siemens will answer with the ipaddress field in the fourth place,
-                /// a Windows CE with the recyle ip field in the fourth place.
-                if (commands.GetLength(0) < 11)
+                // a Siemens will answer with the ipaddress field in the fourth place,
+                // a Windows CE with the recycle ip field in the fourth place.
+                if (commands.Length < 11)
                 {
                     return;
                 }
                 var ipAddress = commands[3].Split('=');
 
-                if (ipAddress.GetLength(0) > 1)
+                if (ipAddress.Length > 1)
                 {
                     // when the correct ipaddress is found so assume the target has been rebooted 
                     if (ipAddress[1] == Address)

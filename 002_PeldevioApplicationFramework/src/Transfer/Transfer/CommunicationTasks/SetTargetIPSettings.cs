@@ -78,7 +78,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
         /// <param name="state"></param>
         protected override void OnRetry(object state)
         {
-            /// Check if setip was succsefull
+            // Check if setip was successful
             UdpSocketClient.SendCommand("request=getip", m_TerminalInfo.IpAddress);
             // Alternating makes setip resend on every second tick; with 1000 ms ticks, that is
             // about every 2 seconds while getip is sent every second.
@@ -102,10 +102,10 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
             // default.
             StartTimeOutTimer(m_TimeOut);
 
-            /// This is a fallback. Sometimes when sending multipe setip command packets after
-            /// each other the target won't keep up recalculation. To be sure it's ok we
-            /// retry after a small pause. But not after every pause because we want to keep
-            /// network load low.
+            // This is a fallback. Sometimes when sending multiple setip command packets after
+            // each other the target won't keep up recalculation. To be sure it's ok we
+            // retry after a small pause. But not after every pause because we want to keep
+            // network load low.
             StartRetryTimer(1000, 1000);
         }
 
@@ -141,15 +141,15 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
 
         private void UdpHandleGetIpReply(string[] commands, string[] values)
         {
-            /// a Siemens will answer with the ipaddress field in the fourth place,
-            /// a Windows CE with the recyle ip field in the fourth place.
-            if (commands.GetLength(0) < 11)
+            // a Siemens will answer with the ipaddress field in the fourth place,
+            // a Windows CE with the recycle ip field in the fourth place.
+            if (commands.Length < 11)
             {
                 return;
             }
             var ipAddress = commands[3].Split('=');
 
-            if (ipAddress.GetLength(0) > 1)
+            if (ipAddress.Length > 1)
             {
                 // Success only when the reported address equals the new one; replies with the old
                 // address keep the task waiting.

@@ -56,11 +56,6 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
             SendStartProject();
         }
 
-        protected override void Stop()
-        {
-            base.Stop();
-        }
-
         protected override void DecodeUdpReply(string replyType, string[] commands, string[] values)
         {
             switch (replyType)
@@ -89,7 +84,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
 
         private void SendStartProject()
         {
-            /// Setup a timeout for the acknowledge after sending the start project command.
+            // Setup a timeout for the acknowledge after sending the start project command.
             StartTimeOutTimer(StartProjectAckTimeout);
 
             Status = TextsIde.StatusStartingProject;
@@ -160,7 +155,6 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
                 remainingTime = m_PCProjectStartingTime - timeSinceAck;
             }
 
-            // because we arrived too soon, wait untill 
             Thread.Sleep(remainingTime);
         }
     }

@@ -35,9 +35,10 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
             {
                 if (m_TransferClientService == null)
                 {
-                    m_TransferClientService = new Peldevio.ApplicationFramework.Tools.Transfer.SocketClient.SocketClient();
-                    ((Peldevio.ApplicationFramework.Tools.Transfer.SocketClient.SocketClient)m_TransferClientService).Settings.Address = Address;
-                    ((Peldevio.ApplicationFramework.Tools.Transfer.SocketClient.SocketClient)m_TransferClientService).Settings.Port = m_ConnectToPort;
+                    var socketClient = new Peldevio.ApplicationFramework.Tools.Transfer.SocketClient.SocketClient();
+                    socketClient.Settings.Address = Address;
+                    socketClient.Settings.Port = m_ConnectToPort;
+                    m_TransferClientService = socketClient;
                 }
                 return m_TransferClientService;
             }
@@ -83,9 +84,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
             TransferClientService.Connected += this.OnTransferClientServiceConnected;
             TransferClientService.Disconnected += this.OnTransferClientServiceDisconnected;
             TransferClientService.MessageReceived += this.OnTransferClientServiceMessageReceived;
-            // This uses the field directly, which only works because the property was read just
-            // before and created the client.
-            m_TransferClientService.Error += OnTransferClientServiceError;
+            TransferClientService.Error += OnTransferClientServiceError;
         }
 
         private void UnhookEvents()
@@ -93,7 +92,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
             TransferClientService.Connected -= this.OnTransferClientServiceConnected;
             TransferClientService.Disconnected -= this.OnTransferClientServiceDisconnected;
             TransferClientService.MessageReceived -= this.OnTransferClientServiceMessageReceived;
-            m_TransferClientService.Error -= OnTransferClientServiceError;
+            TransferClientService.Error -= OnTransferClientServiceError;
         }
 
 

@@ -34,8 +34,10 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
             {
                 if (m_UdpSocketClient == null)
                 {
-                    m_UdpSocketClient = new Peldevio.ApplicationFramework.Tools.Transfer.SocketClient.UdpSocketClient(true);
-                    ((Peldevio.ApplicationFramework.Tools.Transfer.SocketClient.UdpSocketClient)m_UdpSocketClient).SendPort = m_SendPort;
+                    m_UdpSocketClient = new Peldevio.ApplicationFramework.Tools.Transfer.SocketClient.UdpSocketClient(true)
+                    {
+                        SendPort = m_SendPort
+                    };
                 }
                 return m_UdpSocketClient;
             }

@@ -25,7 +25,6 @@ using MessageBox = System.Windows.MessageBox;
 using System.Windows.Threading;
 using System.ComponentModel;
 using System.Globalization;
-using TextBox = System.Windows.Controls.TextBox;
 using ObjectEventArgs = CommunicationServer.Protocols.Interfaces.Events.ObjectEventArgs;
 using Utilities = Peldevio.ApplicationFramework.Common.Utilities;
 using ProjectTransferTool = Peldevio.ApplicationFramework.Tools.Transfer.ProjectTransfer;
@@ -39,7 +38,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
         private static readonly log4net.ILog Log = log4net.LogManager.GetLogger(typeof (ProjectTransferWindow));
         public static readonly string MutexName = "Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer.ProjectTransferWindow";
 
-        private delegate void RemoveTerminalFromTerminalInvoker(TerminalInfoViewModel terminalInfoViewModel);
+        private delegate void RemoveTerminalInvoker(TerminalInfoViewModel terminalInfoViewModel);
 
         private delegate void CheckAgeOfTerminalsInvoker ();
 
@@ -59,7 +58,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
         public const string SendToConst = "SendTo";
         private const string MacAddressTemplate = "AB-CD-EF-GH-IJ-KL";
 
-        #region consructors
+        #region constructors
 
         public ProjectTransferWindow(IProjectTransfer projectTransfer = null)
         {
@@ -74,7 +73,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
             this.m_UdpReplyParser = new Lazy<UdpReplyParser>(() =>
                                                                  new UdpReplyParser(isCe, replyDecoderFactory));
 
-            m_BrandServiceIde = ServiceContainer.GetServiceLazy<IBrandService>();
+            m_BrandService = ServiceContainer.GetServiceLazy<IBrandService>();
 
             TransferStartupType = StartupType.Normal;
             OperationOutCome = false;
@@ -105,7 +104,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
 
             m_Timer = new DispatcherTimer();
             m_Timer.Tick += OnTimerTick;
-            m_Timer.Interval = TimeSpan.FromMilliseconds(m_StartUpInterVallForTimer);
+            m_Timer.Interval = TimeSpan.FromMilliseconds(m_StartupTimerInterval);
             m_Timer.Start();
         }
 
@@ -114,7 +113,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
             // The first tick runs after the short startup interval so the terminal list fills
             // almost at once; after that the interval is widened to 5000 ms. The check compares
             // against the startup value, so it runs only on the first tick.
-            if (m_Timer.Interval.TotalMilliseconds == m_StartUpInterVallForTimer)
+            if (m_Timer.Interval.TotalMilliseconds == m_StartupTimerInterval)
             {
                 m_Timer.Interval = TimeSpan.FromMilliseconds(5000);
             }
@@ -131,9 +130,9 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
             // The pre-transfer commands are parsed before the settings are assigned and the
             // post-transfer commands after; each row that fails to parse aborts construction, and
             // the cause is kept as the inner exception.
-            GetPreTransferSettings(preTransfer);
+            AddPreTransferCommands(preTransfer);
             ((ProjectTransferTool)m_ProjectTransfer).TransferSettings = offlineSettings;
-            GetPostTransferSettings(postTransfer);
+            AddPostTransferCommands(postTransfer);
         }
 
         private IUdpClientService UdpSocketClient
@@ -145,7 +144,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
                 if (m_UdpSocketClient == null)
                 {
                     m_UdpSocketClient = new UdpSocketClient(true);
-                    this.UdpSocketClient.Open();
+                    m_UdpSocketClient.Open();
                 }
                 return m_UdpSocketClient;
             }
@@ -184,7 +183,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
 
         #region MainProperties
 
-        private void GetPreTransferSettings(DataTable preTransfer)
+        private void AddPreTransferCommands(DataTable preTransfer)
         {
             Utilities.TransferCommandTypeEnum commandTypeEnum;
             Utilities.TransferCommandType type;
@@ -211,7 +210,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
             }
         }
 
-        private void GetPostTransferSettings(DataTable postTransfer)
+        private void AddPostTransferCommands(DataTable postTransfer)
         {
             Utilities.TransferCommandTypeEnum commandTypeEnum;
             Utilities.TransferCommandType type;
@@ -256,6 +255,10 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
             set { m_Description.Text = value; }
         }
 
+        /// <summary>
+        /// True when the window runs inside the development tool, which provides the project
+        /// manager; false for a transfer started on its own.
+        /// </summary>
         public static bool IsiXRunning()
         {
             return ServiceContainer.IsServicePresent<IProjectManager>();
@@ -263,12 +266,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
 
         private bool IsNetworkAvailable()
         {
-            if (System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable())
-            {
-                return true;
-            }
-
-            return false;
+            return System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable();
         }
 
         private ObservableCollection<String> TransferLog
@@ -293,8 +291,8 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
             if (!((ProjectTransferTool)m_ProjectTransfer).TransferSettings.ContainsKey(SendToConst))
             {
                 // Unattended mode needs a SendTo target; without one the process exits at once
-                // with code 92006 and nothing is shown.
-                Environment.Exit(92006);
+                // with TransferClientTransferSettingsBad and nothing is shown.
+                Environment.Exit((int)ErrorCodes.TransferClientTransferSettingsBad);
             }
 
             TransferStartupType = StartupType.Minimalistic;
@@ -561,7 +559,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
             var targetMatcher = new TargetMatcher();
             // The build version from the brand service is parsed with new Version, so a build
             // string that is not a version throws here.
-            bool isMatch = targetMatcher.IsProjectMatchingTarget(((ProjectTransferTool)m_ProjectTransfer).IsTargetWindowsCE, new Version(m_BrandServiceIde.Value.Build),
+            bool isMatch = targetMatcher.IsProjectMatchingTarget(((ProjectTransferTool)m_ProjectTransfer).IsTargetWindowsCE, new Version(m_BrandService.Value.Build),
                 infoViewModel);
 
             infoViewModel.IsTargetMatch = isMatch;
@@ -614,11 +612,11 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
             return terminalInfoViewModel.MacAddress.Length == MacAddressTemplate.Length;
         }
 
-        private void RemoveTerminalFromTerminal(TerminalInfoViewModel terminalInfoViewModel)
+        private void RemoveTerminal(TerminalInfoViewModel terminalInfoViewModel)
         {
             if (!Dispatcher.CheckAccess())
             {
-                Dispatcher.Invoke(DispatcherPriority.DataBind, new RemoveTerminalFromTerminalInvoker(RemoveTerminalFromTerminal), terminalInfoViewModel);
+                Dispatcher.Invoke(DispatcherPriority.DataBind, new RemoveTerminalInvoker(RemoveTerminal), terminalInfoViewModel);
                 return;
             }
             TerminalInfos.Remove(terminalInfoViewModel);
@@ -632,14 +630,14 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
 
         private void OnEditButtonClick(object sender, RoutedEventArgs e)
         {
-            var terminalInfo = (m_Terminals.SelectedItem as TerminalInfo);
+            var terminalInfo = m_Terminals.SelectedItem as TerminalInfo;
             if (terminalInfo != null)
             {
-                var registerNewDialog = new IpSettings();
-                registerNewDialog.Owner = this;
-                registerNewDialog.TerminalInfo = terminalInfo;
-                registerNewDialog.WindowStartupLocation = WindowStartupLocation.CenterScreen;
-                var result = registerNewDialog.ShowDialog();
+                var ipSettingsDialog = new IpSettings();
+                ipSettingsDialog.Owner = this;
+                ipSettingsDialog.TerminalInfo = terminalInfo;
+                ipSettingsDialog.WindowStartupLocation = WindowStartupLocation.CenterScreen;
+                var result = ipSettingsDialog.ShowDialog();
                 if (result.HasValue && result.Value)
                 {
                     DisableWindow();
@@ -648,7 +646,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
                     // EnableWindow marshals itself.
                     m_ProjectTransfer.TransferFinished += OnTransferFinishedDuringNewIP;
                     m_ProjectTransfer.Address = m_TextBoxAddress.Text;
-                    m_ProjectTransfer.SetTargetIPSettings(registerNewDialog.TerminalInfo);
+                    m_ProjectTransfer.SetTargetIPSettings(ipSettingsDialog.TerminalInfo);
                 }
             }
         }
@@ -680,7 +678,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
 
             lock (TerminalInfos)
             {
-                // The loop walks backwards because RemoveTerminalFromTerminal removes items from
+                // The loop walks backwards because RemoveTerminal removes items from
                 // the same collection; walking forwards would skip the item after each removal.
                 for (int i = TerminalInfos.Count - 1; i > -1; i--)
                 {
@@ -691,7 +689,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
                     // seconds after its last answer.
                     if (terminalInfoViewModel.Age > 3)
                     {
-                        RemoveTerminalFromTerminal(terminalInfoViewModel);
+                        RemoveTerminal(terminalInfoViewModel);
                     }
                 }
             }
@@ -784,8 +782,8 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
                 // maps to an item; reaching the grid itself, such as a header or empty area, gives
                 // null.
                 object item = m_Terminals.ItemContainerGenerator.ItemFromContainer(obj);
-                bool unset = !item.Equals(DependencyProperty.UnsetValue);
-                if (unset)
+                bool isRowItem = !item.Equals(DependencyProperty.UnsetValue);
+                if (isRowItem)
                     return item as TerminalInfo;
 
                 obj = (UIElement)System.Windows.Media.VisualTreeHelper.GetParent(obj);
@@ -840,7 +838,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
 
         private void OnProtectedCheckBoxUnchecked(object sender, RoutedEventArgs e)
         {
-            ((TextBox)m_PasswordTextBox).Text = string.Empty;
+            m_PasswordTextBox.Text = string.Empty;
         }
 
 
@@ -1020,7 +1018,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
 
         #endregion
 
-        private readonly Lazy<IBrandService> m_BrandServiceIde;
+        private readonly Lazy<IBrandService> m_BrandService;
 
         #region UdpSocketClient
 
@@ -1036,7 +1034,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer
 
         #region Timer
 
-        private int m_StartUpInterVallForTimer = 100;
+        private int m_StartupTimerInterval = 100;
         private DispatcherTimer m_Timer;
 
         #endregion

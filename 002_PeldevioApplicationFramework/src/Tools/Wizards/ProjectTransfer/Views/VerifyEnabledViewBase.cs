@@ -58,7 +58,7 @@ namespace Peldevio.ApplicationFramework.Tools.Wizards.ProjectTransfer.Views
         {
             m_ProjectTransferWindow.m_VerifyButton.Visibility = Visibility.Visible;
 
-            // Verify is only shown when IsiXRunning returns true.
+            // Verify is only shown inside the development tool.
             if (!Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer.ProjectTransferWindow.IsiXRunning())
             {
                 m_ProjectTransferWindow.m_VerifyButton.Visibility = Visibility.Collapsed;
@@ -252,13 +252,11 @@ namespace Peldevio.ApplicationFramework.Tools.Wizards.ProjectTransfer.Views
                 var outputPath = GetOutputPath(outputFolder, projectFile.Name);
                 WriteFile(projectFile, outputPath);
 
-							var projectCompareService = ServiceContainer.GetService<IProjectCompareService>();
-							// True is shown as identical and false as different, whatever the
-							// variable name says.
-							bool projectVersionChanged = projectCompareService.CompareProjectVersionFile(outputPath);
+                var projectCompareService = ServiceContainer.GetService<IProjectCompareService>();
+                // True is shown as identical and false as different.
+                bool projectsIdentical = projectCompareService.CompareProjectVersionFile(outputPath);
 
-							ShowVerifyResults(projectVersionChanged);
-
+                ShowVerifyResults(projectsIdentical);
             }
             else
             {

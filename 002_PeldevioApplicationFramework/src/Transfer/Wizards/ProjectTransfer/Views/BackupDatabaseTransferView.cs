@@ -97,7 +97,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer.Views
                 // Drops any earlier receive handler before attaching this one, so only one file
                 // receiver is active.
                 m_ProjectTransferWindow.DisconnectCurrentFileReceiveHandler();
-                m_ProjectTransferWindow.ConnectFileToDiskFileReceiveEventHandler(OnBackupDatabaseFileFromTerminalRecived);
+                m_ProjectTransferWindow.ConnectFileToDiskFileReceiveEventHandler(OnBackupDatabaseFileFromTerminalReceived);
 
                 m_ProjectTransferWindow.Transfer.Address = m_ProjectTransferWindow.m_TextBoxAddress.Text;
                 // The file name is "Database." plus the storage provider's extension for the open
@@ -118,7 +118,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer.Views
         /// <summary>
         /// Called off the UI thread; a null argument means the panel had no database.
         /// </summary>
-        private void OnBackupDatabaseFileFromTerminalRecived(object sender, MessageEventArgs e)
+        private void OnBackupDatabaseFileFromTerminalReceived(object sender, MessageEventArgs e)
         {
             if (e == null)
             {
@@ -137,9 +137,9 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer.Views
 
                     try
                     {
-      // A cancelled dialog gives an empty path, which makes saving throw and is reported as a
-      // failed backup.
-      doc.SaveToDisk(result);
+                        // A cancelled dialog gives an empty path, which makes saving throw and is
+                        // reported as a failed backup.
+                        doc.SaveToDisk(result);
                     }
                     catch (Exception exception)
                     {

@@ -103,7 +103,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer.Views
             }
             else
             {
-                // Outside iX, compressed project sources are never offered.
+                // Outside the development tool, compressed project sources are never offered.
                 this.m_ProjectTransferWindow.m_CompressedProjectControlsGrid.Visibility = Visibility.Collapsed;
             }
 
@@ -167,7 +167,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer.Views
                 else
                 {
                     projectTransferAsync.IncludeCompressedProject = this.m_ProjectTransferWindow.m_IncludeCompressedProjectCheckBox.IsChecked.Value;
-                    projectTransferAsync.CompressedProjectPassword = ((System.Windows.Controls.TextBox)this.m_ProjectTransferWindow.m_PasswordTextBox).Text;
+                    projectTransferAsync.CompressedProjectPassword = this.m_ProjectTransferWindow.m_PasswordTextBox.Text;
 
                     // Remembers the checkbox choice as the next default, but only when the user
                     // could actually choose.
@@ -486,10 +486,10 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer.Views
             this.UpdateButtonEnabledState();
             this.m_ProjectTransferWindow.ResetProgressBar();
 
-            var projectTransferCF = sender as IProjectTransfer;
-            if (projectTransferCF != null)
+            var projectTransfer = sender as IProjectTransfer;
+            if (projectTransfer != null)
             {
-                projectTransferCF.TransferFinished -= this.OnTransferFinished;
+                projectTransfer.TransferFinished -= this.OnTransferFinished;
             }
         }
 
@@ -512,8 +512,8 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer.Views
 
                 var activateDownloadButton = versionMatch && this.m_ProjectTransferWindow.TransferIsInDisconnectedState;
                 this.m_ProjectTransferWindow.m_DownloadButton.IsEnabled = activateDownloadButton;
-                this.m_ProjectTransferWindow.m_CompressedProjectControlsGrid.IsEnabled = selectedTerminal.IsVerifySupported ? activateDownloadButton : false;
-                this.m_ProjectTransferWindow.m_DownloadToMemCardCheckBox.IsEnabled = selectedTerminal.IsVerifySupported ? activateDownloadButton : false;
+                this.m_ProjectTransferWindow.m_CompressedProjectControlsGrid.IsEnabled = selectedTerminal.IsVerifySupported && activateDownloadButton;
+                this.m_ProjectTransferWindow.m_DownloadToMemCardCheckBox.IsEnabled = selectedTerminal.IsVerifySupported && activateDownloadButton;
             }
             else
             {
@@ -524,8 +524,8 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer.Views
         }
 
         /// <summary>
-        /// Both this and the next property apply a forced setting only under iX, where the feature
-        /// service decides.
+        /// Both this and the next property apply a forced setting only inside the development tool,
+        /// where the feature service decides.
         /// </summary>
         private bool AlwaysDownloadProjectSources
         {
@@ -544,14 +544,14 @@ namespace Peldevio.ApplicationFramework.Transfer.Wizards.ProjectTransfer.Views
                     return this.m_FeatureSecurityServiceIde.Value.IsActivated<AlwaysBackupProjectToMemoryCardFeature>();
                 }
 
-                // Outside iX the setting comes from the first line of ProjectArchive.ini that
-                // contains AlwaysCopyToMemoryCard, as key=value. A missing file, a missing line,
-                // no '=' or a value that is not a boolean all give false.
+                // Outside the development tool the setting comes from the first line of
+                // ProjectArchive.ini that contains AlwaysCopyToMemoryCard, as key=value. A missing
+                // file, a missing line, no '=' or a value that is not a boolean all give false.
                 var baseFolder = GetBaseFolder();
-                var fullfilename = Path.Combine(baseFolder, "ProjectArchive.ini");
+                var iniFilePath = Path.Combine(baseFolder, "ProjectArchive.ini");
                 try
                 {
-                    string[] lines = File.ReadAllLines(fullfilename);
+                    string[] lines = File.ReadAllLines(iniFilePath);
                     string candidateString = lines.First(x => x.Contains("AlwaysCopyToMemoryCard")).Split('=')[1].Trim();
                     return bool.Parse(candidateString);
                 }
