@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Starts the panel program (005, Globals.Main) with its serial port COM1 on a pseudo-terminal and
+# Starts the panel program (Globals.Main) with its serial port COM1 on a pseudo-terminal and
 # the machine controller stand-in (controller.py) on the other end, ready to take commands.
 #   stubs/Controller/run-panel.sh [COMMANDS_FILE]
 # Type commands (e.g. f,MAINMENU;h;a,Node1Key;e;a,Text1;bD,SETUP;) one line at a time; what the
@@ -9,7 +9,7 @@
 set -euo pipefail
 root="$(cd "$(dirname "$0")/../.." && pwd)"
 commands="${1:+$(realpath "$1")}"
-proj="$root/005_PeldevioApplicationFrameworkGene/K65_Replacement.csproj"
+proj="$root/Peldevio.ApplicationFramework.Generated/K65_Replacement.csproj"
 
 mkdir -p "$root/stubs/SerialLine/bin"
 shim="$root/stubs/SerialLine/bin/libserialline.so"

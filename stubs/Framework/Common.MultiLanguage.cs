@@ -1,5 +1,5 @@
 // Stand-in for the runtime's multi-language support (Peldevio.ApplicationFramework.Common.MultiLanguage), shared
-// by the development tool's transfer (002) and the panel program (005): with no translation loaded a text
+// by the development tool's transfer and the panel program: with no translation loaded a text
 // translates to itself; a screen applies the language resources its assembly holds for it, if any.
 using System.ComponentModel;
 

@@ -1,6 +1,6 @@
 // Stand-in for the runtime's storage settings (Peldevio.ApplicationFramework.Storage.Settings): the panel's
 // terminal group, its serial ports and their modes, and the settings of the database provider a project
-// stores its data with. Declared once here for the interfaces (004 IProject) and the panel program (005).
+// stores its data with. Declared once here for the interfaces (IProject) and the panel program.
 namespace Peldevio.ApplicationFramework.Storage.Settings
 {
   public enum TerminalGroup
