@@ -91,9 +91,9 @@ namespace Tests.Transfer
 
         /// <summary>
         /// Runs a job as the tool does: ProjectTransfer made and Init()ed on a thread that runs a
-        /// Dispatcher loop; returns what TransferFinished reported.
+        /// Dispatcher loop; returns what TransferFinished reported for the last of the transfers.
         /// </summary>
-        private static TransferFinishedEvent Run(Dictionary<string, string> settings, Action<IProjectTransfer, ProjectTransfer> start, int seconds = 60)
+        private static TransferFinishedEvent Run(Dictionary<string, string> settings, Action<IProjectTransfer, ProjectTransfer> start, int seconds = 60, int transfers = 1)
         {
             TransferFinishedEvent result = null;
             Exception failure = null;
@@ -112,18 +112,21 @@ namespace Tests.Transfer
                 var dispatcher = Dispatcher.CurrentDispatcher;
                 transfer.TransferFinished += (sender, e) =>
                 {
+                    if (--transfers > 0)
+                        return;
                     result = e;
                     finished.Set();
                     dispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(() => Dispatcher.CurrentDispatcher.InvokeShutdown()));
                 };
                 start(transfer, projectTransfer);
                 // Mono's Dispatcher.Invoke on the dispatcher's own thread runs the operation, then
-                // throws NotImplementedException; the loop goes on after it.
+                // throws NotImplementedException; the loop goes on after it. A frame of its own each
+                // time: the one Dispatcher.Run shares stays taken when the exception leaves it.
                 while (!finished.WaitOne(0))
                 {
                     try
                     {
-                        Dispatcher.Run();
+                        Dispatcher.PushFrame(new DispatcherFrame());
                     }
                     catch (Exception ex) when (ex.GetBaseException() is NotImplementedException)
                     {
@@ -185,12 +188,29 @@ namespace Tests.Transfer
         {
             StartPanel(isPC: true);
             var project = MakeProject();
+            TransferFinishedEvent refused = null;
+            int filesSent = -1;
 
-            var result = Run(Settings(false, project, brandId, hardwareIds), (transfer, projectTransfer) => transfer.BeginSendProject());
+            // then the same job, with the panel's own ids, downloads again
+            var result = Run(Settings(false, project, brandId, hardwareIds), (transfer, projectTransfer) =>
+            {
+                var dispatcher = Dispatcher.CurrentDispatcher;
+                transfer.TransferFinished += (sender, e) =>
+                {
+                    if (refused != null)
+                        return;
+                    refused = e;
+                    filesSent = Directory.GetFiles(ProjectFolderOnPanel, "*", SearchOption.AllDirectories).Length;
+                    projectTransfer.TransferSettings = Settings(false, project);
+                    dispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(() => transfer.BeginSendProject()));
+                };
+                transfer.BeginSendProject();
+            }, transfers: 2);
 
-            Assert.False(result.TransferSuccessful);
-            Assert.Equal(expected, result.ErrorCode);
-            Assert.Empty(Directory.GetFiles(ProjectFolderOnPanel, "*", SearchOption.AllDirectories));
+            Assert.False(refused.TransferSuccessful);
+            Assert.Equal(expected, refused.ErrorCode);
+            Assert.Equal(0, filesSent);
+            Assert.True(result.TransferSuccessful, result.ErrorCode + " " + result.Message);
         }
 
         [Theory]
@@ -284,6 +304,25 @@ namespace Tests.Transfer
             Assert.Equal("True", m_Panel.GetState(@"registry.HKEY_LOCAL_MACHINE\SOFTWARE\Norrino\TargetControlService\LogAll"));
             Assert.True(File.Exists(Path.Combine(ProjectFolderOnPanel, "demo.exe")));
             Assert.Equal("yes", m_Panel.GetState("projectrunning"));
+        }
+
+        [Theory]
+        [InlineData(TransferCommandTypeEnum.Wait, "two", true)]
+        [InlineData(TransferCommandTypeEnum.ExecuteOnTarget, "$nosuch$", false)]
+        public void PreTransferCommandThatCannotRunIsSkippedOrFailsTheTransfer(TransferCommandTypeEnum type, string arguments, bool sent)
+        {
+            StartPanel(isPC: true);
+            var project = MakeProject();
+
+            var result = Run(Settings(false, project), (transfer, projectTransfer) =>
+            {
+                projectTransfer.PreTransferCommands = new List<TransferDeploymentCommand> { new TransferDeploymentCommand(new TransferCommandType(type), arguments, string.Empty) };
+                transfer.BeginSendProject();
+            });
+
+            Assert.Equal(sent, result.TransferSuccessful);
+            Assert.Equal(sent ? ErrorCodes.Success : ErrorCodes.ProjectTransferExecuteOnTargetFailed, result.ErrorCode);
+            Assert.Equal(sent, File.Exists(Path.Combine(ProjectFolderOnPanel, "demo.exe")));
         }
 
         [Fact]

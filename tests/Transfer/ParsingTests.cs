@@ -2,8 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using CommunicationServer.Protocols.Interfaces.Events;
 using Core.Api.Service;
+using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Tools.Setup;
 using Peldevio.ApplicationFramework.Tools.Transfer;
 using Peldevio.ApplicationFramework.Tools.Wizards.ProjectTransfer;
@@ -11,6 +16,7 @@ using Peldevio.ApplicationFramework.Tools.Wizards.ProjectTransfer.ReplyDecoder;
 using Peldevio.ApplicationFramework.Tools.Wizards.ProjectTransfer.VersionComparer;
 using Peldevio.ApplicationFramework.Transfer;
 using Peldevio.ApplicationFramework.Transfer.Interfaces;
+using Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks;
 using Peldevio.ApplicationFramework.Transfer.Wizards;
 using Xunit;
 
@@ -155,6 +161,32 @@ namespace Tests.Transfer
             Assert.Equal(new[] { "KeepOnTerminal", "FileName" }, changed);
             Assert.True(info.KeepOnTerminal);
             Assert.Equal("alarms.db", info.FileName);
+        }
+    }
+
+    public class ExecuteOnTargetTests
+    {
+        [Fact]
+        public void FailedReplyWithoutAnErrorPartEndsTheTaskAsFailed()
+        {
+            using (var target = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp) { ReceiveTimeout = 5000 })
+            {
+                target.Bind(new IPEndPoint(IPAddress.Loopback, 0));
+                ICommunicationTask task = new ExecuteOnTarget("127.0.0.1", "setup.exe", "", false, "", false, sendPort: ((IPEndPoint)target.LocalEndPoint).Port);
+                CommunicationTaskFinishedEventArgs finished = null;
+                var done = new ManualResetEvent(false);
+                ((ExecuteOnTarget)task).CommunicationTaskFinished += (sender, e) => { finished = e; done.Set(); };
+                task.Start();
+
+                EndPoint client = new IPEndPoint(IPAddress.Any, 0);
+                target.ReceiveFrom(new byte[1024], ref client);
+                target.SendTo(Encoding.UTF8.GetBytes("reply=execute;status=failed"), client);
+
+                Assert.True(done.WaitOne(5000), "finished");
+                task.Stop();
+                Assert.Equal(CommunicationTaskState.Failed, finished.State);
+                Assert.Null(finished.Exception);
+            }
         }
     }
 }

@@ -529,6 +529,8 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
         {
             AbortPendingCommunicationTasks = false;
             m_SessionTaskState = CommunicationTaskState.Unknown;
+            ErrorCode = ErrorCodes.Success;
+            ErrorMessage = null;
             m_TransferMode = TransferMode.FileTransfer;
             SetTargetInDownloadState();
         }
@@ -537,6 +539,8 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
         {
             AbortPendingCommunicationTasks = false;
             m_SessionTaskState = CommunicationTaskState.Unknown;
+            ErrorCode = ErrorCodes.Success;
+            ErrorMessage = null;
             m_TransferMode = TransferMode.FileBackup;
 
             m_Files = new Queue<string>();
@@ -549,6 +553,8 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
         {
             AbortPendingCommunicationTasks = false;
             m_SessionTaskState = CommunicationTaskState.Unknown;
+            ErrorCode = ErrorCodes.Success;
+            ErrorMessage = null;
 
             if (terminalInfo == null)
             {
@@ -2657,8 +2663,9 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                             var waitTime = transferCommand.Arguments;
                             try
                             {
-                                // The argument is a number of whole seconds.
-                                m_WaitSecondsLeft = int.Parse(waitTime);
+                                // The argument is a number of whole seconds; any other
+                                // argument waits 0 seconds, so the next command still runs.
+                                int.TryParse(waitTime, out m_WaitSecondsLeft);
                                 m_WaitSeconds = m_WaitSecondsLeft;
                                 if (!string.IsNullOrEmpty(transferCommand.DisplayText))
                                 {
@@ -2676,7 +2683,7 @@ namespace Peldevio.ApplicationFramework.Tools.Transfer
                             }
                             catch (Exception)
                             {
-                                //if conversion fails just do nothing
+                                //if the wait cannot be started just do nothing
                             }
                             break;
 

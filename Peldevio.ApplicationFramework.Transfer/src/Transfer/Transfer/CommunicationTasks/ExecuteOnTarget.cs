@@ -393,6 +393,11 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
                                       @"HKEY_LOCAL_MACHINE\SOFTWARE\Norrino\TargetControlService",
                                       "LogTargetControlService", "String", "False");
                     break;
+                default:
+                    // A name that is no known macro is not sent; the task fails at once.
+                    RaiseCommunicationTaskFinished(
+                        this, CommunicationTaskState.Failed, "", null);
+                    break;
             }
 
             return command;
@@ -466,7 +471,7 @@ namespace Peldevio.ApplicationFramework.Transfer.Transfer.CommunicationTasks
 
                     // Any other status is a failure; the third part may carry error=text, which is
                     // added to the status shown.
-                    var errorField = commands[2].Split('=');
+                    var errorField = commands.Length > 2 ? commands[2].Split('=') : new string[0];
                     if (errorField.Length == 2 && errorField[0] == "error")
                     {
                         Status = string.Format(TextsIde.ExecuteCommandFailedErrorFormatString, DisplayText,
