@@ -113,19 +113,23 @@ namespace Tests.Panel
             Assert.True(PanelProgram.WaitFor(() => PanelProgram.ShownScreen() is MAINMENU), "back to MAINMENU");
         }
 
-        [Fact]
-        public void TouchedButtonSendsItsTextToTheController()
+        [Theory]
+        [InlineData("SPLASH", "m_LogoButton", "SETQTFLG,|")]
+        [InlineData("ADCRT", "m_RemoteButton", "CONTROLX,21,|")]
+        public void TouchedButtonSendsItsTextToTheController(string screenName, string buttonField, string sent)
         {
+            ControllerLine.Send("f," + screenName + ";h;");
+            Assert.True(PanelProgram.WaitFor(() => PanelProgram.ShownScreen().GetType().Name == screenName), screenName + " shown");
             while (ControllerLine.Receive(0) != null)
             {
             }
             PanelProgram.OnUi(() =>
             {
-                var splash = GlobalsBase.GetObject<SPLASH>();
-                var logo = splash.GetType().GetField("m_LogoButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(splash);
-                return typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(logo, new object[] { EventArgs.Empty });
+                var screen = PanelProgram.ShownScreen();
+                var button = screen.GetType().GetField(buttonField, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+                return typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { EventArgs.Empty });
             });
-            Assert.Equal("SETQTFLG,|", ControllerLine.Receive());
+            Assert.Equal(sent, ControllerLine.Receive());
         }
 
         [Theory]
